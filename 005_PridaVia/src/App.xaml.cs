@@ -1,0 +1,19 @@
+using PridaVia.Scanning;
+using PridaVia.Services;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
+
+namespace PridaVia;
+
+[XamlCompilation(XamlCompilationOptions.Compile)]
+public partial class App : Application
+{
+    /// <summary>
+    /// Application root; XAML compiled at build, so markup errors surface then.
+    /// </summary>
+    public App()
+    {
+        // Must run first so XAML-declared resources exist before use.
+        InitializeComponent();
+    }
+}

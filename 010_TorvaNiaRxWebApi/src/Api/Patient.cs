@@ -1,0 +1,182 @@
+using Newtonsoft.Json;
+using TorvaNia.Common;
+using TorvaNia.Common.ApiModels;
+using TorvaNia.RxWebApi.Interface;
+
+namespace TorvaNia.RxWebApi.Api
+{
+    /// <summary>
+    /// Patient endpoints. Calls that take a sessionId send it as X-SessionId with no contact id.
+    /// The PIN, account and profile calls send neither header and rely on the request body alone.
+    /// </summary>
+    public class Patient : BaseApi, IPatient
+    {
+        public Patient(string? baseUrl, HttpClient httpClient) : base(baseUrl, httpClient)
+        {
+        }
+
+        // Authorize the New Patient
+        public async Task<ApiResponse<String>> AuthorizeNewPatient(AuthorizeInfo info, Guid sessionId)
+        {
+            // Passing null skips the contact header so that only the session header is sent.
+            var ret = await SendPostAsync<String>("Patient/AuthorizeNewPatient",
+                JsonConvert.SerializeObject(info), null, sessionId);
+
+            return ret!;
+        }
+
+        // Validate PIN
+        public async Task<ApiResponse<String>> ValidatePatientPIN(ValidateInfo info)
+        {
+            // No session id is sent, since PIN checks happen before a session is tied to the
+            // patient.
+            var ret = await SendPostAsync<String>("Patient/ValidatePatientPIN",
+                JsonConvert.SerializeObject(info));
+
+            return ret!;
+        }
+
+        // ResendPIN
+        public async Task<ApiResponse<String>> ResendPatientPIN(PatientInfo info, Guid sessionId)
+        {
+            var ret = await SendPostAsync<String>("Patient/ResendPatientPIN",
+                JsonConvert.SerializeObject(info), null, sessionId);
+
+            return ret!;
+        }
+
+        // RemovePatient
+        public async Task<ApiResponse<String>> RemovePatient(PatientInfo info, Guid sessionId)
+        {
+            var ret = await SendPostAsync<String>("Patient/RemovePatient",
+                JsonConvert.SerializeObject(info), null, sessionId);
+
+            return ret!;
+        }
+
+        // SendAuthenticationPIN
+        public async Task<ApiResponse<String>> SendAuthenticationPIN(ValidateInfo info)
+        {
+            var ret = await SendPostAsync<String>("Patient/SendAuthenticationPIN",
+                JsonConvert.SerializeObject(info));
+
+            return ret!;
+        }
+
+        // Get
+        public async Task<ApiResponse<CompanyRefillContactName[]>> GetCompanyRefillContactNames(Guid sessionId)
+        {
+            // The body is empty, so the session header alone identifies the request.
+            var ret = await SendPostAsync<CompanyRefillContactName[]>("Patient/GetCompanyRefillContactNames",
+                string.Empty, null, sessionId);
+
+            return ret!;
+        }
+
+        // Submit Profile
+        public async Task<ApiResponse<TxProfile[]>> SubmitTxProfileReq(PatientInfo info, Guid sessionId)
+        {
+            var ret = await SendPostAsync<TxProfile[]>("Patient/SubmitTxProfileReq",
+                JsonConvert.SerializeObject(info), null, sessionId);
+
+            return ret!;
+        }
+        
+        public async Task<ApiResponse<RxProfile[]>> SubmitRxProfileReq(PatientInfo info, Guid sessionId)
+        {
+            var ret = await SendPostAsync<RxProfile[]>("Patient/SubmitRxProfileReq",
+                JsonConvert.SerializeObject(info), null, sessionId);
+
+            return ret!;
+        }
+
+        public async Task<ApiResponse<PatientStatement[]>> GetRxPatientStatement(PatientInfo info, Guid sessionId)
+        {
+            var ret = await SendPostAsync<PatientStatement[]>("Patient/GetRxPatientStatement",
+                JsonConvert.SerializeObject(info), null, sessionId);
+
+            return ret!;
+        }
+
+        // Get Credit info
+        public async Task<ApiResponse<PatientCCDetail>> GetRxPatientCCInfo(PatientInfo info, Guid sessionId)
+        {
+            // Card details come back in the response data, so callers should treat the result as
+            // sensitive.
+            var ret = await SendPostAsync<PatientCCDetail>("Patient/GetRxPatientCCInfo",
+                JsonConvert.SerializeObject(info), null, sessionId);
+
+            return ret!;
+        }
+
+        // Update CC Info.
+        public async Task<ApiResponse<String>> UpdateRxPatientCCInfo(CCInfo info, Guid sessionId)
+        {
+            var ret = await SendPostAsync<String>("Patient/UpdateRxPatientCCInfo",
+                JsonConvert.SerializeObject(info), null, sessionId);
+
+            return ret!;
+        }
+
+        // RemoveCreditCard
+        public async Task<ApiResponse<String>> RemoveCreditCard(CCInfo info, Guid sessionId)
+        {
+            var ret = await SendPostAsync<String>("Patient/RemoveCreditCard",
+                JsonConvert.SerializeObject(info), null, sessionId);
+
+            return ret!;
+        }
+
+        // Get the list of Patients for user
+        public async Task<ApiResponse<List<AccountPatient>>> GetPatientsForUser(UserAccount account)
+        {
+            // The account object in the body identifies the user; no headers carry identity here.
+            var ret = await SendPostAsync<List<AccountPatient>>("Patient/GetPatientsForUser",
+                JsonConvert.SerializeObject(account));
+
+            return ret!;
+        }
+
+        // Get the Patient Profile
+        public async Task<ApiResponse<PatientProfileResult>> GetPatientProfile(AccountPatientInfo patient)
+        {
+            var ret = await SendPostAsync<PatientProfileResult>("Patient/GetPatientProfile",
+                JsonConvert.SerializeObject(patient));
+
+            return ret!;
+        }
+
+        public async Task<ApiResponse<VaccinePatientResult>> GetPatientVaccineHistory(AccountPatientInfo patient)
+        {
+            var ret = await SendPostAsync<VaccinePatientResult>("Patient/GetPatientVaccineHistory",
+                JsonConvert.SerializeObject(patient));
+
+            return ret!;
+        }
+
+        public async Task<ApiResponse<NDCInfoResults>> GetMediSpanDrugDetails(NDCInfo info)
+        {
+            var ret = await SendPostAsync<NDCInfoResults>("Patient/GetMediSpanDrugDetails",
+                JsonConvert.SerializeObject(info));
+
+            return ret!;
+        }
+
+        // Request to Cancel Request
+        public async Task<ApiResponse<String>> RXCancelRequest(RXCancelRequestInfo info)
+        {
+            var ret = await SendPostAsync<String>("Patient/RXCancelRequest",
+                JsonConvert.SerializeObject(info));
+
+            return ret!;
+        }
+
+        // Upsert Patient Rx Custom Configuration
+        public async Task<ApiResponse<String>> UpsertPatientRxCustomConfig(UpsertPatientRxCustomConfigInfo info)
+        {
+            var ret = await SendPostAsync<String>("Patient/UpsertPatientRxCustomConfig",
+                JsonConvert.SerializeObject(info));
+            return ret!;
+        }
+    }
+}

@@ -1,0 +1,76 @@
+using TorvaNia.Shared.Controllers;
+using TorvaNia.Base.Models;
+using TorvaNia.Shared.Services;
+using TorvaNia.Shared.UIControls;
+using TorvaNia.Shared.i18n;
+
+namespace TorvaNia.Shared.Views;
+
+public partial class ResetPin : BasePage
+{
+
+	public ResetPin()
+	{
+		InitializeComponent();
+	}
+
+	protected override void OnPageRefreshed()
+	{
+		base.OnPageRefreshed();
+		Content.BindingContext = this;
+
+		TitleBar.TitleBarText = AppResources.Get("ResetPin_Title");
+		LoadBottomButtons(
+			new TabbedButtonsModel()
+			{
+				Button1Text = AppText.Get("Btn_Cancel"),
+				Button2Text = AppText.Get("Btn_Next"),
+				TopBarColor = (Color)Microsoft.Maui.Controls.Application.Current.Resources["HomeCItemSeparatorColor"],
+				LeftButtonClicked = OnCancelClicked,
+				RightButtonClicked = async () => await OnNextClicked()
+			},
+			true
+		);
+	}
+
+	private async Task OnNextClicked()
+	{
+		// Clear any earlier error first so a message from a previous attempt does not stay once
+		// the address is corrected.
+		Email.OptionalText = null;
+		Email.IsErrored = false;
+
+		// VALIDAR QUE HAYA INGRESADO UN VALOR.
+		if (string.IsNullOrWhiteSpace(Email.Text))
+		{
+			Email.OptionalText = AppText.Get("ResetPin_EmailRequired");
+			Email.IsErrored = true;
+			return;
+		}
+
+		// VALIDAR QUE SEA UN EMAIL REAL.
+		if (!Validator.Instance.Email.IsValid(Email.Text))
+		{
+			// Only reached with non-blank text, so an empty field shows the required message
+			// rather than the invalid one.
+			Email.OptionalText = AppText.Get("Label_InvalidEmail");
+			Email.IsErrored = true;
+			return;
+		}
+
+		// NAVEGAR A RESETPINCONFIRMATION DESPUÉS DE ESPERAR 2 SEGUNDOS
+
+		await ShowActivityIndicator(async () =>
+		{
+			await Task.Delay(2000); // Esperar 2 segundos
+			// Email.Text is read after the delay, so any edit made while waiting is what gets
+			// passed on.
+			NavController.SwitchPage(new ResetPinConfirmation(Email.Text), setRootPage: true);
+		});
+	}
+
+	private void OnCancelClicked()
+	{
+		NavController.SwitchPage(new AccountLoginNew(), setRootPage: true);
+	}
+}

@@ -1,0 +1,4 @@
+using Android.Runtime;
+using Java.Interop;
+
+namespace Evsanix.DataCapture.Barcode.Count.Capture.Platform.Android;
