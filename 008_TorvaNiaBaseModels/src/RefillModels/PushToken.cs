@@ -22,7 +22,14 @@ namespace TorvaNia.Base.Models.RefillModels
         public List<PushToken> PushTokens { get; } = new List<PushToken>();
 
         /// <summary>
-        /// The list always starts with this single token.
+        /// Starts with an empty list; for an object initializer that adds the tokens afterwards.
+        /// </summary>
+        public PushTokenInfo()
+        {
+        }
+
+        /// <summary>
+        /// The list starts with this single token.
         /// </summary>
         public PushTokenInfo(int iBatchID, PushToken token)
         {

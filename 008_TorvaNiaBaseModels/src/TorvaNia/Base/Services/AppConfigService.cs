@@ -3,7 +3,6 @@ namespace TorvaNia.Base.Services;
 
 using Newtonsoft.Json;
 
-using TorvaNia.Base.Constants;
 using TorvaNia.Base.Models;
 using TorvaNia.Base.Helpers;
 using TorvaNia.Base.Services.Interfaces;
