@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
 using TorvaNia.Base.Models.BaseModels;
 using TorvaNia.Base.Models.ContactModels;
+using TorvaNia.RxWebApi.Api;
 using TorvaNia.RxWebApi.Interface;
 
 namespace TorvaNia.RxWebApi;

@@ -1,9 +1,9 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using TorvaNia.Base.Enums;
 using TorvaNia.Base.Models.BaseModels;
 using TorvaNia.Base.Models.PatientModels;
 using TorvaNia.Base.Models.PaymentsModels;
+using TorvaNia.RxWebApi.Api;
 using TorvaNia.RxWebApi.Interface;
 
 namespace TorvaNia.RxWebApi;

@@ -1,4 +1,5 @@
 using System;
+using TorvaNia.RxWebApi.Api;
 using TorvaNia.RxWebApi.Interface;
 using TorvaNia.Base.Models.RefillModels;
 using TorvaNia.Base.Models.StoreModels;

@@ -2,6 +2,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using TorvaNia.Base.Models.BaseModels;
 using TorvaNia.Base.Models.StoreModels;
+using TorvaNia.RxWebApi.Api;
 using TorvaNia.RxWebApi.Interface;
 using System;
 using System.Collections.Generic;

@@ -1,8 +1,8 @@
 using Microsoft.Maui.Networking;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
-using TorvaNia.Common;
-using TorvaNia.Common.ApiModels;
+using TorvaNia.Base.Models;
+using TorvaNia.Base.Models.BaseModels;
 using TorvaNia.Common.Models;
 using System.Net;
 using System.Net.Http.Headers;

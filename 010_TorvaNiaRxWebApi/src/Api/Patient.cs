@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
-using TorvaNia.Common;
-using TorvaNia.Common.ApiModels;
+using TorvaNia.Base.Models.AccountModels;
+using TorvaNia.Base.Models.BaseModels;
+using TorvaNia.Base.Models.PatientModels;
 using TorvaNia.RxWebApi.Interface;
 
 namespace TorvaNia.RxWebApi.Api
@@ -176,6 +177,24 @@ namespace TorvaNia.RxWebApi.Api
         {
             var ret = await SendPostAsync<String>("Patient/UpsertPatientRxCustomConfig",
                 JsonConvert.SerializeObject(info));
+            return ret!;
+        }
+
+        // Get the shipping addresses saved for the user (idUserToken)
+        public async Task<ApiResponse<List<ShippingAddress>>> LANREROGetShippingAddress(AccountPatientInfo patient)
+        {
+            var ret = await SendPostAsync<List<ShippingAddress>>("Patient/LANREROGetShippingAddress",
+                JsonConvert.SerializeObject(patient));
+
+            return ret!;
+        }
+
+        // Add or update a shipping address; the reply holds the saved address
+        public async Task<ApiResponse<List<ShippingAddress>>> LANREROAddUpdateShippingAddress(ShippingAddress address)
+        {
+            var ret = await SendPostAsync<List<ShippingAddress>>("Patient/LANREROAddUpdateShippingAddress",
+                JsonConvert.SerializeObject(address));
+
             return ret!;
         }
     }

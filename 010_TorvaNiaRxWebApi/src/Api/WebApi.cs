@@ -35,6 +35,8 @@ namespace TorvaNia.RxWebApi.Api
 
         public IStore Store { get; private set; }
 
+        public IPayments Payments { get; private set; }
+
         #endregion
 
         #region Static variables
@@ -114,6 +116,7 @@ namespace TorvaNia.RxWebApi.Api
             Patient = new Patient(BaseUrl, HttpClient);
             Refill = new Refill(BaseUrl, HttpClient);
             Store = new Store(BaseUrl, HttpClient);
+            Payments = new Payments(BaseUrl, HttpClient);
         }
 
         ~WebApi()

@@ -1,6 +1,7 @@
 using Newtonsoft.Json.Linq;
 using TorvaNia.Base.Helpers;
 using TorvaNia.Base.Models;
+using TorvaNia.RxWebApi.Api;
 using System;
 using System.Collections.Generic;
 using System.Linq;
