@@ -1,0 +1,31 @@
+// Stand-in for CommunityToolkit.Maui (see README.md).
+using System;
+using Microsoft.Maui.Graphics;
+
+namespace CommunityToolkit.Maui.Core.Platform
+{
+    /// <summary>
+    /// The app's one status bar. On a device the platform draws it; here it holds what was set,
+    /// and tells whoever draws it (the host) through <see cref="Changed"/>.
+    /// </summary>
+    public static class StatusBar
+    {
+        public static Color Color { get; private set; }
+
+        public static StatusBarStyle Style { get; private set; }
+
+        public static event EventHandler Changed;
+
+        public static void SetColor(Color color)
+        {
+            Color = color;
+            Changed?.Invoke(null, EventArgs.Empty);
+        }
+
+        public static void SetStyle(StatusBarStyle style)
+        {
+            Style = style;
+            Changed?.Invoke(null, EventArgs.Empty);
+        }
+    }
+}
