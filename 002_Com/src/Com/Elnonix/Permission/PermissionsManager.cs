@@ -59,7 +59,7 @@ namespace Com.Elnonix.Permission {
 		/// Each read crosses into Java and wraps the returned set, so repeated reads cost a JNI
 		/// call and may return different wrapper objects.
 		/// </summary>
-		public ICollection<Permission> ConfiguredPermissions {
+		public unsafe ICollection<Permission> ConfiguredPermissions {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.permission']/class[@name='PermissionsManager']/method[@name='getConfiguredPermissions' and count(parameter)=0]"
 			[Register ("getConfiguredPermissions", "()Ljava/util/Set;", "")]
 			get {
