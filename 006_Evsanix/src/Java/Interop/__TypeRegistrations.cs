@@ -1,4 +1,5 @@
 using System;
+using Android.Runtime;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 

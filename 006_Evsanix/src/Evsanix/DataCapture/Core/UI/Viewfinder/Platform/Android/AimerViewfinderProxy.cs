@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 using Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Viewfinder;
-using Com.Evsanix.Datacapture.Core.Ui.Viewfinder;
 using Java.Interop;
 using Evsanix.DataCapture.Common.Internals;
 using Evsanix.DataCapture.Core.UI.Viewfinder.Internals;

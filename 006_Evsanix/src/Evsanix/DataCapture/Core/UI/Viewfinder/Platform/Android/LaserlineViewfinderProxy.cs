@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
-using Com.Evsanix.Datacapture.Core.Common.Geometry;
 using Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Viewfinder;
-using Com.Evsanix.Datacapture.Core.Ui.Viewfinder;
 using Java.Interop;
 using Evsanix.DataCapture.Common.Internals;
 using Evsanix.DataCapture.Core.Common.Geometry;

@@ -3,8 +3,6 @@ using System;
 using System.Collections.Concurrent;
 using Java.Interop;
 
-using JObject = Evsanix.DataCapture.Core.Private.JavaObject;
-using Evsanix.DataCapture.Core.Surface;
 using Evsanix.DataCapture.Core.Common.Geometry;
 
 namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Viewfinder {
