@@ -40,12 +40,25 @@ namespace Android.Runtime
 
 namespace Java.Interop
 {
+	/// <summary>Java.Interop's name for the type registrations (012 calls it so); same tables as Android.Runtime.TypeManager.</summary>
+	public static partial class TypeManager
+	{
+		public static void RegisterPackages (string [] packages, Converter<string, Type> [] lookups)
+			=> Android.Runtime.TypeManager.RegisterPackages (packages, lookups);
+
+		public static string LookupTypeMapping (string [] mappings, string javaType)
+			=> Android.Runtime.TypeManager.LookupTypeMapping (mappings, javaType);
+	}
+
 	public partial class JniPeerMembers
 	{
 		public sealed partial class JniInstanceMethods
 		{
 			public unsafe float InvokeNonvirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 				=> Convert.ToSingle (Nonvirtual (encodedMember, self, parameters));
+
+			public unsafe long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+				=> Convert.ToInt64 (Virtual (encodedMember, self, parameters));
 		}
 	}
 }

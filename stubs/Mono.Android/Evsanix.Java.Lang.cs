@@ -1,5 +1,5 @@
-// Stand-in (part of the Android runtime, Mono.Android) for the Java.Lang members the Evsanix
-// binding parts call: boxed ints, Runnable, Iterable and Class. Added by the Evsanix parts beside
+// Stand-in (part of the Android runtime, Mono.Android) for the Java.Lang/Java.Util members the
+// Evsanix binding parts call: boxed ints, Runnable, Iterable, Class and EnumSet. Added by the Evsanix parts beside
 // the core Java.Lang.cs (see /work/notes/evsanix-to-monoandroid.md).
 using System;
 using Android.Runtime;
@@ -47,5 +47,14 @@ namespace Java.Lang
 	public sealed partial class Class : Object
 	{
 		internal Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Java.Util
+{
+	[Register ("java/util/EnumSet", DoNotGenerateAcw = true)]
+	public partial class EnumSet : Java.Lang.Object
+	{
+		protected EnumSet (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -255,7 +255,7 @@ namespace JavaSide
 				ScanAssemblies ();
 				if (type_cache.TryGetValue (className, out var cached))
 					return cached;
-				var t = TypeManager.GetJavaToManagedType (className);
+				var t = Android.Runtime.TypeManager.GetJavaToManagedType (className);
 				if (t == null)
 					register_index.TryGetValue (className, out t);
 				type_cache [className] = t;

@@ -74,6 +74,39 @@ namespace Evsanix.DataCapture.Core.Common.Geometry
         Fraction
     }
 
+    public enum Anchor
+    {
+        TopLeft, TopCenter, TopRight, CenterLeft, Center, CenterRight, BottomLeft, BottomCenter, BottomRight
+    }
+
+    public struct Point
+    {
+        public Point(float x, float y)
+        {
+            X = x;
+            Y = y;
+        }
+
+        public float X { get; }
+        public float Y { get; }
+    }
+
+    public struct Quadrilateral
+    {
+        public Quadrilateral(Point topLeft, Point topRight, Point bottomRight, Point bottomLeft)
+        {
+            TopLeft = topLeft;
+            TopRight = topRight;
+            BottomRight = bottomRight;
+            BottomLeft = bottomLeft;
+        }
+
+        public Point TopLeft { get; }
+        public Point TopRight { get; }
+        public Point BottomRight { get; }
+        public Point BottomLeft { get; }
+    }
+
     public struct FloatWithUnit
     {
         public FloatWithUnit(float value, MeasureUnit unit)
@@ -180,6 +213,11 @@ namespace Evsanix.DataCapture.Core.Data.Platform.Android
     [Register("com/evsanix/datacapture/core/data/FrameData", "", "")]
     public interface IFrameDataProxy : IJavaObject, IJavaPeerable
     {
+    }
+
+    internal sealed class IFrameDataProxyInvoker : Java.Lang.Object, IFrameDataProxy
+    {
+        public IFrameDataProxyInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
 
     internal sealed class IFrameDataProxyWrapper : IFrameData

@@ -38,8 +38,18 @@ namespace Evsanix.DataCapture.Core.Extensions.Android
         internal static T EnumToNative<T>(Enum value) where T : Java.Lang.Enum
         {
             string className = JavaVm.JavaClassOf(typeof(T));
+            string managedName = value.ToString();
+            string javaName = null;
+            foreach (var property in typeof(T).GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static))
+            {
+                var register = (RegisterAttribute)Attribute.GetCustomAttribute(property, typeof(RegisterAttribute));
+                if (register != null && string.Equals(register.Name.Replace("_", ""), managedName, StringComparison.OrdinalIgnoreCase))
+                {
+                    javaName = register.Name;
+                }
+            }
             var members = new XAPeerMembers(className, typeof(T));
-            var constant = members.StaticFields.GetObjectValue(JavaName(value.ToString()) + ".L" + className + ";");
+            var constant = members.StaticFields.GetObjectValue((javaName ?? JavaName(managedName)) + ".L" + className + ";");
             return Java.Lang.Object.GetObject<T>(constant.Handle, JniHandleOwnership.DoNotTransfer);
         }
 

@@ -131,6 +131,11 @@ namespace Evsanix.DataCapture.Core.Source.Platform.Android
     {
     }
 
+    internal sealed class IFrameSourceProxyInvoker : Java.Lang.Object, IFrameSourceProxy
+    {
+        public IFrameSourceProxyInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
+
     [Register("com/evsanix/datacapture/core/source/FrameSourceListener", "", "")]
     public interface IFrameSourceListenerProxy : IJavaObject, IJavaPeerable
     {

@@ -1,0 +1,18 @@
+// Stand-in for the Evsanix barcode SDK's Android conversion extensions
+// (Evsanix.DataCapture.Barcode.Extensions.Android.Extensions): managed barcode enums to their Java
+// enum peers and back, by constant name (the core's conversion does the matching).
+using CoreExtensions = Evsanix.DataCapture.Core.Extensions.Android.Extensions;
+using NativeData = Evsanix.DataCapture.Barcode.Data.Platform.Android;
+using NativeTracking = Evsanix.DataCapture.Barcode.Tracking.Capture.Platform.Android;
+
+namespace Evsanix.DataCapture.Barcode.Extensions.Android
+{
+    internal static class Extensions
+    {
+        public static Data.Symbology FromNative(this NativeData.Symbology value) => CoreExtensions.EnumFromNative<Data.Symbology>(value);
+        public static NativeData.Symbology ToNative(this Data.Symbology value) => CoreExtensions.EnumToNative<NativeData.Symbology>(value);
+#pragma warning disable CS0618
+        public static NativeTracking.BarcodeTrackingScenario ToNative(this Tracking.Capture.BarcodeTrackingScenario value) => CoreExtensions.EnumToNative<NativeTracking.BarcodeTrackingScenario>(value);
+#pragma warning restore CS0618
+    }
+}
