@@ -1,6 +1,7 @@
 // Stand-in: the phone, as a console program. `dotnet run --project stubs/MauiHost -- <Brand>` starts
 // the brand app (PridaVia, PelraVio, ElsaTix), prints its screen, then takes one input per line from
-// standard input and prints the screen after each (see Phone.cs and Input.cs).
+// standard input and prints the screen after each (see Phone.cs and Input.cs). Standard output holds
+// the screens; what the app itself writes to the console goes to standard error.
 using System;
 
 namespace MauiHost
@@ -15,10 +16,17 @@ namespace MauiHost
                 Console.Error.WriteLine("input: " + Input.Help);
                 return 2;
             }
+            var screen = Console.Out;
+            Console.SetOut(Console.Error);
             Phone phone;
             try
             {
                 phone = Phone.Start(args[0]);
+            }
+            catch (ArgumentException ex)
+            {
+                Console.Error.WriteLine(ex.Message);
+                return 2;
             }
             catch (Exception ex)
             {
@@ -27,12 +35,13 @@ namespace MauiHost
             }
             using (phone)
             {
-                Console.WriteLine(phone.Show());
+                screen.WriteLine(phone.Show());
                 string line;
                 while (!phone.IsClosed && (line = Console.ReadLine()) != null)
                 {
-                    Console.WriteLine("> " + line.Trim());
-                    Console.WriteLine(phone.Run(line));
+                    screen.WriteLine("> " + line.Trim());
+                    screen.WriteLine(phone.Run(line));
+                    screen.Flush();
                 }
             }
             return 0;
