@@ -77,7 +77,7 @@ namespace RxServer
                 account.SecurityQuestions = info.vcSecurityQuestions;
                 account.PharmacyAccount = true;
                 account.LegacyNeedsUpgrade = false;
-                account.TemporaryPassword = false;
+                account.TemporaryPassword = null;
                 if (account.ResetType == 0)
                     account.ResetType = (int)ResetAccountType.LoginRadius;
                 return Rx.Ok(account.Id.ToString());
@@ -92,6 +92,7 @@ namespace RxServer
                     return Rx.Fail<UserAccount>(RxCodes.Refused, "There is no pharmacy account for this sign-in yet. Please create one.");
 
                 Session session;
+                bool usedTemporary = false;
                 if (string.IsNullOrEmpty(info.vcPassword) && !string.IsNullOrEmpty(info.vcPIN))
                 {
                     // A PIN only unlocks a live session that a password sign-in opened.
@@ -107,7 +108,9 @@ namespace RxServer
                 }
                 else
                 {
-                    if (string.IsNullOrEmpty(info.vcPassword) || account.Password != info.vcPassword)
+                    // A temporary password from a reset works besides the password until it expires.
+                    usedTemporary = !string.IsNullOrEmpty(info.vcPassword) && info.vcPassword == account.TemporaryPassword && account.TemporaryPasswordExpiresUtc > call.NowUtc;
+                    if (string.IsNullOrEmpty(info.vcPassword) || (account.Password != info.vcPassword && !usedTemporary))
                         return Rx.Fail<UserAccount>(RxCodes.BadCredentials, "The user name or password is incorrect.");
                     session = state.OpenSession(account, call.NowUtc);
                 }
@@ -116,7 +119,7 @@ namespace RxServer
                 {
                     ["metadata"] = new JObject
                     {
-                        ["temporaryPassword"] = account.TemporaryPassword,
+                        ["temporaryPassword"] = usedTemporary,
                         ["isLegacyPharmacyNeedsUpgrade"] = account.LegacyNeedsUpgrade,
                         ["firstName"] = account.FirstName,
                         ["lastName"] = account.LastName,
@@ -172,13 +175,12 @@ namespace RxServer
                 if (string.IsNullOrEmpty(account.Email))
                     return Rx.Fail<LANREROResetInfo>(RxCodes.Refused, "There is no e-mail address on this account. Please call the pharmacy.");
                 // Prilalio accounts reset in the app (PRILALIOResetPassword); the others get a
-                // temporary password by e-mail, to be changed after signing in with it.
+                // temporary password by e-mail, good for a day, to be changed after signing in with it.
                 if (account.ResetType != (int)ResetAccountType.Prilalio)
                 {
-                    account.Password = "Tmp" + state.RandomDigits(6) + "!";
-                    account.TemporaryPassword = true;
-                    state.EndSessions(account.Id);
-                    Rx.Send("E-mail", account.Email, $"Temporary password for {account.UserName}: {account.Password}");
+                    account.TemporaryPassword = "Tmp" + state.RandomDigits(6) + "!";
+                    account.TemporaryPasswordExpiresUtc = call.NowUtc.AddDays(1);
+                    Rx.Send("E-mail", account.Email, $"Temporary password for {account.UserName}: {account.TemporaryPassword}");
                 }
                 return Rx.Ok(new LANREROResetInfo { iResetType = (ResetAccountType)account.ResetType, vcMaskedEmail = account.MaskedEmail });
             });
@@ -197,7 +199,7 @@ namespace RxServer
                 if (problem != null)
                     return Rx.Fail<string>(RxCodes.Refused, problem);
                 account.Password = info.password;
-                account.TemporaryPassword = false;
+                account.TemporaryPassword = null;
                 state.EndSessions(account.Id);
                 return Rx.Ok($"The password of {account.UserName} was changed.");
             });

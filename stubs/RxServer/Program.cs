@@ -7,6 +7,23 @@
 // Verification PINs, reset passwords and links it "sends" by SMS, voice or e-mail are printed to
 // its console.
 //
+// Served (POST): Account/ LANREROCheckAccountRegisterStatus, LANREROInsertUserAccount,
+//   LANREROLoginToUserAccount (password, or PIN on a live session), VerifySession (X-SessionId),
+//   LANREROFetchAPIConfig, LANREROAddPatient, LANRERORemovePatient, LANREROResetPassword,
+//   PRILALIOResetPassword, RecoverUserName, LANRERODeleteAccount, PDXSMSLinkSetupRequest
+// Company/ GetBrand, GetFeatures   Contact/ SubmitRefillContactInfo, UpdateRefillContactInfo,
+//   GetRefillContactInfo
+// Patient/ SendAuthenticationPIN, ValidatePatientPIN, GetPatientsForUser, GetPatientProfile,
+//   GetPatientVaccineHistory, RXCancelRequest, LANREROGetShippingAddress, LANREROAddUpdateShippingAddress
+// Payments/ LANREROCreateClientToken, LANREROAddNewPaymentMethod, LANREROSelectDefaultPaymentMethod,
+//   LANRERODeletePaymentMethod, LANRERORetrieveWallet, LANREROGetPaymentReadyRXs, LANREROPaymentService
+// Refill/ SubmitRefillContactName, PrevalidateRefill, LANREROValidateRefill, InsertPushTokens,
+//   SubmitRefill, PrevalidateTransfer, SubmitTransfer, SubmitTransferWithImage, ParseBarcode, MedSyncPostLead
+// Store/ GetStoreByID, GetStores, GetStoresByZip, GetForwardGeocode, GetStorePickupTimes,
+//   GetStoreMessages, GetStoreMessagesByID, LANREROGetStoreFulfillmentConfig
+// Error codes: -351 unknown or expired session, -122 card/nonce refused, -1 refused, -2 not found,
+// -3 wrong credentials.
+//
 // Start: dotnet run --project stubs/RxServer   (listens on http://127.0.0.1:5080/; --urls to change)
 // In-process (tests): var app = await RxServerApp.StartAsync("http://127.0.0.1:0"); RxServerApp.BaseUrlOf(app)
 using Microsoft.AspNetCore.Hosting.Server;

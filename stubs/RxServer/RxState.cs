@@ -518,7 +518,8 @@ namespace RxServer
         public int ResetType;
         public bool PharmacyAccount;
         public bool LegacyNeedsUpgrade;
-        public bool TemporaryPassword;
+        public string TemporaryPassword;
+        public DateTime TemporaryPasswordExpiresUtc;
         public string SecurityQuestions;
         public List<Guid> Patients;
         public List<WalletCard> Wallet;
