@@ -13,8 +13,8 @@ namespace TorvaNia.Shared.Converters
             // the pickup text.
             if (Enum.TryParse(value.ToString(), out RefillFullfillmentType fulfillmentType))
             {
-                // Every parsed type other than delivery shows as pickup.
-                return fulfillmentType == RefillFullfillmentType.delivery
+                // Every parsed type other than Delivery shows as pickup.
+                return fulfillmentType == RefillFullfillmentType.Delivery
                     ? AppResources.Get("RefillReviewOrder_Delivery")
                     : AppResources.Get("RefillReviewOrder_Pickup");
             }

@@ -4,7 +4,7 @@ using System.Windows.Input;
 using Microsoft.Maui.Converters;
 using TorvaNia.Base.Models;
 using TorvaNia.Shared.Extensions;
-using TorvaNia.Shared.ResourceHelpers;
+using CommunityToolkit.Maui.Extensions;
 using TorvaNia.Shared.Services;
 using TorvaNia.Shared.Services.Diagnostics;
 namespace TorvaNia.Shared.UIControls;
@@ -55,7 +55,7 @@ public partial class MaterialEntry : ContentView
     /// OneWayToSource pushes the control's state out to the binding. Values set on the binding
     /// source are not read back in.
     /// </summary>
-    public static readonly BindableProperty TextEntryTypeProperty = BindableProperty.Create(nameof(TextEntryType), typeof(TextEntryType), typeof(MaterialEntry), TextEntryType.Focused,
+    public static readonly BindableProperty TextEntryTypeProperty = BindableProperty.Create(nameof(TextEntryType), typeof(TextEntryType), typeof(MaterialEntry), TextEntryType.UserEntry,
         defaultBindingMode: BindingMode.OneWayToSource);
 
     public static readonly BindableProperty TextFontSizeProperty = BindableProperty.Create(nameof(TextFontSize), typeof(double), typeof(MaterialEntry), 16.0, defaultBindingMode: BindingMode.OneWay);
@@ -77,13 +77,14 @@ public partial class MaterialEntry : ContentView
     #endregion
     #region Methods
     /// <summary>
-    /// TextEntryType reports Focused while the inner entry has focus and HasText otherwise. The
+    /// TextEntryType reports UserEntry while the inner entry has focus (the user typed it) and
+    /// ProgrammaticEntry otherwise (the text was set from code). The
     /// property binds OneWayToSource, so the value flows out to the binding source.
     /// </summary>
     public virtual async void OnTextChanged(object sender, TextChangedEventArgs e)
     {
         // This is set before TextChanged is raised, so subscribers see the updated value.
-        TextEntryType = TextBox.IsFocused ? TextEntryType.Focused : TextEntryType.HasText;
+        TextEntryType = TextBox.IsFocused ? TextEntryType.UserEntry : TextEntryType.ProgrammaticEntry;
         TextChanged?.Invoke(this, e);
         await TranslatePlaceholderIfNeeded();
     }

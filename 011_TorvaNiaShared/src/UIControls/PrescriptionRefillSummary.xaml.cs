@@ -12,10 +12,10 @@ public partial class PrescriptionRefillSummary
     /// <summary>
     /// Changing any of these four properties calls LayoutPage.
     /// </summary>
-    public static readonly BindableProperty FulfillmentMethodProperty = BindableProperty.Create(name: nameof(FulfillmentMethod), returnType: typeof(RefillFulfillmentMethod), declaringType: typeof(PrescriptionRefillSummary), propertyChanged: OnFulfillmentMethodPropertyChanged);
-    public static readonly BindableProperty PatientProfilesProperty = BindableProperty.Create(name: nameof(PatientProfiles), returnType: typeof(IEnumerable<PatientProfile>), declaringType: typeof(PrescriptionRefillExpander), propertyChanged: OnPatientProfilesPropertyChanged);
+    public static readonly BindableProperty FulfillmentMethodProperty = BindableProperty.Create(propertyName: nameof(FulfillmentMethod), returnType: typeof(RefillFulfillmentMethod), declaringType: typeof(PrescriptionRefillSummary), propertyChanged: OnFulfillmentMethodPropertyChanged);
+    public static readonly BindableProperty PatientProfilesProperty = BindableProperty.Create(propertyName: nameof(PatientProfiles), returnType: typeof(IEnumerable<PatientProfile>), declaringType: typeof(PrescriptionRefillExpander), propertyChanged: OnPatientProfilesPropertyChanged);
     public static readonly BindableProperty ShowCostsProperty = BindableProperty.Create(nameof(ShowCosts), typeof(bool), typeof(PrescriptionRefillSummary), false, propertyChanged: OnShowCostPropertyChanged);
-    public static readonly BindableProperty StoreFulfillmentConfigProperty = BindableProperty.Create(name: nameof(StoreFulfillmentConfig), returnType: typeof(StoreFulfillmentConfig), declaringType: typeof(PrescriptionRefillSummary), propertyChanged: OnStoreFulfillmentConfigPropertyChanged);
+    public static readonly BindableProperty StoreFulfillmentConfigProperty = BindableProperty.Create(propertyName: nameof(StoreFulfillmentConfig), returnType: typeof(StoreFulfillmentConfig), declaringType: typeof(PrescriptionRefillSummary), propertyChanged: OnStoreFulfillmentConfigPropertyChanged);
 
     public PrescriptionRefillSummary()
     {
@@ -94,16 +94,16 @@ public partial class PrescriptionRefillSummary
     
     private void LayoutPage()
     {
-        // PickUp and any unlisted method leave FeeTitleLabel with whatever title it had before.
+        // Instore and any unlisted method leave FeeTitleLabel with whatever title it had before.
         switch (FulfillmentMethod)
         {
-            case RefillFulfillmentMethod.Delivery: FeeTitleLabel.Text = AppResources.Get("PaymentReviewOrder_DeliveryFee");
+            case RefillFulfillmentMethod.SameDayDelivery: FeeTitleLabel.Text = AppResources.Get("PaymentReviewOrder_DeliveryFee");
                 break;
-            case RefillFulfillmentMethod.ShippedToCustomer: FeeTitleLabel.Text = AppResources.Get("PaymentReviewOrder_ShippingFee");
+            case RefillFulfillmentMethod.USPSShipping: FeeTitleLabel.Text = AppResources.Get("PaymentReviewOrder_ShippingFee");
                 break;
-            case RefillFulfillmentMethod.CurbsidePickup: FeeTitleLabel.Text = AppResources.Get("PaymentReviewOrder_CurbsidePickupFee");
+            case RefillFulfillmentMethod.Curbside: FeeTitleLabel.Text = AppResources.Get("PaymentReviewOrder_CurbsidePickupFee");
                 break;
-            case RefillFulfillmentMethod.LockerPickup: FeeTitleLabel.Text = AppResources.Get("PaymentReviewOrder_LockerFee");
+            case RefillFulfillmentMethod.Locker: FeeTitleLabel.Text = AppResources.Get("PaymentReviewOrder_LockerFee");
                 break;
         }
 
@@ -114,19 +114,19 @@ public partial class PrescriptionRefillSummary
         {
             switch (FulfillmentMethod)
             {
-                case RefillFulfillmentMethod.Delivery:
+                case RefillFulfillmentMethod.SameDayDelivery:
                     fee = StoreFulfillmentConfig.SameDayCustomerFee;
                     FeeCostLabel.Text = StoreFulfillmentConfig.SameDayCustomerFee.ToString("C2");
                     break;
-                case RefillFulfillmentMethod.ShippedToCustomer:
+                case RefillFulfillmentMethod.USPSShipping:
                     fee = StoreFulfillmentConfig.TwoThreeDayUSPSCustomerFee;
                     FeeCostLabel.Text = StoreFulfillmentConfig.TwoThreeDayUSPSCustomerFee.ToString("C2");
                     break;
-                case RefillFulfillmentMethod.CurbsidePickup:
+                case RefillFulfillmentMethod.Curbside:
                     fee = StoreFulfillmentConfig.CurbsideCustomerFee;
                     FeeCostLabel.Text = StoreFulfillmentConfig.CurbsideCustomerFee.ToString("C2");
                     break;
-                case RefillFulfillmentMethod.LockerPickup:
+                case RefillFulfillmentMethod.Locker:
                     fee = StoreFulfillmentConfig.LockerPickupFee;
                     FeeCostLabel.Text = StoreFulfillmentConfig.LockerPickupFee.ToString("C2");
                     break;
@@ -134,7 +134,7 @@ public partial class PrescriptionRefillSummary
         }
 
         // Store pickup has no fee row. The row also hides whenever costs are hidden.
-        FeeSectionLayout.IsVisible = ShowCosts && FulfillmentMethod != RefillFulfillmentMethod.PickUp;
+        FeeSectionLayout.IsVisible = ShowCosts && FulfillmentMethod != RefillFulfillmentMethod.Instore;
 
         // When there are no profiles, the subtotal and total labels keep their last text.
         if (PatientProfiles != null)
