@@ -12,6 +12,7 @@ namespace TorvaNia.Shared.Controllers
         PrivacyPolicy,
         TermsOfUse,
         SMSLink,       
-        DebugScreen
+        DebugScreen,
+        DeleteAccount
     }
 }

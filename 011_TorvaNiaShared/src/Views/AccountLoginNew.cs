@@ -2,8 +2,6 @@ using TorvaNia.Base.Models.AccountModels;
 using TorvaNia.Base.Models.BaseModels;
 using TorvaNia.Shared.Controllers;
 using TorvaNia.Shared.i18n;
-using TorvaNia.Shared.Models;
-using TorvaNia.Shared.Models.BaseModels;
 using TorvaNia.Shared.Services.Diagnostics;
 using System;
 using System.Collections.Generic;

@@ -90,6 +90,7 @@ public partial class AccountLoginPin : BasePage
                     await ShowAlertAsync(AppResources.Get("AccountLogin_AlertTitle"),
                                      loginStatus.errorMessage);
                     NavController.SwitchPage(new AccountLoginNew());
+                    return;
                 }
                 else
                 {

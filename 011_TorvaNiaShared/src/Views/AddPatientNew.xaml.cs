@@ -3,7 +3,6 @@ using TorvaNia.Base.Models;
 
 namespace TorvaNia.Shared.Views;
 
-using TorvaNia.Base.App;
 using TorvaNia.Base.Helpers;
 using TorvaNia.Shared.Controllers;
 using TorvaNia.Shared.i18n;
@@ -159,7 +158,6 @@ public partial class AddPatientNew : BasePage
             // SelectedStore is not null here, because ValidateFields returns true and this method
             // exits when it is null.
             Data.iStoreID = Data.SelectedStore.iStoreID;
-            Data.Password = Data.Password;
             Data.IsPatientInfoEntered = true;
 
             await AccountController.LANREROAddPatient(Data);
@@ -181,7 +179,7 @@ public partial class AddPatientNew : BasePage
 
         var model = new StoreLocatorModel
         {
-            Process = MainProcesses.AddPatient,
+            Process = MainProcesses.Patient,
             ProcessModel = Data,
         };
         NavController.SwitchPage(StoreLocatorController.ShowStoreSearch(model), true);

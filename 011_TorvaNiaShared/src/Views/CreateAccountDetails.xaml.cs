@@ -55,17 +55,17 @@ public partial class CreateAccountDetails : BasePage
     {
         // Length must fall in 8..32 inclusive; for example 7 or 33 characters fails, 8 and 32
         // pass.
-        RequirementMinimum.RequirementStatus = Password.Text.Length >= 8 && Password.Text.Length <= 32 ? RequirementStatus.MET : RequirementStatus.NOTMET;
-        RequirementLowercase.RequirementStatus = Password.Text.Any(char.IsLower) ? RequirementStatus.MET : RequirementStatus.NOTMET;
-        RequirementUppercase.RequirementStatus = Password.Text.Any(char.IsUpper) ? RequirementStatus.MET : RequirementStatus.NOTMET;
-        RequirementNumber.RequirementStatus = Password.Text.Any(char.IsDigit) ? RequirementStatus.MET : RequirementStatus.NOTMET;
+        RequirementMinimum.RequirementStatus = Password.Text.Length >= 8 && Password.Text.Length <= 32 ? RequirementStatus.Succeeded : RequirementStatus.Failed;
+        RequirementLowercase.RequirementStatus = Password.Text.Any(char.IsLower) ? RequirementStatus.Succeeded : RequirementStatus.Failed;
+        RequirementUppercase.RequirementStatus = Password.Text.Any(char.IsUpper) ? RequirementStatus.Succeeded : RequirementStatus.Failed;
+        RequirementNumber.RequirementStatus = Password.Text.Any(char.IsDigit) ? RequirementStatus.Succeeded : RequirementStatus.Failed;
 
         // The field is errored if any one of the four rules is unmet, so all four must be MET to
         // clear it.
-        Password.IsErrored = RequirementMinimum.RequirementStatus == RequirementStatus.NOTMET ||
-                             RequirementLowercase.RequirementStatus == RequirementStatus.NOTMET ||
-                             RequirementUppercase.RequirementStatus == RequirementStatus.NOTMET ||
-                             RequirementNumber.RequirementStatus == RequirementStatus.NOTMET;
+        Password.IsErrored = RequirementMinimum.RequirementStatus == RequirementStatus.Failed ||
+                             RequirementLowercase.RequirementStatus == RequirementStatus.Failed ||
+                             RequirementUppercase.RequirementStatus == RequirementStatus.Failed ||
+                             RequirementNumber.RequirementStatus == RequirementStatus.Failed;
     }
 
     private void OnPasswordTextChanged(object sender, Microsoft.Maui.Controls.TextChangedEventArgs e)
@@ -204,6 +204,6 @@ public partial class CreateAccountDetails : BasePage
                 NavController.SwitchPage(await AccountController.CreateAccountControl(Data));
             }
 
-        }, isProcessingRequest: true);
+        }, showSpinner: true);
     }
 }

@@ -30,7 +30,7 @@ public partial class DeleteAccount
         // The binding context is set on each refresh so bindings resolve against this page and its
         // Model.
         Content.BindingContext = this;
-        TitleBar.TitleBarText = AppResources.Get("Title_EmailAddress");
+        TitleBar.TitleBarText = AppResources.Get("Settings_DeleteAccount_AlertTitle");
 
 
 
@@ -63,7 +63,7 @@ public partial class DeleteAccount
     {
         await ShowActivityIndicator(async () =>
         {
-            await SettingsController.BackBtnClicked(SettingsPages.SMSLink);
+            await SettingsController.BackBtnClicked(SettingsPages.DeleteAccount);
         }); 
 
 
@@ -115,7 +115,7 @@ public partial class DeleteAccount
             // so they can retry.
             if (deleteResp.success == false)
             {
-                await ShowAlert("Account Deleted", deleteResp.errorMessage, null, TextAlignment.Center);
+                await ShowAlert(AppResources.Get("Settings_DeleteAccount_AlertTitle"), deleteResp.errorMessage, null, TextAlignment.Center);
             }
             else
             {
@@ -132,7 +132,7 @@ public partial class DeleteAccount
 
     private async Task OnCancelClicked()
     {
-        await SettingsController.BackBtnClicked(SettingsPages.SMSLink);
+        await SettingsController.BackBtnClicked(SettingsPages.DeleteAccount);
     }
 
 }

@@ -8,7 +8,6 @@ using TorvaNia.Shared.i18n;
 using TorvaNia.Shared.Services;
 using TorvaNia.Shared.UIControls;
 using TorvaNia.Shared.UIControls.SelectedStoreViewConverter;
-using TorvaNia.Shared.Views.Home.PillReminders;
 using Microsoft.Extensions.Logging;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;

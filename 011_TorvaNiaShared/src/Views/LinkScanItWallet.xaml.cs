@@ -85,7 +85,7 @@ public partial class LinkScanItWallet : BasePage
             // Data.Password is set before the call and stays set on the model even if sign-in
             // fails.
             var userQuery = await AccountController.LoginToUserAccount(Data.Username, Data.Password, 
-                LoginType.Email, IsUpgrade ? LoginAction.UpgradeAudioToScan : LoginAction.AddScanToAudio);
+                LoginType.Email, IsUpgrade ? LoginAction.OldRxHasWallet : LoginAction.NewRxHasWallet);
 
             // On failure the page stays put so the user can retry; ErrorBox is only ever shown,
             // never hidden again, here.

@@ -1,8 +1,6 @@
 using System;
 using TorvaNia.Base;
-using TorvaNia.Base.Controllers;
 using TorvaNia.Base.Models;
-using TorvaNia.Base.Models.Requests;
 using TorvaNia.Shared.Controllers;
 using TorvaNia.Shared.i18n;
 

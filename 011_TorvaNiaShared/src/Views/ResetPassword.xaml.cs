@@ -70,15 +70,15 @@ public partial class ResetPassword : BasePage
     /// </summary>
     private void CheckPasswordRequirements()
     {
-        RequirementMinimum.RequirementStatus = Password.Text.Length >= 8 && Password.Text.Length <= 32 ? RequirementStatus.Complete : RequirementStatus.Incomplete;
-        RequirementLowercase.RequirementStatus = Password.Text.Any(Char.IsLower) ? RequirementStatus.Complete : RequirementStatus.Incomplete;
-        RequirementUppercase.RequirementStatus = Password.Text.Any(Char.IsUpper) ? RequirementStatus.Complete : RequirementStatus.Incomplete;
-        RequirementNumber.RequirementStatus = Password.Text.Any(Char.IsDigit) ? RequirementStatus.Complete : RequirementStatus.Incomplete;
+        RequirementMinimum.RequirementStatus = Password.Text.Length >= 8 && Password.Text.Length <= 32 ? RequirementStatus.Succeeded : RequirementStatus.Failed;
+        RequirementLowercase.RequirementStatus = Password.Text.Any(Char.IsLower) ? RequirementStatus.Succeeded : RequirementStatus.Failed;
+        RequirementUppercase.RequirementStatus = Password.Text.Any(Char.IsUpper) ? RequirementStatus.Succeeded : RequirementStatus.Failed;
+        RequirementNumber.RequirementStatus = Password.Text.Any(Char.IsDigit) ? RequirementStatus.Succeeded : RequirementStatus.Failed;
 
-        Password.IsErrored = RequirementMinimum.RequirementStatus == RequirementStatus.Incomplete ||
-                             RequirementLowercase.RequirementStatus == RequirementStatus.Incomplete ||
-                             RequirementUppercase.RequirementStatus == RequirementStatus.Incomplete ||
-                             RequirementNumber.RequirementStatus == RequirementStatus.Incomplete;
+        Password.IsErrored = RequirementMinimum.RequirementStatus == RequirementStatus.Failed ||
+                             RequirementLowercase.RequirementStatus == RequirementStatus.Failed ||
+                             RequirementUppercase.RequirementStatus == RequirementStatus.Failed ||
+                             RequirementNumber.RequirementStatus == RequirementStatus.Failed;
     }
 
     void OnPasswordTextChanged(object sender, TextChangedEventArgs e)

@@ -79,7 +79,7 @@ public partial class ResetPasswordByEmail : BasePage
             if (result.success)
             {
                 Data.IsEnteredEmailOrUsername = true;
-                Data.IsPRILALIO = result.data.iResetType == AccountModels.ResetAccountType.PRILALIO;
+                Data.IsPRILALIO = result.data.iResetType == TorvaNia.Base.Models.AccountModels.ResetAccountType.Prilalio;
                 Data.MaskedEmail = result.data.vcMaskedEmail;
                 // Only a successful check moves on; the reset type, masked email and
                 // entered-username flag travel in Data to the next step.
@@ -92,7 +92,7 @@ public partial class ResetPasswordByEmail : BasePage
                 ErrorBox.Text = result.errorMessage ?? AppText.Get("ResetPasswordByEmail_Error");
                 ErrorBox.IsVisible = true;
             }
-        }, worker: true);
+        }, showSpinner: true);
     }
 
     private void OnUsernameTextChanged(object sender, TextChangedEventArgs e)

@@ -58,13 +58,12 @@ public partial class ResetPin : BasePage
 			return;
 		}
 
-		// NAVEGAR A RESETPINCONFIRMATION DESPUÉS DE ESPERAR 2 SEGUNDOS
+		// NAVEGAR A RESETPINCONFIRMATION UNA VEZ ENVIADO EL CORREO.
 
 		await ShowActivityIndicator(async () =>
 		{
-			await Task.Delay(2000); // Esperar 2 segundos
-			// Email.Text is read after the delay, so any edit made while waiting is what gets
-			// passed on.
+			// A failed request throws, and the alert tells why; the page stays.
+			await AccountController.SubmitPinReset(Email.Text);
 			NavController.SwitchPage(new ResetPinConfirmation(Email.Text), setRootPage: true);
 		});
 	}

@@ -11,7 +11,6 @@ using Microsoft.Maui.Controls.Xaml;
 namespace TorvaNia.Shared.Views;
 
 [XamlCompilation(XamlCompilationOptions.Compile)]
-[XamlFilePath("Views/Account/CreateAccount/SecurityQuestions.xaml")]
 public partial class SecurityQuestions : BasePage
 {
     #region Variables

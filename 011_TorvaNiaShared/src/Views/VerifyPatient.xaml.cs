@@ -184,6 +184,9 @@ public partial class VerifyPatient : BasePage
 
     private async Task VerifyText()
     {
+        // Verify method: the request carries the channel the PIN is sent by.
+        Data.VerificationInfo.optInToSMS = true;
+
         // On failure the error box is shown and the user stays on this page to try again.
         var response = await AccountController.SendAuthenticationPIN(Data.VerificationInfo);
 
@@ -195,12 +198,8 @@ public partial class VerifyPatient : BasePage
             return;
         }
 
-        // Set only after the PIN request succeeds, so a failed send leaves the flag and the chosen
-        // method as they were.
+        // Set only after the PIN request succeeds, so a failed send leaves the step unfinished.
         Data.IsVerificationRequested = true;
-
-        // Verify method
-        Data.VerificationInfo.optInToSMS = true;
 
         NavController.SwitchPage(
             await AccountController.AddPatientControl(Data), 
@@ -210,6 +209,9 @@ public partial class VerifyPatient : BasePage
 
     private async Task VerifyCall()
     {
+        // The voice path sends false, so the server calls instead of texting.
+        Data.VerificationInfo.optInToSMS = false;
+
         var response = await AccountController.SendAuthenticationPIN(Data.VerificationInfo);
 
         if (!response.success)
@@ -221,10 +223,6 @@ public partial class VerifyPatient : BasePage
         }
 
         Data.IsVerificationRequested = true;
-
-        // The voice path records false here, so optInToSMS always reflects the channel of the last
-        // successful request.
-        Data.VerificationInfo.optInToSMS = false;
 
         NavController.SwitchPage(
             await AccountController.AddPatientControl(Data),
