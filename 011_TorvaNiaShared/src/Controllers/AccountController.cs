@@ -289,23 +289,22 @@ namespace TorvaNia.Shared.Controllers
         /// </summary>
         private static async Task<Page> ResumeProcess()
         {
-            var process = NavController.CurrentProcess;
-            if (!string.IsNullOrEmpty(process.Controller))
-            {
-                var controller = IPlatformApplication.Current.Services.GetServices<IAppProcessController>()
-                    .FirstOrDefault(c => c.GetType().Name == process.Controller);
-                if (controller != null)
-                {
-                    return await controller.GetNextPage(process);
-                }
-            }
-
-            return await GetAccountPage();
+            return await GetProcessPage(NavController.CurrentProcess) ?? await GetAccountPage();
         }
 
         /// <summary>
-        /// A user with no patient yet is asked to add one; one with patients returns home, where
-        /// the menus start the prescription flows.
+        /// The page the process's controller gives, or null where it names no controller.
+        /// </summary>
+        private static async Task<Page> GetProcessPage(AppProcess process)
+        {
+            var controller = string.IsNullOrEmpty(process.Controller) ? null :
+                IPlatformApplication.Current.Services.GetServices<IAppProcessController>().FirstOrDefault(c => c.GetType().Name == process.Controller);
+            return controller == null ? null : await controller.GetNextPage(process);
+        }
+
+        /// <summary>
+        /// A user with no patient yet is asked to add one; one with patients gets the Rx account
+        /// (the company's Patient process), or home where the company has none.
         /// </summary>
         private static async Task<ContentPage> GetAccountPage()
         {
@@ -324,6 +323,12 @@ namespace TorvaNia.Shared.Controllers
             if (patients.data == null || patients.data.Count == 0)
             {
                 return await AddPatientControl(null);
+            }
+
+            var account = HomeController.GetAppProcesses().FirstOrDefault(p => p.Title == nameof(MainProcesses.Patient));
+            if (await GetProcessPage(account) is ContentPage page)
+            {
+                return page;
             }
 
             NavController.GoHome();
