@@ -1,12 +1,11 @@
-using PridaVia.Scanning;
-using PridaVia.Services;
+using TorvaNia.Shared.AppStart;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 
 namespace PridaVia;
 
 [XamlCompilation(XamlCompilationOptions.Compile)]
-public partial class App : Application
+public partial class App : BrandApp
 {
     /// <summary>
     /// Application root; XAML compiled at build, so markup errors surface then.

@@ -1,8 +1,6 @@
 using System.Reflection;
 using CommunityToolkit.Maui;
 using TorvaNia.Shared.AppStart;
-using TorvaNia.Shared.AppStart.General;
-using TorvaNia.Shared.MaterialInterface.DI;
 
 namespace PridaVia;
 

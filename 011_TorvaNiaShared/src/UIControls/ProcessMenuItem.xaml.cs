@@ -1,7 +1,4 @@
-using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.Maui.Controls.Xaml;
-using TorvaNia.Base.Enums;
-using TorvaNia.Base.Messages;
 using TorvaNia.Base.Models;
 using TorvaNia.Shared.ViewModels;
 

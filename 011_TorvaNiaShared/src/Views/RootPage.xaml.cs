@@ -34,6 +34,14 @@ namespace TorvaNia.Shared.Views {
         analytics?.LogException(ex);
       }
     }
+
+    /// <summary>
+    ///   The spinner stands while the start loads the company and opens the home page.
+    /// </summary>
+    protected override async void OnAppearing() {
+      base.OnAppearing();
+      await Controllers.NavController.StartApp();
+    }
   } // End of Class
 
 } // End of Namespace

@@ -1,5 +1,5 @@
 using CommunityToolkit.Maui.Core.Extensions;
-using TorvaNia.Base.Extensions;
+using Microsoft.Maui.Layouts;
 using TorvaNia.Base.Helpers;
 using TorvaNia.Base.Models;
 using TorvaNia.Shared.Controllers;

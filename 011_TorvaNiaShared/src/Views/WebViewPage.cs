@@ -1,0 +1,24 @@
+using TorvaNia.Shared.Services;
+
+namespace TorvaNia.Shared.Views;
+
+/// <summary>
+/// A web page of the company (menu URL processes, see WebViewController) under the app's title
+/// bar.
+/// </summary>
+public class WebViewPage : BasePage
+{
+    public WebViewPage(string title, string url)
+    {
+        TitleBar.TitleBarText = title;
+        Url = url;
+        MainContent = new WebView
+        {
+            Source = url,
+            HeightRequest = Screen.Height - Screen.TitleBarHeight,
+            WidthRequest = Screen.Width,
+        };
+    }
+
+    public string Url { get; }
+}

@@ -1,0 +1,12 @@
+using TorvaNia.Shared.AppStart;
+
+namespace ElsaTix
+{
+    public partial class App : BrandApp
+    {
+        public App()
+        {
+            InitializeComponent();
+        }
+    }
+}
