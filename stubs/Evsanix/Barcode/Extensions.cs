@@ -4,6 +4,7 @@
 using CoreExtensions = Evsanix.DataCapture.Core.Extensions.Android.Extensions;
 using NativeData = Evsanix.DataCapture.Barcode.Data.Platform.Android;
 using NativeTracking = Evsanix.DataCapture.Barcode.Tracking.Capture.Platform.Android;
+using NativeTrackingOverlay = Evsanix.DataCapture.Barcode.Tracking.UI.Overlay.Platform.Android;
 
 namespace Evsanix.DataCapture.Barcode.Extensions.Android
 {
@@ -11,6 +12,8 @@ namespace Evsanix.DataCapture.Barcode.Extensions.Android
     {
         public static Data.Symbology FromNative(this NativeData.Symbology value) => CoreExtensions.EnumFromNative<Data.Symbology>(value);
         public static NativeData.Symbology ToNative(this Data.Symbology value) => CoreExtensions.EnumToNative<NativeData.Symbology>(value);
+        public static Tracking.UI.Overlay.BarcodeTrackingBasicOverlayStyle FromNative(this NativeTrackingOverlay.BarcodeTrackingBasicOverlayStyle value) => CoreExtensions.EnumFromNative<Tracking.UI.Overlay.BarcodeTrackingBasicOverlayStyle>(value);
+        public static NativeTrackingOverlay.BarcodeTrackingBasicOverlayStyle ToNative(this Tracking.UI.Overlay.BarcodeTrackingBasicOverlayStyle value) => CoreExtensions.EnumToNative<NativeTrackingOverlay.BarcodeTrackingBasicOverlayStyle>(value);
 #pragma warning disable CS0618
         public static NativeTracking.BarcodeTrackingScenario ToNative(this Tracking.Capture.BarcodeTrackingScenario value) => CoreExtensions.EnumToNative<NativeTracking.BarcodeTrackingScenario>(value);
 #pragma warning restore CS0618

@@ -27,6 +27,8 @@ namespace Evsanix.DataCapture.Core.Extensions.Android
         public static NativeGeometry.FloatWithUnit ToNative(this ManagedGeometry.FloatWithUnit value)
             => new NativeGeometry.FloatWithUnit(value.Value, JavaName(value.Unit.ToString()));
 
+        public static NativeGeometry.Anchor ToNative(this ManagedGeometry.Anchor value) => EnumToNative<NativeGeometry.Anchor>(value);
+
         public static NativeGeometry.PointWithUnit ToNative(this ManagedGeometry.PointWithUnit value)
             => new NativeGeometry.PointWithUnit(value.X.ToNative(), value.Y.ToNative());
 
