@@ -85,7 +85,8 @@ namespace RxServer
 
             Rx.Post<LANREROSubmitLoginInfo, UserAccount>(app, state, "Account/LANREROLoginToUserAccount", (info, call) =>
             {
-                var account = state.FindAccountByName(info?.vcUserName);
+                // The sign-in name is the user name or the account's e-mail address.
+                var account = state.FindAccountByName(info?.vcUserName) ?? state.FindAccountByEmail(info?.vcUserName);
                 if (account == null)
                     return Rx.Fail<UserAccount>(RxCodes.BadCredentials, "The user name or password is incorrect.");
                 if (!account.PharmacyAccount)
@@ -202,6 +203,42 @@ namespace RxServer
                 account.TemporaryPassword = null;
                 state.EndSessions(account.Id);
                 return Rx.Ok($"The password of {account.UserName} was changed.");
+            });
+
+            Rx.Post<PasswordInfo, string>(app, state, "Account/UpdatePassword", (info, call) =>
+            {
+                // Under a live session (X-SessionId) of this user; without one the current password
+                // (or a reset's temporary one) proves the user.
+                var account = call.SessionId.HasValue ? state.UseSession(call.SessionId.Value, null, call.NowUtc) : state.FindAccountByName(info?.vcUserName);
+                bool named = account != null && (string.IsNullOrWhiteSpace(info?.vcUserName) ||
+                    string.Equals(account.UserName, info.vcUserName.Trim(), StringComparison.OrdinalIgnoreCase) ||
+                    string.Equals(account.Email, info.vcUserName.Trim(), StringComparison.OrdinalIgnoreCase));
+                if (call.SessionId.HasValue && !named)
+                    return Rx.Fail<string>(RxCodes.SessionInvalid, "Your session has expired. Please sign in again.");
+                bool proven = call.SessionId.HasValue || (named && !string.IsNullOrEmpty(info.vcPassword) &&
+                    (info.vcPassword == account.Password || (info.vcPassword == account.TemporaryPassword && account.TemporaryPasswordExpiresUtc > call.NowUtc)));
+                if (!proven)
+                    return Rx.Fail<string>(RxCodes.BadCredentials, "The user name or password is incorrect.");
+                var problem = PasswordProblem(state, info.vcNewPassword);
+                if (problem != null)
+                    return Rx.Fail<string>(RxCodes.Refused, problem);
+                account.Password = info.vcNewPassword;
+                account.TemporaryPassword = null;
+                return Rx.Ok($"The password of {account.UserName} was changed.");
+            });
+
+            Rx.Post<EmailInfo, string>(app, state, "Account/RecoverLogin", (info, call) =>
+            {
+                // Resets the PIN of the pharmacy account with this e-mail address: a new PIN goes
+                // to that address, and the old one stops working.
+                var account = state.FindAccountByEmail(info?.vcEmailAddress);
+                if (account == null)
+                    return Rx.Fail<string>(RxCodes.NotFound, "We could not find an account with this e-mail address.");
+                if (!account.PharmacyAccount)
+                    return Rx.Fail<string>(RxCodes.Refused, "There is no pharmacy account for this e-mail address yet. Please create one.");
+                account.Pin = state.RandomDigits(state.Setting("pinLength"));
+                Rx.Send("E-mail", account.Email, $"Your PIN was reset. Sign in with your password as {account.UserName}, then use your new PIN {account.Pin}.");
+                return Rx.Ok($"Instructions to reset your PIN were sent to {account.MaskedEmail}.");
             });
 
             Rx.Post<EmailInfo, string>(app, state, "Account/RecoverUserName", (info, call) =>

@@ -8,9 +8,10 @@
 // its console.
 //
 // Served (POST): Account/ LANREROCheckAccountRegisterStatus, LANREROInsertUserAccount,
-//   LANREROLoginToUserAccount (password, or PIN on a live session), VerifySession (X-SessionId),
-//   LANREROFetchAPIConfig, LANREROAddPatient, LANRERORemovePatient, LANREROResetPassword,
-//   PRILALIOResetPassword, RecoverUserName, LANRERODeleteAccount, PDXSMSLinkSetupRequest
+//   LANREROLoginToUserAccount (user name or e-mail; password, or PIN on a live session),
+//   VerifySession (X-SessionId), LANREROFetchAPIConfig, LANREROAddPatient, LANRERORemovePatient,
+//   LANREROResetPassword, PRILALIOResetPassword, UpdatePassword, RecoverLogin (PIN reset),
+//   RecoverUserName, LANRERODeleteAccount, PDXSMSLinkSetupRequest
 // Company/ GetBrand, GetFeatures   Contact/ SubmitRefillContactInfo, UpdateRefillContactInfo,
 //   GetRefillContactInfo
 // Patient/ SendAuthenticationPIN, ValidatePatientPIN, GetPatientsForUser, GetPatientProfile,
