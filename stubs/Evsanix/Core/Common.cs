@@ -57,6 +57,37 @@ namespace Evsanix.DataCapture.Core.Common.Feedback
     }
 }
 
+namespace Evsanix.DataCapture.Core.Common.Feedback
+{
+    /// <summary>A sound and/or vibration given on an event; forwards to its Java peer.</summary>
+    public class Feedback
+    {
+        internal Platform.Android.FeedbackProxy Implementation { get; }
+
+        internal Feedback(Platform.Android.FeedbackProxy proxy)
+        {
+            Implementation = ArgumentValidation.RequireNotNull(proxy, nameof(proxy));
+        }
+    }
+}
+
+namespace Evsanix.DataCapture.Core.Common.Feedback.Platform.Android
+{
+    [Register("com/evsanix/datacapture/core/common/feedback/Feedback", DoNotGenerateAcw = true)]
+    public sealed class FeedbackProxy : Java.Lang.Object
+    {
+        internal FeedbackProxy(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+}
+
+namespace Evsanix.DataCapture.Core.Area
+{
+    /// <summary>Where in the frame a mode selects the barcodes it reports.</summary>
+    public interface ILocationSelection
+    {
+    }
+}
+
 namespace Evsanix.DataCapture.Core.Common.Async.Platform.Android
 {
     [Register("com/evsanix/datacapture/core/common/async/Callback", "", "")]

@@ -45,6 +45,26 @@ namespace Evsanix.DataCapture.Core.Source
         Uhd4k
     }
 
+    public enum CameraPosition
+    {
+        WorldFacing,
+        UserFacing,
+        Unspecified
+    }
+
+    public enum BatterySavingMode
+    {
+        Auto,
+        On,
+        Off
+    }
+
+    public enum ScanIntention
+    {
+        Manual,
+        Smart
+    }
+
     /// <summary>A source of frames (camera, image) a context reads from.</summary>
     public interface IFrameSource
     {
