@@ -138,11 +138,13 @@ namespace Com.Belvitia.Api
 			return "Unknown";
 		}
 
-		/// <summary>A single-use nonce: each tokenize of a client gives a new one, derived from the card and the request count.</summary>
+		/// <summary>A single-use nonce: each tokenize of a client gives a new one, derived from the card and the request count.
+		/// It carries the client's authorization, by which the merchant's server knows whom it issued the nonce for.</summary>
 		static string Nonce (JavaObject client, string number, string month, string year)
 		{
-			var h = Hash ((string) client ["authorization"], number, month, year, NextRequest (client).ToString ());
-			return $"{h.Substring (0, 8)}-{h.Substring (8, 4)}-{h.Substring (12, 4)}-{h.Substring (16, 4)}-{h.Substring (20, 12)}";
+			var authorization = (string) client ["authorization"];
+			var h = Hash (authorization, number, month, year, NextRequest (client).ToString ());
+			return $"tokencc_{authorization}_{h.Substring (0, 8)}-{h.Substring (8, 4)}-{h.Substring (12, 4)}-{h.Substring (16, 4)}-{h.Substring (20, 12)}";
 		}
 
 		static int NextRequest (JavaObject client)

@@ -24,7 +24,7 @@ namespace TorvaNia.Shared.Controllers
         /// <summary>
         /// The api
         /// </summary>
-        private static IWebApi WebApi = ServiceHelper.GetService<IWebApi>();
+        private static IWebApi WebApi => ServiceHelper.GetService<IWebApi>();
 
         /// <summary>
         /// Gets the application configuration.
@@ -37,7 +37,7 @@ namespace TorvaNia.Shared.Controllers
         /// <summary>
         /// Payment service for processing payments and managing wallet functionality.
         /// </summary>
-        private static readonly IPayService PayService = ServiceHelper.GetService<IPayService>();
+        private static IPayService PayService => ServiceHelper.GetService<IPayService>();
 
         /// <summary>
         /// The user identifier
@@ -55,7 +55,7 @@ namespace TorvaNia.Shared.Controllers
         /// <summary>
         /// Secure storage service.
         /// </summary>
-        private static readonly ISecureStorageService SecureStorageService = ServiceHelper.GetService<ISecureStorageService>();
+        private static ISecureStorageService SecureStorageService => ServiceHelper.GetService<ISecureStorageService>();
 
         #region Override
 
@@ -108,8 +108,10 @@ namespace TorvaNia.Shared.Controllers
                 // The Braintree client token is read from secure storage first and requested from
                 // the wallet only when nothing is stored there.
                 data.BraintreeClientToken = await SecureStorageService.GetAsync(WalletController.BraintreeTokenIdentifier);
-                data.BraintreeClientToken ??= data.BraintreeClientToken = await WalletController.GetBraintreeClientTokenAsync();
+                data.BraintreeClientToken ??= await WalletController.GetBraintreeClientTokenAsync();
             }
+            // The pay service tokenizes cards and collects the device data with this token.
+            PayService.Initialize(data.BraintreeClientToken);
             // The checks below run in checkout order: scripts, pickup method, pickup time, review,
             // then submit. Each unfinished flag stops the walk at its page, so keep this order
             // when adding a step.
@@ -136,14 +138,14 @@ namespace TorvaNia.Shared.Controllers
                 // for the whole order.
                 if (data.SelectedPrescriptions.Any(x => !x.isDeliveryAvailable.ToBool()))
                 {
-                    data.StoreFulfillmentConfig.DisableDeliveryOptions();
+                    data.StoreFulfillmentConfig?.DisableDeliveryOptions();
                 }
 
                 return new PaymentFulfillmentMethod(data);
             }
-            // A pickup time is asked for only when the customer chose to pick up at another time;
-            // other methods go straight on to review.
-            if (data.RefillFulfillmentMethod == RefillFulfillmentMethod.PickUpAtAnotherTime && !data.IsFinishedPickupTime)
+            // A pickup time is asked for only when the customer chose locker pickup; other methods
+            // go straight on to review.
+            if (data.RefillFulfillmentMethod == RefillFulfillmentMethod.Locker && !data.IsFinishedPickupTime)
             {
                 var viewModel = new PickupTimeViewModel(data);
 
@@ -176,8 +178,8 @@ namespace TorvaNia.Shared.Controllers
                     }
                     data.PaymentMethod = defaultPaymentMethod;
                 }
-                // Both delivery and double pickup need a shipping address before review.
-                if (data.RefillFulfillmentMethod == RefillFulfillmentMethod.DeliveryToAddress || data.RefillFulfillmentMethod == RefillFulfillmentMethod.DoublePickup)
+                // Both same-day delivery and USPS shipping need a shipping address before review.
+                if (data.RefillFulfillmentMethod == RefillFulfillmentMethod.SameDayDelivery || data.RefillFulfillmentMethod == RefillFulfillmentMethod.USPSShipping)
                 {
                     if (data.ShippingAddress is null)
                     {
@@ -217,32 +219,37 @@ namespace TorvaNia.Shared.Controllers
             // again from the first unfinished step.
             switch (data.CurrentPage)
             {
-                case PaymentPages.PayForPrescriptions:
-                    if (data.PreviousPage == PaymentPages.ConfirmOrder)
-                    {
-                        data.IsFinishedSelectingScripts = false;
-                    }
-                    else
-                    {
-                        // Coming back here from anywhere but confirm marks the pickup method as
-                        // finished.
-                        data.IsFinishedPickupMethod = true;
-                    }
+                case PaymentPages.FulfillmentMethod:
+                    // Back from the fulfillment method returns to the prescriptions, which keep
+                    // the list and selection already loaded.
+                    data.IsFinishedSelectingScripts = false;
                     break;
                 case PaymentPages.PickupTime:
                     data.IsFinishedPickupMethod = false;
                     break;
-                case PaymentPages.ReviewOrder:
-                    if (data.PreviousPage == PaymentPages.PayForPrescriptions)
+                case PaymentPages.PaymentReviewOrder:
+                    // Review goes back to the step before it: the delivery address or the pickup
+                    // time when that was the last step, else the fulfillment method.
+                    if (data.PreviousPage == PaymentPages.UpdateDeliveryAddress)
+                    {
+                        data.IsUpdatingShippingAddress = true;
+                    }
+                    else if (data.PreviousPage == PaymentPages.PickupTime)
+                    {
+                        data.IsFinishedPickupTime = false;
+                    }
+                    else
                     {
                         data.IsFinishedPickupMethod = false;
                     }
                     break;
-                case PaymentPages.WalletSelect:
+                case PaymentPages.ManageWallet:
                     data.IsChangingPaymentMethod = false;
                     break;
-                case PaymentPages.DeliveryAddress:
-                    if (data.PreviousPage == PaymentPages.PayForPrescriptions)
+                case PaymentPages.UpdateDeliveryAddress:
+                    // Opened from review (or after its edit), nothing is reset, so the walk
+                    // returns to review.
+                    if (data.PreviousPage == PaymentPages.FulfillmentMethod)
                     {
                         data.IsFinishedPickupMethod = false;
                     }
@@ -251,13 +258,18 @@ namespace TorvaNia.Shared.Controllers
                         data.IsFinishedPickupTime = false;
                     }
                     break;
-                case PaymentPages.PickupMethod:
-                    data.IsFinishedPickupMethod = false;
+                case PaymentPages.AddAPayment:
+                    // Adding a card from the wallet goes back to the wallet; adding one because
+                    // there was no default card goes back to the fulfillment method.
+                    if (!data.IsChangingPaymentMethod)
+                    {
+                        data.IsFinishedPickupMethod = false;
+                    }
                     break;
-                case PaymentPages.ConfirmOrder:
-                    // Confirm and unknown pages leave the checkout and return early, so they skip
-                    // the forward walk at the end.
-                    if (data.PreviousPage == PaymentPages.Account)
+                case PaymentPages.PayForPrescriptions:
+                    // The first page and unknown pages leave the checkout and return early, so
+                    // they skip the forward walk at the end.
+                    if (data.PreviousPage == PaymentPages.PatientPrescriptions)
                     {
                         NavController.SwitchPage(await AccountController.Validate(false), true);
                     }
@@ -339,7 +351,7 @@ namespace TorvaNia.Shared.Controllers
         /// Submits the payment asynchronous.
         /// </summary>
         /// <param name="data">The data.</param>
-        /// <returns>The response message.</returns>
+        /// <returns>The order number the server answers with.</returns>
         /// <exception cref="TorvaNia.Base.Models.UserException">Error while proccessing payment</exception>
         public static async Task<string> SubmitPaymentAsync(PaymentsModel data)
         {
@@ -352,7 +364,7 @@ namespace TorvaNia.Shared.Controllers
             {
                 throw new UserException(i18n.AppResources.Get("PaymentReviewOrder_PaymentFailedTitle"), i18n.AppText.Get("PaymentReviewOrder_PaymentFailedText"));
             }
-            return cartResponse.message;
+            return cartResponse.data;
         }
 
         /// <summary>

@@ -2,7 +2,6 @@ using TorvaNia.Base.Helpers;
 using TorvaNia.Base.Models;
 using TorvaNia.Base.Models.BaseModels;
 using TorvaNia.Base.Models.PaymentsModels;
-using TorvaNia.Base.SessionData;
 using TorvaNia.RxWebApi.Interface;
 using TorvaNia.Shared.i18n;
 using TorvaNia.Shared.Services;
@@ -18,10 +17,11 @@ namespace TorvaNia.Shared.Controllers
     /// </summary>
     public class WalletController : IAppProcessController
     {
-        private static IWebApi WebApi = ServiceHelper.GetService<IWebApi>();
+        private static IWebApi WebApi => ServiceHelper.GetService<IWebApi>();
+        private static IPayService PayService => ServiceHelper.GetService<IPayService>();
 
         private static ISecureStorageService SecureStorageService => ServiceHelper.GetService<ISecureStorageService>();
-        public static string BraintreeTokenIdentifier = $"{AppText.Get("BrandName")}_braintree_token";
+        public static string BraintreeTokenIdentifier => $"{AppText.Get("BrandName")}_braintree_token";
         private static AppConfig appConfig => ServiceHelper.GetAppConfig;
         public static bool IsLoggedIn
         {
@@ -108,6 +108,8 @@ namespace TorvaNia.Shared.Controllers
                     data.BraintreeClientToken = await GetBraintreeClientTokenAsync();
                 }
             }
+            // The add-card page tokenizes through the pay service, set up with this token.
+            PayService.Initialize(data.BraintreeClientToken);
 
             // The add-card page needs only the client token, so the wallet is not fetched on this
             // path.
@@ -117,15 +119,19 @@ namespace TorvaNia.Shared.Controllers
             }
 
             var Wallet = await WebApi.Payments.LANRERORetrieveWallet(new LANREROGetWalletInfo() { idUserToken = AccountController.UserID });
+            if (Wallet.error)
+            {
+                throw new UserException(AppResources.Get("Label_ErrorTitle"), Wallet.errorMessage);
+            }
 
             // Default card first, then unexpired before expired (true sorts above false when
             // descending), then by nickname A to Z.
             data.PaymentMethodResponses = Wallet.data.LANREROCards.OrderByDescending(x => x.isDefault).ThenByDescending(x => !x.IsExpired).ThenBy(x => x.custNickName).ToList();
 
-            // The cast throws if Settings is null or not a string/object dictionary; a missing
-            // flag leaves HasUnavilablePaymentMethods at its model default.
-            var settings = (Dictionary<string, object>)Wallet.data.Settings;
-            if (settings.ContainsKey("blnpmttypemessage"))
+            // The wallet's metadata settings (keys lower-cased); a missing flag leaves
+            // HasUnavilablePaymentMethods at its model default.
+            var settings = Wallet.data.Settings;
+            if (settings != null && settings.ContainsKey("blnpmttypemessage"))
             {
                 data.HasUnavilablePaymentMethods = SafeConvert.ToBool(settings["blnpmttypemessage"]);
             }
@@ -139,7 +145,7 @@ namespace TorvaNia.Shared.Controllers
 
         /// <summary>
         /// On an API error the user is cleared before throwing, so the caller lands in a signed-out
-        /// state. The fetched token is returned but not written to secure storage here.
+        /// state. The fetched token is kept in secure storage, where the wallet and checkout read it.
         /// </summary>
         public async static Task<string> GetBraintreeClientTokenAsync()
         {
@@ -152,6 +158,7 @@ namespace TorvaNia.Shared.Controllers
                 throw new UserException(AppResources.Get("CreateAccount_AlertTitle"), Response.errorMessage);
             }
 
+            await SecureStorageService.SetAsync(BraintreeTokenIdentifier, Response.data);
             return Response.data;
         }
 

@@ -1,7 +1,6 @@
 using TorvaNia.Base.Helpers;
 using TorvaNia.Base.Models;
 using TorvaNia.Base.Models.BaseModels;
-using TorvaNia.Base.Models.Exceptions;
 using TorvaNia.Base.Models.PaymentsModels;
 using TorvaNia.Shared.Controllers;
 using TorvaNia.Shared.i18n;
@@ -13,7 +12,7 @@ namespace TorvaNia.Shared.Views;
 
 public partial class AddACard : BasePage
 {
-    private static readonly IPayService payService = ServiceHelper.GetService<IPayService>();
+    private static IPayService payService => ServiceHelper.GetService<IPayService>();
 
     public AddACard(WalletModel data)
     {
@@ -23,7 +22,7 @@ public partial class AddACard : BasePage
         // through PaymentsController instead of the wallet flow.
         if (Data.PaymentsModel != null)
         {
-            Data.PaymentsModel.CurrentPage = Base.Models.PaymentPages.CreditCard;
+            Data.PaymentsModel.CurrentPage = Base.Models.PaymentPages.AddAPayment;
         }
 
         InitializeComponent();

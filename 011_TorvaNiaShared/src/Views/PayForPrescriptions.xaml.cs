@@ -82,10 +82,10 @@ namespace TorvaNia.Shared.Views
                 // Continue is shown again only when returning with an earlier selection; with
                 // nothing selected the buttons stay hidden until a card is picked.
                 Task.Run(async () => { await this.ShowBottomButtonsAsync(); });
-                // Every card gets the same flag: true when any previous selection still has
-                // IsShowPaymentComplete false, so all cards come back selected or none do.
+                // A card comes back selected when its prescription was selected before and its
+                // payment is not complete.
                 foreach(PatientRefillCard patientRefillCard in this.patientRefillCards)
-                { patientRefillCard.IsSelected = this.Data.SelectedPrescriptions.Any(x => !x.IsShowPaymentComplete); }
+                { patientRefillCard.IsSelected = this.Data.SelectedPrescriptions.Any(x => x == patientRefillCard.PatientProfile && !x.IsShowPaymentComplete); }
             }
         }
 

@@ -45,30 +45,30 @@ public partial class PaymentConfirmOrder : BasePage
     void SetLabels()
     {
         // A method not listed here leaves PickupMethodLabel and DeliveryTypeLabel empty. The issue
-        // labels are filled only for LOCKER, because the XAML shows that block only for lockers.
+        // labels are filled only for Locker, because the XAML shows that block only for lockers.
         switch (Data.RefillFulfillmentMethod)
         {
-            case RefillFulfillmentMethod.INSTORE:
+            case RefillFulfillmentMethod.Instore:
                 PickupMethodLabel.Text = Text.AppResources.Get("PaymentReviewOrder_InStore");
 
                 break;
-            case RefillFulfillmentMethod.CURBSIDE:
+            case RefillFulfillmentMethod.Curbside:
                 PickupMethodLabel.Text = Text.AppResources.Get("PaymentReviewOrder_Curbside");
 
                 break;
-            case RefillFulfillmentMethod.LOCKER:
+            case RefillFulfillmentMethod.Locker:
                 PickupMethodLabel.Text = Text.AppResources.Get("PaymentReviewOrder_Locker");
 
                 PickupIssuesOneLabel.Text = string.Format(Text.AppResources.Get("PaymentConfirmOrder_HavingIssuesOne"), Text.AppResources.Get("DisplayName"));
                 PickupIssuesTwoLabel.Text = string.Format(Text.AppResources.Get("PaymentConfirmOrder_HavingIssuesTwo"), HomeController.CompanyInfo.supportNumberRaw.ToPhoneNumber());
 
                 break;
-            case RefillFulfillmentMethod.SAMEDAY:
+            case RefillFulfillmentMethod.SameDayDelivery:
                 PickupMethodLabel.Text = Text.AppResources.Get("PaymentReviewOrder_SameDayDelivery");
                 DeliveryTypeLabel.Text = Text.AppResources.Get("PaymentReviewOrder_DeliveryAddress");
 
                 break;
-            case RefillFulfillmentMethod.USPS:
+            case RefillFulfillmentMethod.USPSShipping:
                 PickupMethodLabel.Text = Text.AppResources.Get("PaymentReviewOrder_USPSShipping");
                 DeliveryTypeLabel.Text = Text.AppResources.Get("PaymentReviewOrder_ShippingAddress");
                 break;

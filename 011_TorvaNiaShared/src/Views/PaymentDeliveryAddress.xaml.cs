@@ -21,7 +21,7 @@ public partial class PaymentDeliveryAddress : BasePage
     {
         this.data = data;
         // Marks this step as current on the shared payment data before the view is built.
-        this.data.CurrentPage = PaymentPages.DeliveryAddress;
+        this.data.CurrentPage = PaymentPages.UpdateDeliveryAddress;
 
         InitializeComponent();
         SetupView();
@@ -98,7 +98,7 @@ public partial class PaymentDeliveryAddress : BasePage
                 vcLastName = LastNameEntry.Text,
                 vcAddress = (StreetAddressEntry.Text + " " + (AptSuiteEntry.Text ?? string.Empty)).Trim(),
                 vcCity = CityEntry.Text,
-                vcState = StateEntry.Text.ToUpper(),
+                vcState = Validator.Instance.PostalCode.Clean(StateEntry.Text),
                 vcZip = ZipEntry.Text,
             };
 
@@ -107,6 +107,7 @@ public partial class PaymentDeliveryAddress : BasePage
                 // The server's returned address replaces the local one, and only after it succeeds
                 // does the next payment page open.
                 data.ShippingAddress = await PaymentsController.UpdateShippingAddressAsync(data.ShippingAddress);
+                data.PreviousPage = PaymentPages.UpdateDeliveryAddress;
 
                 NavController.SwitchPage(await PaymentsController.GoNextPage(data), true);
             });
@@ -162,8 +163,8 @@ public partial class PaymentDeliveryAddress : BasePage
         }
         else
         {
-            // The state text is checked with the PostalCode validator's Clean and IsValid, while
-            // the ZIP below uses the ZipCode validator on the raw text without cleaning.
+            // The state is a two-letter USPS postal code ("IL"), checked (and sent) as the
+            // PostalCode validator cleans it; the ZIP below uses the ZipCode validator.
             bool valid = Validator.Instance.PostalCode.IsValid(Validator.Instance.PostalCode.Clean(StateEntry.Text));
             if (!valid)
             {

@@ -12,7 +12,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace TorvaNia.Shared.Views
 {
-    [XamlFilePath("Views/Payments/PaymentFulfillmentMethod.xaml")]
     public partial class PaymentFulfillmentMethod : BasePage
     {
         /// <summary>
@@ -26,25 +25,25 @@ namespace TorvaNia.Shared.Views
             Data = data;
             // Set before InitializeComponent so the controller sees this page as current even if
             // the constructor's later steps fail.
-            Data.CurrentPage = PaymentPages.FullfilmentMethod;
+            Data.CurrentPage = PaymentPages.FulfillmentMethod;
             InitializeComponent();        
 
             // Both IsChecked and SelectedRadioButton are set so the checked button and the bound
             // group value agree before the first binding pass. Any method not listed, including
-            // InStore itself, lands on in-store pickup.
+            // Instore itself, lands on in-store pickup.
             switch(data.RefillFulfillmentMethod)
             {
                 case RefillFulfillmentMethod.Curbside:
                     CurbsidePickupRadioButton.IsChecked = true;
                     SelectedRadioButton = RefillFulfillmentMethod.Curbside;
                     break;
-                case RefillFulfillmentMethod.SameDay:
+                case RefillFulfillmentMethod.SameDayDelivery:
                     SameDayDeliveryRadioButton.IsChecked = true;
-                    SelectedRadioButton = RefillFulfillmentMethod.SameDay;
+                    SelectedRadioButton = RefillFulfillmentMethod.SameDayDelivery;
                     break;
-                case RefillFulfillmentMethod.USPS:
+                case RefillFulfillmentMethod.USPSShipping:
                     USPSShippingRadioButton.IsChecked = true;
-                    SelectedRadioButton = RefillFulfillmentMethod.USPS;
+                    SelectedRadioButton = RefillFulfillmentMethod.USPSShipping;
                     break;
                 case RefillFulfillmentMethod.Locker:
                     LockerPickupRadioButton.IsChecked = true;
@@ -52,7 +51,7 @@ namespace TorvaNia.Shared.Views
                     break;
                 default:
                     PickupInStoreRadioButton.IsChecked = true;
-                    SelectedRadioButton = RefillFulfillmentMethod.InStore;
+                    SelectedRadioButton = RefillFulfillmentMethod.Instore;
                     break;
             }
 
@@ -138,11 +137,11 @@ namespace TorvaNia.Shared.Views
                 // SelectedRadioButton holds the boxed enum value from RadioButton.Value, so
                 // ToString gives its name and TryParse round-trips it. Anything that doesn't
                 // parse, such as a null-free unrecognised value, falls back to in-store pickup.
-                Data.RefillFulfillmentMethod = Enum.TryParse(SelectedRadioButton.ToString(), out f) ? f : RefillFulfillmentMethod.InStore;
+                Data.RefillFulfillmentMethod = Enum.TryParse(SelectedRadioButton.ToString(), out f) ? f : RefillFulfillmentMethod.Instore;
                 // Marks this step complete and records it as the previous page before asking the
                 // controller which page follows.
                 Data.IsFinishedPickupMethod = true;
-                Data.PreviousPage = PaymentPages.FullfilmentMethod;
+                Data.PreviousPage = PaymentPages.FulfillmentMethod;
                 var nextPage = await PaymentsController.GoNextPage(Data);
 
                 // Create the next page

@@ -15,6 +15,11 @@ public partial class PaymentReviewOrder : BasePage
 {
     #region Layout ------------------------------------------
 
+    private UIControls.ErrorBox ErrorBox;
+    private Label PickupMethodLabel;
+    private Label DeliveryTypeLabel;
+    private StackLayout PaymentMethodError;
+
     /// <summary>
     /// Resources is replaced with the two converters before any LookupStaticResource call, so the
     /// section bindings can find them by key.
@@ -23,13 +28,13 @@ public partial class PaymentReviewOrder : BasePage
     {
         // Converters that show either the pickup store section or the shipping address section
         EnumToBoolConverter storePickupConverter = new EnumToBoolConverter();
-        storePickupConverter.TrueValues.Add(RefillFulfillmentMethod.StorePickup);
-        storePickupConverter.TrueValues.Add(RefillFulfillmentMethod.DriveThruPickup);
-        storePickupConverter.TrueValues.Add(RefillFulfillmentMethod.CurbsidePickup);
+        storePickupConverter.TrueValues.Add(RefillFulfillmentMethod.Instore);
+        storePickupConverter.TrueValues.Add(RefillFulfillmentMethod.Curbside);
+        storePickupConverter.TrueValues.Add(RefillFulfillmentMethod.Locker);
 
         EnumToBoolConverter deliveryConverter = new EnumToBoolConverter();
         deliveryConverter.TrueValues.Add(RefillFulfillmentMethod.SameDayDelivery);
-        deliveryConverter.TrueValues.Add(RefillFulfillmentMethod.Delivery);
+        deliveryConverter.TrueValues.Add(RefillFulfillmentMethod.USPSShipping);
 
         Resources = new ResourceDictionary
         {

@@ -42,22 +42,22 @@ public partial class PaymentReviewOrder : BasePage
     {
         switch(Data.RefillFulfillmentMethod)
         {
-            case RefillFulfillmentMethod.InStoreFulfillment:
+            case RefillFulfillmentMethod.Instore:
                 PickupMethodLabel.Text = AppResources.Get("PaymentReviewOrder_InStore");
                 break;
-            case RefillFulfillmentMethod.CurbsideFulfillment:
+            case RefillFulfillmentMethod.Curbside:
                 PickupMethodLabel.Text = AppResources.Get("PaymentReviewOrder_Curbside");
                 break;
-            case RefillFulfillmentMethod.LockerFulfillment:
+            case RefillFulfillmentMethod.Locker:
                 PickupMethodLabel.Text = AppResources.Get("PaymentReviewOrder_Locker");
                 break;
-            case RefillFulfillmentMethod.HomeDelivery:
+            case RefillFulfillmentMethod.SameDayDelivery:
                 PickupMethodLabel.Text = AppResources.Get("PaymentReviewOrder_SameDayDelivery");
                 // Only the two delivery methods set the address heading; pickup methods leave it
                 // as defined in markup.
                 DeliveryTypeLabel.Text = AppResources.Get("PaymentReviewOrder_DeliveryAddress");
                 break;
-            case RefillFulfillmentMethod.UspsScheduled:
+            case RefillFulfillmentMethod.USPSShipping:
                 PickupMethodLabel.Text = AppResources.Get("PaymentReviewOrder_USPSShipping");
                 DeliveryTypeLabel.Text = AppResources.Get("PaymentReviewOrder_ShippingAddress");
                 break;
