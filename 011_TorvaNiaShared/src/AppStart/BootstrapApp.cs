@@ -55,6 +55,7 @@ namespace TorvaNia.Shared.AppStart
             services.AddSingleton<IAnalytics, SentryAnalytics>();
             services.AddSingleton<ISentryTransactionService, SentryTransactionService>();
             services.AddSingleton<IDeviceSafeInsetsService, DeviceSafeInsetsService>();
+            services.AddSingleton<IPayService, PayService>();
 
             foreach (var controller in AppTypes().Where(t => typeof(IAppProcessController).IsAssignableFrom(t) && t.IsClass && !t.IsAbstract))
             {
