@@ -62,3 +62,14 @@ namespace Java.Interop
 		}
 	}
 }
+
+namespace Android.Runtime
+{
+	/// <summary>Keeps members from the linker; nothing to do on this runtime.</summary>
+	[AttributeUsage (AttributeTargets.All)]
+	public sealed partial class PreserveAttribute : Attribute
+	{
+		public bool AllMembers { get; set; }
+		public bool Conditional { get; set; }
+	}
+}

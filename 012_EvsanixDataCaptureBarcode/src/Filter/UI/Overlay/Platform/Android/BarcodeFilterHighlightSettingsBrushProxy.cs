@@ -3,12 +3,9 @@ using System.ComponentModel;
 using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
-using Com.Evsanix.Datacapture.Barcode.Filter.UI.Overlay;
-using Com.Evsanix.Datacapture.Core.Reflection;
 using Evsanix.DataCapture.Barcode.Extensions.Android;
 using Evsanix.DataCapture.Barcode.Filter.UI.Overlay.Internals;
 using Evsanix.DataCapture.Common.Internals;
-using Evsanix.DataCapture.Core.Reflection;
 using Evsanix.DataCapture.Core.UI.Style;
 using Evsanix.DataCapture.Core.UI.Style.Platform.Android;
 using BrushProxy = Evsanix.DataCapture.Core.UI.Style.Platform.Android.BrushProxy;
@@ -44,7 +41,7 @@ namespace Evsanix.DataCapture.Barcode.Filter.UI.Overlay.Platform.Android
         /// Read from the native settings on every access rather than cached, so it reflects what
         /// the Java side currently reports.
         /// </summary>
-        public BarcodeFilterHighlightType HighlightType => Extensions.FromNative(Proxy.HighlightTypeProxy);
+        public BarcodeFilterHighlightType HighlightType => Proxy.HighlightTypeProxy.FromNative();
 
         #region Managed wrapper
 
