@@ -27,6 +27,8 @@ namespace Android.Graphics
 
 		public int ToArgb () => argb;
 
+		public static implicit operator int (Color color) => color.argb;
+
 		public static Color Argb (int alpha, int red, int green, int blue)
 			=> new Color ((alpha & 0xff) << 24 | (red & 0xff) << 16 | (green & 0xff) << 8 | (blue & 0xff));
 

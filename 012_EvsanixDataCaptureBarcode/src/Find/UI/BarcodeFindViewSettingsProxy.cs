@@ -125,7 +125,7 @@ namespace Evsanix.DataCapture.Barcode.Find.UI
 			}
 		}
 
-		public bool HapticEnabled {
+		public unsafe bool HapticEnabled {
 			[global::Android.Runtime.Register ("getHapticEnabled", "()Z", "")]
 			get {
 				bool __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("getHapticEnabled.()Z", this, null);
@@ -133,7 +133,7 @@ namespace Evsanix.DataCapture.Barcode.Find.UI
 			}
 		}
 
-		public bool HardwareTriggerEnabled {
+		public unsafe bool HardwareTriggerEnabled {
 			[global::Android.Runtime.Register ("getHardwareTriggerEnabled", "()Z", "")]
 			get {
 				bool __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("getHardwareTriggerEnabled.()Z", this, null);
@@ -145,7 +145,7 @@ namespace Evsanix.DataCapture.Barcode.Find.UI
 		/// Java can return null here. GetObject with a zero handle gives null even though the type
 		/// is not marked nullable.
 		/// </summary>
-		public global::Java.Lang.Integer HardwareTriggerKeyCode {
+		public unsafe global::Java.Lang.Integer HardwareTriggerKeyCode {
 			[global::Android.Runtime.Register ("getHardwareTriggerKeyCode", "()Ljava/lang/Integer;", "")]
 			get {
 				// The returned local reference is handed over with TransferLocalRef, so the
@@ -157,7 +157,7 @@ namespace Evsanix.DataCapture.Barcode.Find.UI
 		/// <summary>
 		/// This is the raw ARGB int. The public Color properties are built from it.
 		/// </summary>
-		internal int InListItemColorProxy {
+		internal unsafe int InListItemColorProxy {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.datacapture.barcode.find.ui']/class[@name='BarcodeFindViewSettings']/method[@name='getInListItemColor' and count(parameter)=0]"
 			[Android.Runtime.Register ("getInListItemColor", "()I", "")]
 			get {
@@ -166,7 +166,7 @@ namespace Evsanix.DataCapture.Barcode.Find.UI
 			}
 		}
 
-		internal int NotInListItemColorProxy {
+		internal unsafe int NotInListItemColorProxy {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.datacapture.barcode.find.ui']/class[@name='BarcodeFindViewSettings']/method[@name='getNotInListItemColor' and count(parameter)=0]"
 			[Android.Runtime.Register ("getNotInListItemColor", "()I", "")]
 			get {
@@ -175,7 +175,7 @@ namespace Evsanix.DataCapture.Barcode.Find.UI
 			}
 		}
 
-		public bool SoundEnabled {
+		public unsafe bool SoundEnabled {
 			[global::Android.Runtime.Register ("getSoundEnabled", "()Z", "")]
 			get {
 				bool __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("getSoundEnabled.()Z", this, null);
