@@ -1,7 +1,8 @@
 // Stand-in part of the phone: a person's input, typed as lines, delivered the way the platform
 // delivers touches and keys: `tap` clicks a button, fires a tap gesture, selects a list row or checks a
 // box; `type` focuses an entry, enters the text, leaves it; `pick` chooses in a picker, date, switch or
-// radio group; `back` is the system back button; `link` opens an app link; `show` and `quit`.
+// radio group; `back` is the system back button; `link` opens an app link; `push` hands a push
+// notification (its data as JSON) to the app's push SDK as the device receives one; `show` and `quit`.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -69,7 +70,7 @@ namespace MauiHost
     {
         static readonly MethodInfo s_sendTapped = typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 
-        public const string Help = "tap <text|AutomationId|name> · type <entry> <text> · pick <control> <value> · back · link <uri> · show · quit";
+        public const string Help = "tap <text|AutomationId|name> · type <entry> <text> · pick <control> <value> · back · link <uri> · push <json> · show · quit";
 
         /// <summary>Runs on the UI thread. Answers a note for the person (null when the input just happened).</summary>
         public static string Execute(Phone phone, InputLine input)
@@ -99,8 +100,30 @@ namespace MauiHost
                         return "? not a link: " + input.Rest;
                     phone.App.SendOnAppLinkRequestReceived(uri);
                     return null;
+                case "push":
+                    return Push(input.Rest);
                 default:
                     return "? unknown input '" + input.Verb + "': " + Help;
+            }
+        }
+
+        // ---- push
+
+        /// <summary>The device's push provider delivering one message to the ElnoNix SDK's Java side
+        /// (on the Android runtime stand-in the app loaded), as the SDK's push provider bridge.</summary>
+        static string Push(string json)
+        {
+            var javaVm = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == "Mono.Android")?.GetType("JavaSide.JavaVm");
+            if (javaVm == null)
+                return "? push: the app runs no Android push SDK";
+            try
+            {
+                var posted = javaVm.GetMethod("CallStatic").Invoke(null, new object[] { "com/elnonix/push/PushProviderBridge", "processPush", "(Ljava/lang/String;)Z", new object[] { json } });
+                return posted is true ? null : "(push: delivered, no notification posted)";
+            }
+            catch (TargetInvocationException ex) when (ex.InnerException != null)
+            {
+                return "? push: " + ex.InnerException.Message;
             }
         }
 

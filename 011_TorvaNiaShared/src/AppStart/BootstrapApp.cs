@@ -56,6 +56,11 @@ namespace TorvaNia.Shared.AppStart
             services.AddSingleton<ISentryTransactionService, SentryTransactionService>();
             services.AddSingleton<IDeviceSafeInsetsService, DeviceSafeInsetsService>();
             services.AddSingleton<IPayService, PayService>();
+            // Push registers at start, so the channel and its token exist before any page asks.
+            var pushHandler = new PushHandler();
+            pushHandler.InitNotifications(appConfig.EnableElnoNix ? NotificationServices.ElnoNix : NotificationServices.None);
+            services.AddSingleton<IPushHandler>(pushHandler);
+            services.AddSingleton<IMessageCenter, MessageCenterService>();
 
             foreach (var controller in AppTypes().Where(t => typeof(IAppProcessController).IsAssignableFrom(t) && t.IsClass && !t.IsAbstract))
             {
