@@ -149,7 +149,7 @@ namespace Evsanix.DataCapture.Barcode.Pick.Capture.Platform.Android
       }
 
       [Register(".ctor", "()V", "")]
-      public BarcodePickSettingsProxy() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+      public unsafe BarcodePickSettingsProxy() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
       {
         // A derived or activated instance may already own a handle; in that case the native
         // constructor must not run again.

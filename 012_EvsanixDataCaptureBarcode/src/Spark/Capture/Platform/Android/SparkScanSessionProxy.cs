@@ -72,7 +72,7 @@ namespace Evsanix.DataCapture.Barcode.Spark.Capture.Platform.Android
         /// against the wrong Java class.
         /// </summary>
         static readonly JniPeerMembers _members =  new XAPeerMembers ("com/evsanix/datacapture/barcode/spark/capture/SparkScanSession", typeof (SparkScanSessionProxy));
-        public long FrameSequenceId {
+        public unsafe long FrameSequenceId {
             [Register ("getFrameSequenceId", "()J", "")]
             get {
                 const string __id = "getFrameSequenceId.()J";
@@ -84,7 +84,7 @@ namespace Evsanix.DataCapture.Barcode.Spark.Capture.Platform.Android
         }
 
 
-        public BarcodeProxy NewlyRecognizedBarcodeProxy {
+        public unsafe BarcodeProxy NewlyRecognizedBarcodeProxy {
             [Register ("getNewlyRecognizedBarcode", "()Lcom/evsanix/datacapture/barcode/data/Barcode;", "")]
             get {
                 const string __id = "getNewlyRecognizedBarcode.()Lcom/evsanix/datacapture/barcode/data/Barcode;";
@@ -96,7 +96,7 @@ namespace Evsanix.DataCapture.Barcode.Spark.Capture.Platform.Android
         }
 
         [Obsolete ("deprecated")]
-        public IList<BarcodeProxy> NewlyRecognizedBarcodesProxy {
+        public unsafe IList<BarcodeProxy> NewlyRecognizedBarcodesProxy {
             [Register ("getNewlyRecognizedBarcodes", "()Ljava/util/List;", "")]
             get {
                 const string __id = "getNewlyRecognizedBarcodes.()Ljava/util/List;";
@@ -107,7 +107,7 @@ namespace Evsanix.DataCapture.Barcode.Spark.Capture.Platform.Android
         }
 
         [Register ("reset", "()V", "")]
-        public void Reset ()
+        public unsafe void Reset ()
         {
             const string __id = "reset.()V";
             _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
