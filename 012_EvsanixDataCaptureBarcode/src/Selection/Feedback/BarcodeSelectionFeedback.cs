@@ -51,7 +51,7 @@ namespace Evsanix.DataCapture.Barcode.Selection.Feedback
 		/// <summary>
 		/// Setting null throws; the value is checked before it reaches the implementation.
 		/// </summary>
-		public Feedback Selection {
+		public Evsanix.DataCapture.Core.Common.Feedback.Feedback Selection {
 			get {
 				return Implementation.Selection;
 			}
