@@ -88,7 +88,7 @@ namespace Com.Belvitia.Api
 		static string AuthorizationError (JavaObject client)
 			=> string.IsNullOrWhiteSpace (client ["authorization"] as string) ? "Authorization required: a client token or tokenization key" : null;
 
-		/// <summary>Null for a plausible card number (12 to 19 digits passing the Luhn check), else the error message.</summary>
+		/// <summary>Null for a plausible card (12 to 19 digits passing the Luhn check, a security code of the brand's length), else the error message.</summary>
 		static string CardError (JavaObject card)
 		{
 			var raw = card? ["number"] as string;
@@ -97,6 +97,10 @@ namespace Com.Belvitia.Api
 				return "Credit card number must be 12 to 19 digits";
 			if (!Luhn (number))
 				return "Credit card number is invalid";
+			// A security code given must have the brand's length.
+			var cvv = card ["cvv"] as string;
+			if (!string.IsNullOrEmpty (cvv) && Digits (cvv).Length != (CardType (number) == "American Express" ? 4 : 3))
+				return "CVV must be 4 digits for American Express and 3 digits for other card types.";
 			return null;
 		}
 

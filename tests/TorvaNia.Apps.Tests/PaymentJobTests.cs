@@ -1,0 +1,235 @@
+using System.Linq;
+using System.Threading.Tasks;
+using MauiHost;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.Maui;
+using Microsoft.Maui.Controls;
+using RxServer;
+using TorvaNia.RxWebApi.Api;
+using TorvaNia.Shared.Controllers;
+using TorvaNia.Shared.UIControls;
+using TorvaNia.Shared.Views;
+using Xunit;
+using Xunit.Abstractions;
+
+namespace TorvaNia.Apps.Tests
+{
+    /// <summary>
+    /// Issue 10's jobs (pay for prescriptions, the wallet, add a card) typed into the brand app as the
+    /// phone runs it, against the pharmacy server stand-in in-process. The seeded user anna.l has one
+    /// prescription ready to pay (store 101) and a wallet: Visa 1111 (default), MasterCard 4444
+    /// (expired), Diners 0004 (a type no longer accepted); ben.o has no patient linked.
+    /// </summary>
+    public class PaymentJobTests : IAsyncLifetime
+    {
+        private readonly ITestOutputHelper output;
+        private WebApplication server;
+        private string serverUrl;
+
+        public PaymentJobTests(ITestOutputHelper output)
+        {
+            this.output = output;
+        }
+
+        public async Task InitializeAsync()
+        {
+            server = await RxServerApp.StartAsync("http://127.0.0.1:0");
+            serverUrl = RxServerApp.BaseUrlOf(server);
+        }
+
+        public async Task DisposeAsync()
+        {
+            await server.DisposeAsync();
+        }
+
+        private Phone Start()
+        {
+            // A new app process remembers no user.
+            AccountController.UserInfo = null;
+            return Phone.Start("PridaVia", _ => WebApi.ProductionUrl = WebApi.StagingUrl = WebApi.DebugUrl = serverUrl);
+        }
+
+        private string Run(Phone phone, params string[] lines)
+        {
+            string screen = null;
+            foreach (var line in lines)
+            {
+                screen = phone.Run(line);
+                output.WriteLine("> " + line + "\n" + screen);
+            }
+            return screen;
+        }
+
+        /// <summary>Opens a home entry and signs in, as the entry asks first.</summary>
+        private string SignInThrough(Phone phone, string entry, string user = "anna.l", string password = "Spring2024!")
+        {
+            return Run(phone, "tap " + entry, "type Username " + user, "type Password " + password, "tap Sign In");
+        }
+
+        /// <summary>Checkout up to review: the first ready prescription, then the fulfillment method.</summary>
+        private string CheckoutToReview(Phone phone, string method)
+        {
+            SignInThrough(phone, "Pay for Prescriptions");
+            Run(phone, "tap CheckLabel", "tap Continue");
+            return Run(phone, "tap " + method, "tap Next");
+        }
+
+        /// <summary>The review page's Edit buttons are alike; a person taps the one beside the section.</summary>
+        private string TapEdit(Phone phone, int index)
+        {
+            phone.UiThread.Invoke(() =>
+            {
+                var edit = ((Layout)((BasePage)phone.CurrentPage).MainContent).GetVisualTreeDescendants()
+                    .OfType<Button>().Where(b => b.Text == "Edit").ElementAt(index);
+                edit.SendClicked();
+            });
+            phone.WaitIdle();
+            return Run(phone, "show");
+        }
+
+        [Fact]
+        public void PayForPrescriptions_PaysTheSelectedPrescriptionWhichThenShowsAsPaid()
+        {
+            using var phone = Start();
+            var screen = SignInThrough(phone, "Pay for Prescriptions");
+            Assert.IsType<PayForPrescriptions>(phone.CurrentPage);
+            Assert.Contains("Atorvastatin 20 mg tablet", screen);
+
+            Run(phone, "tap CheckLabel");
+            screen = Run(phone, "tap Continue");
+            Assert.IsType<PaymentFulfillmentMethod>(phone.CurrentPage);
+            Assert.Contains("Capitol Avenue", screen);
+
+            screen = Run(phone, "tap Next");
+            Assert.IsType<PaymentReviewOrder>(phone.CurrentPage);
+            Assert.Contains("Pick Up In Store", screen);
+            Assert.Contains("Everyday *1111", screen);
+
+            screen = Run(phone, "tap Submit Payment");
+            Assert.IsType<PaymentConfirmOrder>(phone.CurrentPage);
+            Assert.Contains("Thank you! Your payment was received.", screen);
+
+            Run(phone, "tap Back to Home");
+            screen = Run(phone, "tap Pay for Prescriptions");
+            Assert.IsType<PayForPrescriptions>(phone.CurrentPage);
+            Assert.Contains("No Prescriptions Available", screen);
+            Assert.DoesNotContain("Atorvastatin", screen);
+        }
+
+        [Fact]
+        public void PayForPrescriptions_ShippedByUspsToTheSavedAddress()
+        {
+            using var phone = Start();
+            var screen = CheckoutToReview(phone, "USPSShipping");
+            Assert.IsType<PaymentReviewOrder>(phone.CurrentPage);
+            Assert.Contains("USPS Shipping", screen);
+            Assert.Contains("12 Elm St", screen);
+
+            screen = Run(phone, "tap Submit Payment");
+            Assert.IsType<PaymentConfirmOrder>(phone.CurrentPage);
+            Assert.Contains("12 Elm St", screen);
+        }
+
+        [Fact]
+        public void PayForPrescriptions_NoReadyPrescriptions_ShowsTheEmptyState()
+        {
+            using var phone = Start();
+            var screen = SignInThrough(phone, "Pay for Prescriptions", "ben.o", "Harbor77!");
+
+            Assert.IsType<PayForPrescriptions>(phone.CurrentPage);
+            Assert.Contains("None of your prescriptions are ready to pay for.", screen);
+            Assert.DoesNotContain("[Continue]", screen);
+        }
+
+        [Fact]
+        public void ReviewOrder_BackGoesToTheFulfillmentMethodItCameFrom()
+        {
+            using var phone = Start();
+            CheckoutToReview(phone, "CurbsidePickupRadioButton");
+            Assert.IsType<PaymentReviewOrder>(phone.CurrentPage);
+
+            var screen = Run(phone, "back");
+
+            Assert.IsType<PaymentFulfillmentMethod>(phone.CurrentPage);
+            Assert.Contains("(•) CurbsidePickupRadioButton", screen);
+        }
+
+        [Fact]
+        public void DeliveryAddress_MissingCity_IsRequiredAndNothingIsSaved()
+        {
+            using var phone = Start();
+            CheckoutToReview(phone, "USPSShipping");
+            TapEdit(phone, 1);
+            Assert.IsType<PaymentDeliveryAddress>(phone.CurrentPage);
+
+            var screen = Run(phone, "type CityEntry  ", "tap Update");
+
+            Assert.IsType<PaymentDeliveryAddress>(phone.CurrentPage);
+            Assert.Contains("City is required.", screen);
+        }
+
+        [Fact]
+        public void Wallet_ListsDefaultFirstExpiredLast_AndSetsAnotherDefault()
+        {
+            using var phone = Start();
+            var screen = SignInThrough(phone, "My Wallet");
+            Assert.IsType<ManageWallet>(phone.CurrentPage);
+            int everyday = screen.IndexOf("Everyday"), travel = screen.IndexOf("Travel"), expired = screen.IndexOf("*4444");
+            Assert.True(screen.IndexOf("Default") < everyday && everyday < travel && travel < expired, screen);
+            // Diners is no longer accepted: the wallet says where other payment types stand.
+            Assert.Contains("Looking for other payment options?", screen);
+
+            screen = Run(phone, "tap Set as Default");
+
+            Assert.True(screen.IndexOf("Default") < screen.IndexOf("Travel") && screen.IndexOf("Travel") < screen.IndexOf("Everyday"), screen);
+        }
+
+        [Fact]
+        public void AddACard_TokenizesTheCardAndTheWalletShowsIt()
+        {
+            using var phone = Start();
+            SignInThrough(phone, "My Wallet");
+            Run(phone, "tap Add a Card");
+            Assert.IsType<AddACard>(phone.CurrentPage);
+
+            var screen = Run(phone, "type CardNumberEntry 6011111111111117", "type ExpirationEntry 1230", "type CvvEntry 123",
+                "type ZipCodeEntry 62701", "type NickNameEntry Groceries", "tap Save");
+
+            Assert.IsType<ManageWallet>(phone.CurrentPage);
+            Assert.Contains("Groceries", screen);
+            Assert.Contains("*1117", screen);
+        }
+
+        [Fact]
+        public void AddACard_CardTheTokenizerRefuses_ShowsItsMessage()
+        {
+            using var phone = Start();
+            SignInThrough(phone, "My Wallet");
+            Run(phone, "tap Add a Card");
+
+            // A four-digit code passes the form's check but not the tokenizer's for a Visa.
+            var screen = Run(phone, "type CardNumberEntry 4012888888881881", "type ExpirationEntry 1230", "type CvvEntry 1234",
+                "type ZipCodeEntry 62701", "tap Save");
+
+            Assert.IsType<AddACard>(phone.CurrentPage);
+            Assert.Contains("CVV must be 4 digits for American Express and 3 digits for other card types.", screen);
+        }
+
+        [Fact]
+        public void AddACard_ExpiredCard_IsMarkedAndNotAdded()
+        {
+            using var phone = Start();
+            SignInThrough(phone, "My Wallet");
+            Run(phone, "tap Add a Card");
+
+            Run(phone, "type CardNumberEntry 4012888888881881", "type ExpirationEntry 0124", "type CvvEntry 123",
+                "type ZipCodeEntry 62701", "tap Save");
+
+            var page = Assert.IsType<AddACard>(phone.CurrentPage);
+            Assert.True(phone.UiThread.Invoke(() => page.FindByName<MaterialEntry>("ExpirationEntry").IsErrored));
+            var screen = Run(phone, "back");
+            Assert.IsType<ManageWallet>(phone.CurrentPage);
+            Assert.DoesNotContain("*1881", screen);
+        }
+    }
+}
