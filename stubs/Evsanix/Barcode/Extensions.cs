@@ -15,6 +15,8 @@ namespace Evsanix.DataCapture.Barcode.Extensions.Android
         public static Tracking.UI.Overlay.BarcodeTrackingBasicOverlayStyle FromNative(this NativeTrackingOverlay.BarcodeTrackingBasicOverlayStyle value) => CoreExtensions.EnumFromNative<Tracking.UI.Overlay.BarcodeTrackingBasicOverlayStyle>(value);
         public static NativeTrackingOverlay.BarcodeTrackingBasicOverlayStyle ToNative(this Tracking.UI.Overlay.BarcodeTrackingBasicOverlayStyle value) => CoreExtensions.EnumToNative<NativeTrackingOverlay.BarcodeTrackingBasicOverlayStyle>(value);
         public static Filter.UI.Overlay.BarcodeFilterHighlightType FromNative(this Filter.UI.Overlay.Platform.Android.BarcodeFilterHighlightTypeProxy value) => CoreExtensions.EnumFromNative<Filter.UI.Overlay.BarcodeFilterHighlightType>(value);
+        public static Selection.UI.Overlay.BarcodeSelectionBasicOverlayStyle FromNative(this Selection.UI.Overlay.Platform.Android.BarcodeSelectionBasicOverlayStyle value) => CoreExtensions.EnumFromNative<Selection.UI.Overlay.BarcodeSelectionBasicOverlayStyle>(value);
+        public static Selection.UI.Overlay.Platform.Android.BarcodeSelectionBasicOverlayStyle ToNative(this Selection.UI.Overlay.BarcodeSelectionBasicOverlayStyle value) => CoreExtensions.EnumToNative<Selection.UI.Overlay.Platform.Android.BarcodeSelectionBasicOverlayStyle>(value);
 #pragma warning disable CS0618
         public static NativeTracking.BarcodeTrackingScenario ToNative(this Tracking.Capture.BarcodeTrackingScenario value) => CoreExtensions.EnumToNative<NativeTracking.BarcodeTrackingScenario>(value);
 #pragma warning restore CS0618

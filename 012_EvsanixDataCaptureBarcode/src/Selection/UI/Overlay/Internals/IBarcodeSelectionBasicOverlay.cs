@@ -1,4 +1,3 @@
-using Evsanix.DataCapture.Barcode.Selection.Capture.Internals;
 using Evsanix.DataCapture.Common.Internals;
 using Evsanix.DataCapture.Core.UI;
 using Evsanix.DataCapture.Core.UI.Viewfinder;
