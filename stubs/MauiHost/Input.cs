@@ -239,6 +239,15 @@ namespace MauiHost
                 }
                 if (element is View view && Tapper(view) is TapGestureRecognizer tap)
                     return Fire(tap, view);
+                // A later visible child of the same grid cell lies on top of this one and takes the touch.
+                if (element is View covered && covered.Parent is Grid grid)
+                {
+                    var over = grid.Children.OfType<View>().SkipWhile(c => c != covered).Skip(1)
+                        .LastOrDefault(c => c.IsVisible && Grid.GetRow(c) == Grid.GetRow(covered)
+                            && Grid.GetColumn(c) == Grid.GetColumn(covered) && Tapper(c) != null);
+                    if (over != null)
+                        return Fire(Tapper(over), over);
+                }
                 if (at.List is ListView listView)
                 {
                     var cells = ((ITemplatedItemsView<Cell>)listView).TemplatedItems;
