@@ -6,20 +6,17 @@ using System.Threading.Tasks;
 using Microsoft.Maui.Controls;
 
 using TorvaNia.Shared.ViewModels;
-using TorvaNia.Base.Models.Utils;
 using TorvaNia.Shared.Views;
 using TorvaNia.Base.Models;
 using TorvaNia.RxWebApi.Interface;
 
 using Base = TorvaNia.Base.Models.BaseModels;
-using Account = TorvaNia.Base.Models.AccountModel;
 using Helpers = TorvaNia.Base.Helpers;
 using ResourceLib = TorvaNia.Shared.i18n;
 using StoreModels = TorvaNia.Base.Models.StoreModels;
 using RefillModels = TorvaNia.Base.Models.RefillModels;
 using ContactModels = TorvaNia.Base.Models.ContactModels;
 using TorvaNia.Shared.Services.Interfaces;
-using Plugin.Fingerprint.Abstractions;
 using TorvaNia.Shared.Services;
 
 namespace TorvaNia.Shared.Controllers
@@ -55,10 +52,10 @@ namespace TorvaNia.Shared.Controllers
 
         public static async Task<ContentPage> Validate(bool ToSettings = false)
         {
-            // A signed-in user goes straight into the refill steps; the ToSettings argument is not
-            // used.
+            // A signed-in user first chooses the prescriptions to refill, which then start the
+            // refill steps; the ToSettings argument is not used.
             if (IsLoggedIn)
-                return await GetNextPage();
+                return await RefillController.ShowPrescriptionsFor(MainProcesses.RefillPayments);
 
             // Biometric login is tried only when both the app config and the user's session
             // setting allow it.
@@ -97,13 +94,13 @@ namespace TorvaNia.Shared.Controllers
 
             // Delivery needs the understanding confirmation before review; pickup never shows this
             // page.
-            if (currentData.RefillFullfillmentType == TorvaNia.Base.Models.RefillFullfillmentType.DropOff && !currentData.ConfirmDeliveryUnderstanding)
+            if (currentData.RefillFullfillmentType == TorvaNia.Base.Models.RefillFullfillmentType.Delivery && !currentData.ConfirmDeliveryUnderstanding)
             {
                 return new RefillConfirmDelivery(currentData);
             }
 
             // Transfers skip the pickup time step and go straight to review.
-            if (currentData.RefillFullfillmentType == TorvaNia.Base.Models.RefillFullfillmentType.PickUp && !currentData.IsFinishedPickupTime && !currentData.bTreatAsTransfer)
+            if (currentData.RefillFullfillmentType == TorvaNia.Base.Models.RefillFullfillmentType.Pickup && !currentData.IsFinishedPickupTime && !currentData.bTreatAsTransfer)
             {
                 PickupTimeViewModel viewModel = new(currentData);
 
@@ -145,14 +142,14 @@ namespace TorvaNia.Shared.Controllers
                     data.IsFinishedRefillFullfillment = false;
                     // Going back from either fulfilment branch resets the choice to pickup, so a
                     // delivery confirmation is not carried over.
-                    data.RefillFullfillmentType = TorvaNia.Base.Models.RefillFullfillmentType.PickUp;
+                    data.RefillFullfillmentType = TorvaNia.Base.Models.RefillFullfillmentType.Pickup;
                     NavController.SwitchPage(await GetNextPage(data));
                     break;
 
                 case RefillPaymentPages.ReviewRefill:
                     // Clears the flag of whichever page came before review so GetNextPage shows
                     // that page again.
-                    if (data.RefillFullfillmentType == TorvaNia.Base.Models.RefillFullfillmentType.DropOff)
+                    if (data.RefillFullfillmentType == TorvaNia.Base.Models.RefillFullfillmentType.Delivery)
                     {
                         data.ConfirmDeliveryUnderstanding = false;
                         data.IsFinishedConfirmDelivery = false;
@@ -189,7 +186,7 @@ namespace TorvaNia.Shared.Controllers
             // contact replaces it in SessionSettings.
             if (string.IsNullOrEmpty(SessionSettings.ContactId))
             {
-                Base.ApiResponse<string> newIdRes = await WebApi.Contact.SubmitRefillContactInfo(refillingPatient);
+                Base.Models.BaseModels.ApiResponse<string> newIdRes = await WebApi.Contact.SubmitRefillContactInfo(refillingPatient);
 
                 if (newIdRes.error)
                 {
@@ -205,7 +202,7 @@ namespace TorvaNia.Shared.Controllers
 
             if (Guid.TryParse(SessionSettings.ContactId, out Guid contactId))
             {
-                Base.ApiResponse<string> contactIdRes = await WebApi.Contact.UpdateRefillContactInfo(refillingPatient, contactId);
+                Base.Models.BaseModels.ApiResponse<string> contactIdRes = await WebApi.Contact.UpdateRefillContactInfo(refillingPatient, contactId);
 
                 if (contactIdRes.error)
                 {
@@ -217,7 +214,7 @@ namespace TorvaNia.Shared.Controllers
                 return SessionSettings.ContactId;
             }
 
-            Base.ApiResponse<string> createIdRes = await WebApi.Contact.SubmitRefillContactInfo(refillingPatient);
+            Base.Models.BaseModels.ApiResponse<string> createIdRes = await WebApi.Contact.SubmitRefillContactInfo(refillingPatient);
 
             if (createIdRes.error)
             {
@@ -264,7 +261,7 @@ namespace TorvaNia.Shared.Controllers
                 validateRefillSubmit.RxNumbers.Add(rxSet);
             }
 
-            Base.ApiResponse<RefillModels.ValidateRefillResultInfo> validateRefillResult = await WebApi.Refill.LANREROValidateRefill(validateRefillSubmit, contactId);
+            Base.Models.BaseModels.ApiResponse<RefillModels.ValidateRefillResultInfo> validateRefillResult = await WebApi.Refill.LANREROValidateRefill(validateRefillSubmit, contactId);
 
             // Validate result before submit
             if (validateRefillResult.error)
@@ -318,10 +315,10 @@ namespace TorvaNia.Shared.Controllers
             // submission.
             if (appConfig.EnableElnoNix)
             {
-                PushHandler.RefreshElnoNixToken();
+                PushHandler?.RefreshElnoNixToken();
             }
 
-            if (PushHandler.PushTokens.Count > 0)
+            if (PushHandler?.PushTokens.Count > 0)
             {
                 var pushInfo = new RefillModels.PushTokenInfo
                 {
@@ -345,7 +342,7 @@ namespace TorvaNia.Shared.Controllers
                 dtRefillDate = data.PickupDateTime
             };
 
-            Base.ApiResponse<RefillModels.RefillResultInfo> submitResult = await WebApi.Refill.SubmitRefill(refillInfo, contactId);
+            Base.Models.BaseModels.ApiResponse<RefillModels.RefillResultInfo> submitResult = await WebApi.Refill.SubmitRefill(refillInfo, contactId);
 
             if (submitResult.success)
             {

@@ -1,6 +1,3 @@
-using TorvaNia.Shared.Collections;
-using TorvaNia.Shared.CoreMain;
-using TorvaNia.Shared.LocalStorageOffline;
 using TorvaNia.Shared.Services;
 using TorvaNia.Shared.UIControls;
 using TorvaNia.Shared.ViewModels;
@@ -9,8 +6,6 @@ using TorvaNia.Base.Models;
 using System.Net.Mail;
 using TorvaNia.RxWebApi;
 using CommunityToolkit.Mvvm.Messaging;
-using TorvaNia.Base.Models.General.Controller;
-using TorvaNia.RxWebApi.Controllers.Submit;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;

@@ -1,6 +1,5 @@
 using Microsoft.Maui.Controls;
 using TorvaNia.Base;
-using TorvaNia.Base.Control;
 using TorvaNia.Shared.UIControls;
 
 namespace TorvaNia.Shared.Views;

@@ -2,7 +2,6 @@ using System;
 using TorvaNia.Base;
 using TorvaNia.Base.Models;
 using TorvaNia.Shared.Controllers;
-using TorvaNia.Shared.Helpers;
 using TorvaNia.Shared.i18n;
 using TorvaNia.Shared.UIControls;
 using static TorvaNia.Shared.Controllers.RefillPaymentsController;

@@ -112,7 +112,7 @@ public partial class RefillReview : BasePage
 			};
 			Grid.SetRow(subLabel, 1);
 
-            subLabel.SetBinding(Label.TextProperty, new Binding("Text", BindingMode.Default));
+            subLabel.SetBinding(Label.TextProperty, new Binding("RxNumber", BindingMode.Default));
 
             grid.Children.Add(label);
 			grid.Children.Add(subLabel);
@@ -156,7 +156,7 @@ public partial class RefillReview : BasePage
 			};
 			Grid.SetRow(subLabel, 1);
 
-            subLabel.SetBinding(Label.TextProperty, new Binding("Text", BindingMode.Default));
+            subLabel.SetBinding(Label.TextProperty, new Binding("RxNumber", BindingMode.Default));
 
             grid.Children.Add(label);
 			grid.Children.Add(subLabel);

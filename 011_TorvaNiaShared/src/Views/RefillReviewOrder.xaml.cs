@@ -36,11 +36,11 @@ public partial class RefillReviewOrder : BasePage
         Data = data;
         // Pickup time shows only when the feature flag is on, the refill is pickup, and it is not
         // treated as a transfer; computed once, so later changes to Data are not reflected.
-        DisplayRefillPickupTime = Services.Features.IsEnableRefillPickupTime && !Data.bTreatAsTransfer && Data.RefillFullfillmentType == RefillFullfillmentType.Pickup;
+        DisplayRefillPickupTime = Services.Features.IsEnableRefillPickupTime && !Data.bTreatAsTransfer && Data.RefillFullfillmentType == Base.Models.RefillFullfillmentType.Pickup;
 
         // For autofill, every prescription is flagged and each profile gets the auto-refill status
         // message before InitializeComponent, so the summary binds to the updated values.
-        if (data.RefillType == RefillType.Autofill)
+        if (data.RefillType == RefillType.Recurring)
         {
             data.PrescriptionsToSubmit.ForEach(x =>
             {
@@ -127,7 +127,7 @@ public partial class RefillReviewOrder : BasePage
     async void OnEditPickupStoreClicked(object sender, EventArgs e)
     {
         var storeSearchModel = new StoreLocatorModel();
-        storeSearchModel.Process = MainProcesses.RefillPickup;
+        storeSearchModel.Process = MainProcesses.RefillPayments;
         storeSearchModel.ProcessModel = Data;
 
         await ShowActivityIndicator(async () =>

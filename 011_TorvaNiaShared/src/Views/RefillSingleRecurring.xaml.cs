@@ -5,7 +5,6 @@ using TorvaNia.Shared.i18n;
 
 namespace TorvaNia.Shared.Views;
 
-[XamlFilePath("Views/Refill/V2/RefillSingleRecurring.xaml")]
 public partial class RefillSingleRecurring : BasePage
 {
     public RefillSingleRecurring(RefillPaymentModel data)

@@ -3,7 +3,6 @@ using TorvaNia.Base.Models;
 using TorvaNia.Base.Models.RefillModels;
 using TorvaNia.Shared.Controllers;
 using TorvaNia.Shared.i18n;
-using TorvaNia.Shared.Models;
 using TorvaNia.Shared.Services;
 using TorvaNia.Shared.UIControls;
 using TorvaNia.Base.Models.ContactModels;

@@ -1,0 +1,281 @@
+using System.Threading.Tasks;
+using MauiHost;
+using Microsoft.AspNetCore.Builder;
+using RxServer;
+using TorvaNia.RxWebApi.Api;
+using TorvaNia.Shared.Controllers;
+using TorvaNia.Shared.Views;
+using Xunit;
+using Xunit.Abstractions;
+
+namespace TorvaNia.Apps.Tests
+{
+    /// <summary>
+    /// The prescription jobs (issue 9) as a person runs them on the phone: the brand app as
+    /// MauiHost's Phone starts it, against the pharmacy server stand-in in-process. The seeded
+    /// account anna.l has the patient Anna Lindqvist with prescriptions in every status.
+    /// </summary>
+    public class PrescriptionJobTests : IAsyncLifetime
+    {
+        private readonly ITestOutputHelper output;
+        private WebApplication server;
+        private string serverUrl;
+
+        public PrescriptionJobTests(ITestOutputHelper output)
+        {
+            this.output = output;
+        }
+
+        public async Task InitializeAsync()
+        {
+            server = await RxServerApp.StartAsync("http://127.0.0.1:0");
+            serverUrl = RxServerApp.BaseUrlOf(server);
+        }
+
+        public async Task DisposeAsync()
+        {
+            await server.DisposeAsync();
+        }
+
+        private Phone Start(string brand)
+        {
+            // A new app process remembers no user.
+            AccountController.UserInfo = null;
+            return Phone.Start(brand, _ => WebApi.ProductionUrl = WebApi.StagingUrl = WebApi.DebugUrl = serverUrl);
+        }
+
+        private string Run(Phone phone, string line)
+        {
+            var screen = phone.Run(line);
+            output.WriteLine("> " + line + "\n" + screen);
+            return screen;
+        }
+
+        /// <summary>
+        /// Opens a menu entry and signs in as anna.l when the app asks.
+        /// </summary>
+        private string OpenSignedIn(Phone phone, string entry)
+        {
+            var screen = Run(phone, $"tap {entry}");
+            if (phone.CurrentPage is AccountLoginNew)
+            {
+                Run(phone, "type Username anna.l");
+                Run(phone, "type Password Spring2024!");
+                screen = Run(phone, "tap Sign In");
+            }
+
+            return screen;
+        }
+
+        [Fact]
+        public void PrescriptionsListEachStatusAndTheHistoryAndTheDetailCallsTheStore()
+        {
+            using var phone = Start("PridaVia");
+            var screen = OpenSignedIn(phone, "Rx Account & History");
+
+            Assert.IsType<PatientPrescriptions>(phone.CurrentPage);
+            Assert.Contains("Ready for Pickup", screen);
+            Assert.True(screen.IndexOf("Atorvastatin") < screen.IndexOf("In Progress"));
+            Assert.True(screen.IndexOf("Metformin") < screen.IndexOf("Ready to Refill"));
+            Assert.True(screen.IndexOf("Lisinopril") < screen.IndexOf("\nFilled\n"));
+            Assert.Contains("Prednisone", screen);
+
+            screen = Run(phone, "tap History");
+            Assert.Contains("1000105", screen);
+            Assert.DoesNotContain("Ready for Pickup", screen);
+
+            Run(phone, "tap Prescriptions");
+            screen = Run(phone, "tap Details 1000102");
+            Assert.IsType<PatientPrescriptionDetail>(phone.CurrentPage);
+            Assert.Contains("Maria Gomez", screen);
+            screen = Run(phone, "tap Call Store");
+            Assert.Contains("tel:2175550101", screen);
+
+            Run(phone, "back");
+            Assert.IsType<PatientPrescriptions>(phone.CurrentPage);
+        }
+
+        [Fact]
+        public void VaccineHistoryListsThePatientsVaccines()
+        {
+            using var phone = Start("ElsaTix");
+            Run(phone, "tap MenuIconArea");
+            var screen = OpenSignedIn(phone, "Vaccine History");
+
+            Assert.IsType<VaccineHistory>(phone.CurrentPage);
+            Assert.Contains("Influenza vaccine", screen);
+            Assert.Contains("COVID-19 vaccine", screen);
+        }
+
+        [Fact]
+        public void CancellingARequestPutsTheFillInProgressBack()
+        {
+            using var phone = Start("PridaVia");
+            OpenSignedIn(phone, "Rx Account & History");
+            Run(phone, "tap Details 1000103");
+            var screen = Run(phone, "tap Cancel Request");
+
+            Assert.Contains("The fill of Rx 1000103 was cancelled.", screen);
+            Run(phone, "tap OK");
+            screen = Run(phone, "tap Cancel Request");
+            Assert.StartsWith("?", screen);
+        }
+
+        [Fact]
+        public void ClassicRefillIsSubmittedAndTheMedSyncLeadPosted()
+        {
+            using var phone = Start("PelraVio");
+            OpenSignedIn(phone, "Rx Account & History");
+            Run(phone, "tap Select 1000101");
+            Assert.IsType<RefillStore>(Run(phone, "tap Refill") is var _ ? phone.CurrentPage : null);
+            Assert.IsType<RefillAutofill>(Run(phone, "tap Continue") is var _ ? phone.CurrentPage : null);
+            var screen = Run(phone, "tap Continue");
+            Assert.IsType<RefillReview>(phone.CurrentPage);
+            Assert.Contains("1000101", screen);
+
+            screen = Run(phone, "tap Submit");
+            Assert.IsType<RefillConfirmation>(phone.CurrentPage);
+            Assert.Contains("Refill submitted, ready", screen);
+
+            Run(phone, "tap Want all your refills on one day? Time My Meds");
+            screen = Run(phone, "tap Yes, Contact Me");
+            Assert.Contains("A pharmacist will contact you", screen);
+        }
+
+        [Fact]
+        public void RefillWithOptionsGoesThroughTypeFulfilmentAndPickupTimeToTheConfirmation()
+        {
+            using var phone = Start("PelraVio");
+            OpenSignedIn(phone, "Refill");
+            Run(phone, "tap Select 1000101");
+            Run(phone, "tap Refill");
+            Assert.IsType<RefillSingleRecurring>(phone.CurrentPage);
+            Run(phone, "tap Next");
+            Assert.IsType<RefillFullfillmentType>(phone.CurrentPage);
+            Run(phone, "tap Next");
+            Assert.IsType<RefillTimeSlot>(phone.CurrentPage);
+            Run(phone, "tap Next");
+            Assert.IsType<RefillReviewOrder>(phone.CurrentPage);
+
+            var screen = Run(phone, "tap Submit Refill");
+            Assert.IsType<RefillConfirmation>(phone.CurrentPage);
+            Assert.Contains("Refill submitted, ready", screen);
+        }
+
+        [Fact]
+        public void ARefillOfAPrescriptionWithNoRefillsLeftIsRefusedWithTheReason()
+        {
+            using var phone = Start("PridaVia");
+            OpenSignedIn(phone, "Rx Account & History");
+            Run(phone, "tap Select 1000104");
+            Run(phone, "tap Refill");
+            Run(phone, "tap Continue");
+            Run(phone, "tap Continue");
+            var screen = Run(phone, "tap Submit");
+
+            Assert.IsType<RefillReview>(phone.CurrentPage);
+            Assert.Contains("Rx 1000104: No refills remain", screen);
+        }
+
+        [Fact]
+        public void RefillWithoutAChosenPrescriptionAsksToChooseOne()
+        {
+            using var phone = Start("PelraVio");
+            OpenSignedIn(phone, "Rx Account & History");
+            var screen = Run(phone, "tap Refill");
+
+            Assert.IsType<PatientPrescriptions>(phone.CurrentPage);
+            Assert.Contains("Select prescriptions to refill.", screen.Substring(screen.IndexOf("[Refill]")));
+        }
+
+        [Fact]
+        public void TransferOfATypedRxNumberIsSubmittedToTheChosenStore()
+        {
+            using var phone = Start("ElsaTix");
+            Run(phone, "tap Transfer a Prescription");
+            Run(phone, "type StoreSearchZip 62701");
+            Run(phone, "tap StoreSearchButton");
+            Run(phone, "tap Capitol Avenue, 400 E Capitol Ave, Springfield");
+            Run(phone, "tap Choose This Store");
+            Assert.IsType<TransferPatientInfo>(phone.CurrentPage);
+            Run(phone, "type firstName Ben");
+            Run(phone, "type lastName Okafor");
+            Run(phone, "type dateOfBirth 11/02/1979");
+            Run(phone, "type phone 2175550187");
+            Run(phone, "tap Continue");
+            Assert.IsType<TransferOldPharmacyInfo>(phone.CurrentPage);
+            Run(phone, "type phone 2175559999");
+            Run(phone, "type rxNumber 7654321");
+            var screen = Run(phone, "tap Continue");
+            Assert.IsType<TransferReview>(phone.CurrentPage);
+            Assert.Contains("Capitol Avenue", screen);
+
+            screen = Run(phone, "tap Submit");
+            Assert.IsType<TransferSubmitted>(phone.CurrentPage);
+            Assert.Contains("Transfer Submitted", screen);
+        }
+
+        [Fact]
+        public void TransferPatientInfoWithEmptyFieldsStaysAndMarksThem()
+        {
+            using var phone = Start("ElsaTix");
+            Run(phone, "tap Transfer a Prescription");
+            Run(phone, "type StoreSearchZip 62701");
+            Run(phone, "tap StoreSearchButton");
+            Run(phone, "tap Capitol Avenue, 400 E Capitol Ave, Springfield");
+            Run(phone, "tap Choose This Store");
+            var screen = Run(phone, "tap Continue");
+
+            Assert.IsType<TransferPatientInfo>(phone.CurrentPage);
+            Assert.Contains("First name is required.", screen);
+            Assert.Contains("Last name is required.", screen);
+        }
+
+        [Fact]
+        public void StoreLocatorFindsStoresByZipOrPlaceAndShowsTheirDetails()
+        {
+            using var phone = Start("PridaVia");
+            Run(phone, "tap Store Locator");
+            Run(phone, "type StoreSearchZip Decatur, IL");
+            var screen = Run(phone, "tap StoreSearchButton");
+            Assert.Contains("North Water Street", screen);
+
+            screen = Run(phone, "tap Pershing Road, 1100 W Pershing Rd, Decatur");
+            Assert.Contains("Pharmacy counter closed", screen);
+            Assert.DoesNotContain("Choose This Store", screen);
+        }
+
+        [Theory]
+        [InlineData("60601", "No stores near this location.")]
+        [InlineData("99999", "We do not know this ZIP code.")]
+        public void StoreLocatorSaysWhenAZipHasNoStore(string zip, string message)
+        {
+            using var phone = Start("PridaVia");
+            Run(phone, "tap Store Locator");
+            Run(phone, $"type StoreSearchZip {zip}");
+            var screen = Run(phone, "tap StoreSearchButton");
+
+            Assert.Contains(message, screen);
+            Assert.DoesNotContain("[Springfield", screen);
+        }
+
+        [Fact]
+        public void SettingsPagesOpenAndBackReturnsToSettingsThenHome()
+        {
+            using var phone = Start("PelraVio");
+            Run(phone, "tap MenuIconArea");
+            var screen = Run(phone, "tap Settings");
+            Assert.Contains("Privacy Policy", screen);
+
+            screen = Run(phone, "tap About This App");
+            Assert.Contains("PELRAVIO", screen);
+            Run(phone, "back");
+            screen = Run(phone, "tap Terms of Use");
+            Assert.Contains("pharmacy.example.com/terms", screen);
+            Run(phone, "back");
+            Assert.IsType<SettingsPage>(phone.CurrentPage);
+            Run(phone, "back");
+            Assert.IsType<TorvaNia.Shared.Views.Home.HomePage>(phone.CurrentPage);
+        }
+    }
+}
