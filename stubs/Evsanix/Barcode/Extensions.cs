@@ -17,6 +17,14 @@ namespace Evsanix.DataCapture.Barcode.Extensions.Android
         public static Filter.UI.Overlay.BarcodeFilterHighlightType FromNative(this Filter.UI.Overlay.Platform.Android.BarcodeFilterHighlightTypeProxy value) => CoreExtensions.EnumFromNative<Filter.UI.Overlay.BarcodeFilterHighlightType>(value);
         public static Selection.UI.Overlay.BarcodeSelectionBasicOverlayStyle FromNative(this Selection.UI.Overlay.Platform.Android.BarcodeSelectionBasicOverlayStyle value) => CoreExtensions.EnumFromNative<Selection.UI.Overlay.BarcodeSelectionBasicOverlayStyle>(value);
         public static Selection.UI.Overlay.Platform.Android.BarcodeSelectionBasicOverlayStyle ToNative(this Selection.UI.Overlay.BarcodeSelectionBasicOverlayStyle value) => CoreExtensions.EnumToNative<Selection.UI.Overlay.Platform.Android.BarcodeSelectionBasicOverlayStyle>(value);
+        public static Spark.UI.SparkScanScanningBehavior FromNative(this Spark.UI.SparkScanScanningBehaviorProxy value) => CoreExtensions.EnumFromNative<Spark.UI.SparkScanScanningBehavior>(value);
+        public static Spark.UI.SparkScanScanningBehaviorProxy ToNative(this Spark.UI.SparkScanScanningBehavior value) => CoreExtensions.EnumToNative<Spark.UI.SparkScanScanningBehaviorProxy>(value);
+        public static Spark.UI.SparkScanScanningPrecision FromNative(this Spark.UI.SparkScanScanningPrecisionProxy value) => CoreExtensions.EnumFromNative<Spark.UI.SparkScanScanningPrecision>(value);
+        public static Spark.UI.SparkScanScanningPrecisionProxy ToNative(this Spark.UI.SparkScanScanningPrecision value) => CoreExtensions.EnumToNative<Spark.UI.SparkScanScanningPrecisionProxy>(value);
+        public static Spark.UI.SparkScanPreviewBehavior FromNative(this Spark.UI.SparkScanPreviewBehaviorProxy value) => CoreExtensions.EnumFromNative<Spark.UI.SparkScanPreviewBehavior>(value);
+        public static Spark.UI.SparkScanPreviewBehaviorProxy ToNative(this Spark.UI.SparkScanPreviewBehavior value) => CoreExtensions.EnumToNative<Spark.UI.SparkScanPreviewBehaviorProxy>(value);
+        public static Spark.UI.SparkScanViewHandMode FromNative(this Spark.UI.SparkScanViewHandModeProxy value) => CoreExtensions.EnumFromNative<Spark.UI.SparkScanViewHandMode>(value);
+        public static Spark.UI.SparkScanViewHandModeProxy ToNative(this Spark.UI.SparkScanViewHandMode value) => CoreExtensions.EnumToNative<Spark.UI.SparkScanViewHandModeProxy>(value);
 #pragma warning disable CS0618
         public static NativeTracking.BarcodeTrackingScenario ToNative(this Tracking.Capture.BarcodeTrackingScenario value) => CoreExtensions.EnumToNative<NativeTracking.BarcodeTrackingScenario>(value);
 #pragma warning restore CS0618

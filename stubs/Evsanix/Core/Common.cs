@@ -285,7 +285,15 @@ namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.Time.Platform.Android
     {
         internal TimeInterval(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public float AsSeconds() => Convert.ToSingle(JavaSide.JavaVm.CallMethod(JavaSide.JavaVm.Get(Handle), "asSeconds", "()F") ?? 0f);
+        public float AsSeconds() => Convert.ToSingle(JavaSide.JavaVm.Get(Handle)["seconds"] ?? 0f);
+
+        /// <summary>A new Java TimeInterval of the given seconds.</summary>
+        public static TimeInterval Seconds(float seconds)
+        {
+            var interval = JavaSide.JavaVm.New("com/evsanix/datacapture/core/time/TimeInterval");
+            interval["seconds"] = seconds;
+            return GetObject<TimeInterval>(interval.Handle, JniHandleOwnership.DoNotTransfer);
+        }
     }
 }
 

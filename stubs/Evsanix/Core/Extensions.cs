@@ -19,6 +19,9 @@ namespace Evsanix.DataCapture.Core.Extensions.Android
         public static NativeSource.FocusGestureStrategy ToNative(this Source.FocusGestureStrategy value) => EnumToNative<NativeSource.FocusGestureStrategy>(value);
         public static Source.FrameSourceState FromNative(this NativeSource.FrameSourceState value) => EnumFromNative<Source.FrameSourceState>(value);
         public static Source.TorchState FromNative(this NativeSource.TorchState value) => EnumFromNative<Source.TorchState>(value);
+        public static NativeSource.TorchState ToNative(this Source.TorchState value) => EnumToNative<NativeSource.TorchState>(value);
+        public static Source.CameraPosition FromNative(this NativeSource.CameraPosition value) => EnumFromNative<Source.CameraPosition>(value);
+        public static NativeSource.CameraPosition ToNative(this Source.CameraPosition value) => EnumToNative<NativeSource.CameraPosition>(value);
         public static UI.Viewfinder.LaserlineViewfinderStyle FromNative(this UI.Viewfinder.Platform.Android.LaserlineViewfinderStyle value) => EnumFromNative<UI.Viewfinder.LaserlineViewfinderStyle>(value);
 
         public static ManagedGeometry.FloatWithUnit FromNative(this NativeGeometry.FloatWithUnit value)
@@ -77,6 +80,12 @@ namespace Evsanix.DataCapture.Core.Extensions.Android
             }
             return name.ToString();
         }
+
+        /// <summary>A Java Integer holding an ARGB colour as the colour (null stays null).</summary>
+        public static global::Android.Graphics.Color? GetColor(this Java.Lang.Integer value) => value == null ? null : new global::Android.Graphics.Color(value.IntValue());
+
+        /// <summary>A colour as the Java Integer of its ARGB value (null stays null).</summary>
+        public static Java.Lang.Integer GetInteger(this global::Android.Graphics.Color? value) => value.HasValue ? new Java.Lang.Integer(value.Value.ToArgb()) : null;
 
         /// <summary>A .NET value (string, number, bool, peer) as a Java object.</summary>
         public static Java.Lang.Object ConvertToNative<T>(this object value)

@@ -17,6 +17,7 @@ using Evsanix.DataCapture.Core.UI.Style;
 using Evsanix.DataCapture.Core.UI.Style.Internals;
 using Evsanix.DataCapture.Core.UI.Style.Platform.Android;
 using Brush = Evsanix.DataCapture.Core.UI.Style.Brush;
+using EventHelper = Evsanix.DataCapture.Common.Internals.EventHelper;
 
 namespace Evsanix.DataCapture.Barcode.Spark.UI
 {

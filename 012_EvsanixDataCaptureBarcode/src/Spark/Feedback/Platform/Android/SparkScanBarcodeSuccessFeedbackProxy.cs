@@ -1,5 +1,4 @@
 using Android.Graphics;
-using Com.Evsanix.Datacapture.Barcode.Spark.Internal.Feedback;
 using Evsanix.DataCapture.Barcode.Spark.Feedback.Internal;
 using Evsanix.DataCapture.Common.Internals;
 using Evsanix.DataCapture.Core.Common.Feedback;
