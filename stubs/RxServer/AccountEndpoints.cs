@@ -170,9 +170,10 @@ namespace RxServer
 
             Rx.Post<LANREROResetPasswordInfo, LANREROResetInfo>(app, state, "Account/LANREROResetPassword", (info, call) =>
             {
-                var account = state.FindAccountByName(info?.vcUserName);
+                // The page asks for the user name or the e-mail address.
+                var account = state.FindAccountByName(info?.vcUserName) ?? state.FindAccountByEmail(info?.vcUserName);
                 if (account == null)
-                    return Rx.Fail<LANREROResetInfo>(RxCodes.NotFound, "We could not find an account with this user name.");
+                    return Rx.Fail<LANREROResetInfo>(RxCodes.NotFound, "We could not find an account with this user name or e-mail address.");
                 if (string.IsNullOrEmpty(account.Email))
                     return Rx.Fail<LANREROResetInfo>(RxCodes.Refused, "There is no e-mail address on this account. Please call the pharmacy.");
                 // Prilalio accounts reset in the app (PRILALIOResetPassword); the others get a

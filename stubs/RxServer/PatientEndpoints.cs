@@ -15,7 +15,8 @@ namespace RxServer
                 var patient = state.FindPatient(info?.idPatientToken ?? Guid.Empty);
                 if (account == null || patient == null)
                     return Rx.Fail<string>(RxCodes.NotFound, "We could not find this patient.");
-                string pin = state.RandomDigits(6);
+                // As many digits as the app's PIN boxes hold (the account PIN's length).
+                string pin = state.RandomDigits(state.Setting("pinLength"));
                 state.Pins[(account.Id, patient.Token)] = new PendingPin { Pin = pin, ExpiresUtc = call.NowUtc.AddMinutes(10) };
                 string channel = info.optInToSMS && patient.IsMobile && patient.IsSms ? "SMS" : "Voice call";
                 Rx.Send(channel, patient.Phone, $"Your verification PIN for {patient.FirstName} is {pin}");

@@ -644,21 +644,21 @@ namespace TorvaNia.Shared.Controllers
         }
 
         /// <summary>
-        /// Back from the details leaves for the account; from the SMS/voice choice, to the details
-        /// unless the patient came from the profile; from the PIN, to the choice (to send a new
-        /// PIN).
+        /// Back from the details leaves for the account (home for a user with no patient, whose
+        /// account page is this one); from the SMS/voice choice, to the details unless the patient
+        /// came from the profile; from the PIN, to the choice (to send a new PIN).
         /// </summary>
         public static async Task BackBtnAddPatientClicked(AddPatientPages currentPage, LANREROAddPatientModel data)
         {
             switch (currentPage)
             {
                 case AddPatientPages.AddPatientInfo:
-                    NavController.SwitchPage(await Validate(false), true);
+                    await LeaveAddPatient();
                     return;
                 case AddPatientPages.RequestVerification:
                     if (data.FromPatientProfile)
                     {
-                        NavController.SwitchPage(await Validate(false), true);
+                        await LeaveAddPatient();
                         return;
                     }
 
@@ -671,6 +671,22 @@ namespace TorvaNia.Shared.Controllers
             }
 
             NavController.SwitchPage(await AddPatientControl(data), true);
+        }
+
+        /// <summary>
+        /// Leaves the add-patient steps for the account's page, or home where that page would be
+        /// the add-patient page again.
+        /// </summary>
+        public static async Task LeaveAddPatient()
+        {
+            var page = await Validate(false);
+            if (page is AddPatientNew)
+            {
+                NavController.GoHome();
+                return;
+            }
+
+            NavController.SwitchPage(page, true);
         }
 
         #endregion

@@ -73,7 +73,7 @@ public partial class AddPatientNew : BasePage
         );
         if (confirm)
         {
-            NavController.SwitchPage(await AccountController.Validate(false), false);
+            await AccountController.LeaveAddPatient();
         }
     }
 
