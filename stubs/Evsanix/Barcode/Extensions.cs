@@ -25,6 +25,8 @@ namespace Evsanix.DataCapture.Barcode.Extensions.Android
         public static Spark.UI.SparkScanPreviewBehaviorProxy ToNative(this Spark.UI.SparkScanPreviewBehavior value) => CoreExtensions.EnumToNative<Spark.UI.SparkScanPreviewBehaviorProxy>(value);
         public static Spark.UI.SparkScanViewHandMode FromNative(this Spark.UI.SparkScanViewHandModeProxy value) => CoreExtensions.EnumFromNative<Spark.UI.SparkScanViewHandMode>(value);
         public static Spark.UI.SparkScanViewHandModeProxy ToNative(this Spark.UI.SparkScanViewHandMode value) => CoreExtensions.EnumToNative<Spark.UI.SparkScanViewHandModeProxy>(value);
+        public static Count.UI.BarcodeCountStatus FromNative(this Count.UI.Platform.Android.BarcodeCountStatusProxy value) => CoreExtensions.EnumFromNative<Count.UI.BarcodeCountStatus>(value);
+        public static Count.UI.Platform.Android.BarcodeCountStatusProxy ToNative(this Count.UI.BarcodeCountStatus value) => CoreExtensions.EnumToNative<Count.UI.Platform.Android.BarcodeCountStatusProxy>(value);
 #pragma warning disable CS0618
         public static NativeTracking.BarcodeTrackingScenario ToNative(this Tracking.Capture.BarcodeTrackingScenario value) => CoreExtensions.EnumToNative<NativeTracking.BarcodeTrackingScenario>(value);
 #pragma warning restore CS0618

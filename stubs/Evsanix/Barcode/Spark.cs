@@ -416,7 +416,7 @@ namespace Evsanix.DataCapture.Barcode.Spark.UI
 
         string Text([CallerMemberName] string name = null) => JavaVm.CallMethod(JavaVm.Get(Handle), "get" + name, "()Ljava/lang/String;") as string;
 
-        void Text(string value, [CallerMemberName] string name = null) => JavaVm.CallMethod(JavaVm.Get(Handle), "set" + name, "(Ljava/lang/String;)V", value);
+        void SetText(string value, [CallerMemberName] string name = null) => JavaVm.CallMethod(JavaVm.Get(Handle), "set" + name, "(Ljava/lang/String;)V", value);
 
         Color? ColorValue(string name) => JavaVm.Get(Handle)[name] is int argb ? new Color(argb) : null;
 
@@ -428,18 +428,18 @@ namespace Evsanix.DataCapture.Barcode.Spark.UI
 
         public Color? ToastBackgroundColor { get => ColorValue("toastBackgroundColor"); set => JavaVm.Get(Handle)["toastBackgroundColor"] = value?.ToArgb(); }
         public Color? ToastTextColor { get => ColorValue("toastTextColor"); set => JavaVm.Get(Handle)["toastTextColor"] = value?.ToArgb(); }
-        public string TargetModeEnabledMessage { get => Text(); set => Text(value); }
-        public string TargetModeDisabledMessage { get => Text(); set => Text(value); }
-        public string ContinuousModeEnabledMessage { get => Text(); set => Text(value); }
-        public string ContinuousModeDisabledMessage { get => Text(); set => Text(value); }
-        public string CameraTimeoutMessage { get => Text(); set => Text(value); }
-        public string ScanPausedMessage { get => Text(); set => Text(value); }
-        public string ZoomedInMessage { get => Text(); set => Text(value); }
-        public string ZoomedOutMessage { get => Text(); set => Text(value); }
-        public string TorchEnabledMessage { get => Text(); set => Text(value); }
-        public string TorchDisabledMessage { get => Text(); set => Text(value); }
-        public string UserFacingCameraEnabledMessage { get => Text(); set => Text(value); }
-        public string WorldFacingCameraEnabledMessage { get => Text(); set => Text(value); }
+        public string TargetModeEnabledMessage { get => Text(); set => SetText(value); }
+        public string TargetModeDisabledMessage { get => Text(); set => SetText(value); }
+        public string ContinuousModeEnabledMessage { get => Text(); set => SetText(value); }
+        public string ContinuousModeDisabledMessage { get => Text(); set => SetText(value); }
+        public string CameraTimeoutMessage { get => Text(); set => SetText(value); }
+        public string ScanPausedMessage { get => Text(); set => SetText(value); }
+        public string ZoomedInMessage { get => Text(); set => SetText(value); }
+        public string ZoomedOutMessage { get => Text(); set => SetText(value); }
+        public string TorchEnabledMessage { get => Text(); set => SetText(value); }
+        public string TorchDisabledMessage { get => Text(); set => SetText(value); }
+        public string UserFacingCameraEnabledMessage { get => Text(); set => SetText(value); }
+        public string WorldFacingCameraEnabledMessage { get => Text(); set => SetText(value); }
     }
 
     /// <summary>The layout a host puts the SparkScan view in (a CoordinatorLayout).</summary>

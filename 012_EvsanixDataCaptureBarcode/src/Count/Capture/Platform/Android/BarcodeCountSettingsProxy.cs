@@ -7,7 +7,6 @@ using Evsanix.DataCapture.Common.Internals;
 using Evsanix.DataCapture.Barcode.Capture;
 using Evsanix.DataCapture.Barcode.Capture.Platform.Android;
 using Evsanix.DataCapture.Barcode.Count.Capture.Internals;
-using Evsanix.DataCapture.Barcode.Count.Capture.Utility;
 using Evsanix.DataCapture.Barcode.Data;
 using Evsanix.DataCapture.Barcode.Data.Platform.Android;
 using Evsanix.DataCapture.Barcode.Extensions.Android;
