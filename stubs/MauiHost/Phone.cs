@@ -59,8 +59,9 @@ namespace MauiHost
         }
 
         /// <summary>Starts the brand app (PridaVia, PelraVio, ElsaTix: the assembly name) and waits until
-        /// its first screen has settled.</summary>
-        public static Phone Start(string brand)
+        /// its first screen has settled. beforeWindow (tests) runs on the UI thread once the app is built,
+        /// before its window opens.</summary>
+        public static Phone Start(string brand, Action<MauiApp> beforeWindow = null)
         {
             if (string.IsNullOrWhiteSpace(brand))
                 throw new ArgumentException("Name the brand app to start.", nameof(brand));
@@ -71,7 +72,7 @@ namespace MauiHost
             s_current = phone;
             try
             {
-                phone.Boot(assembly, createMauiApp);
+                phone.Boot(assembly, createMauiApp, beforeWindow);
             }
             catch
             {
@@ -108,7 +109,7 @@ namespace MauiHost
         }
 
         /// <summary>What the platform does at launch, in its order.</summary>
-        void Boot(Assembly brandAssembly, MethodInfo createMauiApp)
+        void Boot(Assembly brandAssembly, MethodInfo createMauiApp, Action<MauiApp> beforeWindow)
         {
             DispatcherProvider.SetCurrent(_ui);
             typeof(MainThread).GetMethod("SetCustomImplementation", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
@@ -127,6 +128,7 @@ namespace MauiHost
                 }
                 Services = _mauiApp.Services;
                 IPlatformApplication.Current = this;
+                beforeWindow?.Invoke(_mauiApp);
 
                 var rootContext = new MauiContext(PlatformHandlers.WithPhoneServices(Services));
                 Application = Services.GetRequiredService<IApplication>();

@@ -95,7 +95,7 @@ public class BasePage : ContentPage
     protected void SetTitleBarView(View view)
     {
         pageFrame.Remove(TitleBar);
-        pageFrame.Add(view, 0, 0);
+        pageFrame.Insert(0, view);
     }
 
     private void AddOverlay(View view)
@@ -123,6 +123,7 @@ public class BasePage : ContentPage
     {
         base.OnAppearing();
         OnPageRefreshed();
+        Title = TitleBar.TitleBarText;
     }
 
     /// <summary>

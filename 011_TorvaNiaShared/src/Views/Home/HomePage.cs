@@ -25,7 +25,8 @@ namespace TorvaNia.Shared.Views.Home
 
             companyNameLabel.Style = FindStyle("TitleBarLabelStyle");
             var menuButton = new Label { Text = "A", Style = FindStyle("MenuButtonIconStyle"), VerticalOptions = LayoutOptions.Center };
-            var menuArea = new StackLayout { Children = { menuButton }, VerticalOptions = LayoutOptions.Fill };
+            // Named as on the other pages' title bar (TitleBarDetailView.MenuIconArea).
+            var menuArea = new StackLayout { AutomationId = "MenuIconArea", Children = { menuButton }, VerticalOptions = LayoutOptions.Fill };
             AutomationProperties.SetName(menuArea, "menu list button");
             var menuTap = new TapGestureRecognizer();
             menuTap.Tapped += async (_, _) => await ShowMenuAsync();
@@ -47,6 +48,7 @@ namespace TorvaNia.Shared.Views.Home
         protected override void OnPageRefreshed()
         {
             base.OnPageRefreshed();
+            TitleBar.TitleBarText = HomeController.CompanyInfo.nvcName;
 
             // The start may have missed the server; the home page asks again and shows why not.
             if (!HomeController.IsCompanyInfoLoaded)
@@ -70,6 +72,7 @@ namespace TorvaNia.Shared.Views.Home
         private void Build()
         {
             companyNameLabel.Text = HomeController.CompanyInfo.nvcName;
+            Title = HomeController.CompanyInfo.nvcName;
             _ = GetBannerImagesView();
 
             itemsArea.Clear();
