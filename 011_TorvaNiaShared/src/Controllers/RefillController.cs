@@ -150,12 +150,14 @@ namespace TorvaNia.Shared.Controllers
 
         /// <summary>
         /// A refill of the chosen prescriptions, starting at the store step; the store is the one
-        /// that filled the first of them.
+        /// chosen last (kept until a refill is submitted), else the one that filled the first of
+        /// them.
         /// </summary>
         public static async Task<ContentPage> StartRefill(AccountPatient patient, List<PatientProfile> prescriptions)
         {
             CompanyStore store = null;
-            var storeResponse = await WebApi.Store.GetStoreByID(new StoreInfo { iStoreID = prescriptions[0].iStoreID });
+            int storeId = Microsoft.Maui.Storage.Preferences.Default.Get(StoreLocatorController.CurrentSelectedStoreKey, prescriptions[0].iStoreID);
+            var storeResponse = await WebApi.Store.GetStoreByID(new StoreInfo { iStoreID = storeId });
             if (storeResponse.success && !storeResponse.error)
             {
                 store = storeResponse.data;
@@ -350,6 +352,7 @@ namespace TorvaNia.Shared.Controllers
             }
 
             Patients.Remove(data);
+            Microsoft.Maui.Storage.Preferences.Default.Remove(StoreLocatorController.CurrentSelectedStoreKey);
             return new RefillConfirmation(confirmation, refillInfo, submitResult.data);
         }
 

@@ -348,7 +348,7 @@ namespace TorvaNia.Shared.Controllers
             {
                 // The stored store selection is cleared only after a successful submit; on failure
                 // it is kept for a retry.
-                Microsoft.Maui.Storage.Preferences.Remove("currentSelectedStore");
+                Microsoft.Maui.Storage.Preferences.Remove(StoreLocatorController.CurrentSelectedStoreKey);
                 return new RefillConfirmation(data, refillInfo, submitResult.data);
             }
             else
