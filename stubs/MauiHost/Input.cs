@@ -316,6 +316,9 @@ namespace MauiHost
                     foreach (var label in tree.Subtree(ownerNode).Select(n => n.Element).OfType<Label>())
                         yield return Screen.Clean(Screen.LabelText(label));
             }
+            // An app control that holds its inputs unnamed (say, a PIN's boxes) names them as well.
+            for (var up = element.Parent; up != null && !(up is Page); up = up.Parent)
+                yield return tree.NameOf(up);
         }
 
         // ---- pick

@@ -198,6 +198,10 @@ namespace TorvaNia.Shared.Controllers
                     OpenURL(process.URL);
                     break;
 
+                case ProcessActionType.Logout:
+                    AccountController.Logout(pushToLogin: false);
+                    break;
+
                 case ProcessActionType.MessageCenter:
                     ServiceHelper.GetService<IMessageCenter>()?.OpenMessageCenter();
                     break;
