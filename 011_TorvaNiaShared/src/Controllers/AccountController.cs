@@ -199,7 +199,7 @@ namespace TorvaNia.Shared.Controllers
                     }
                 }
 
-                Analytics.LogInfo("Biometric_Login", result.ErrorMessage ?? result.Status.ToString());
+                Analytics.LogInfo("Biometric_Login", result.Status.ToString());
             }
 
             return IsSessionExpired ? new AccountLoginNew() : new AccountLoginPin();
