@@ -1,5 +1,4 @@
 // Stand-in for Plugin.Fingerprint (see README.md): a device with no fingerprint sensor.
-using System;
 using System.Threading;
 using System.Threading.Tasks;
 using Plugin.Fingerprint.Abstractions;
@@ -20,8 +19,6 @@ namespace Plugin.Fingerprint
     /// </summary>
     internal sealed class NoSensorFingerprint : IFingerprint
     {
-        internal const string NoSensorMessage = "This device has no fingerprint sensor.";
-
         public Task<bool> IsAvailableAsync(bool allowAlternativeAuthentication = false)
         {
             return Task.FromResult(false);
@@ -29,15 +26,7 @@ namespace Plugin.Fingerprint
 
         public Task<FingerprintAuthenticationResult> AuthenticateAsync(AuthenticationRequestConfiguration authRequestConfig, CancellationToken cancellationToken = default)
         {
-            if (authRequestConfig == null)
-            {
-                throw new ArgumentNullException(nameof(authRequestConfig));
-            }
-
-            var result = cancellationToken.IsCancellationRequested
-                ? new FingerprintAuthenticationResult { Status = FingerprintAuthenticationResultStatus.Canceled, ErrorMessage = "Authentication was cancelled." }
-                : new FingerprintAuthenticationResult { Status = FingerprintAuthenticationResultStatus.NotAvailable, ErrorMessage = NoSensorMessage };
-            return Task.FromResult(result);
+            return Task.FromResult(new FingerprintAuthenticationResult { Status = FingerprintAuthenticationResultStatus.NotAvailable });
         }
     }
 }

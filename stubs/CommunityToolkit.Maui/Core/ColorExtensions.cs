@@ -1,5 +1,4 @@
 // Stand-in for CommunityToolkit.Maui (see README.md).
-using System;
 using Microsoft.Maui.Graphics;
 
 namespace CommunityToolkit.Maui.Core.Extensions
@@ -12,11 +11,6 @@ namespace CommunityToolkit.Maui.Core.Extensions
         /// </summary>
         public static bool IsDarkForTheEye(this Color color)
         {
-            if (color == null)
-            {
-                throw new ArgumentNullException(nameof(color));
-            }
-
             return color.Red * 0.299 + color.Green * 0.587 + color.Blue * 0.114 < 0.5;
         }
     }

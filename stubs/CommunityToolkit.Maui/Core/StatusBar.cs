@@ -1,12 +1,10 @@
 // Stand-in for CommunityToolkit.Maui (see README.md).
-using System;
 using Microsoft.Maui.Graphics;
 
 namespace CommunityToolkit.Maui.Core.Platform
 {
     /// <summary>
-    /// The app's one status bar. On a device the platform draws it; here it holds what was set,
-    /// and tells whoever draws it (the host) through <see cref="Changed"/>.
+    /// The app's one status bar. On a device the platform draws it; here it holds what was set.
     /// </summary>
     public static class StatusBar
     {
@@ -14,18 +12,14 @@ namespace CommunityToolkit.Maui.Core.Platform
 
         public static StatusBarStyle Style { get; private set; }
 
-        public static event EventHandler Changed;
-
         public static void SetColor(Color color)
         {
             Color = color;
-            Changed?.Invoke(null, EventArgs.Empty);
         }
 
         public static void SetStyle(StatusBarStyle style)
         {
             Style = style;
-            Changed?.Invoke(null, EventArgs.Empty);
         }
     }
 }

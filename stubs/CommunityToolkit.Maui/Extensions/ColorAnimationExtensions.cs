@@ -19,16 +19,6 @@ namespace CommunityToolkit.Maui.Extensions
         /// </summary>
         public static async Task<bool> ColorTo(this VisualElement element, Color fromColor, Color toColor, Action<Color> callback, uint length = 250)
         {
-            if (element == null)
-            {
-                throw new ArgumentNullException(nameof(element));
-            }
-
-            if (callback == null)
-            {
-                throw new ArgumentNullException(nameof(callback));
-            }
-
             fromColor ??= Colors.Transparent;
             toColor ??= Colors.Transparent;
 

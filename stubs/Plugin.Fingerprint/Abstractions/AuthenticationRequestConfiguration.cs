@@ -1,6 +1,4 @@
 // Stand-in for Plugin.Fingerprint (see README.md): a device with no fingerprint sensor.
-using System;
-
 namespace Plugin.Fingerprint.Abstractions
 {
     /// <summary>
@@ -10,11 +8,6 @@ namespace Plugin.Fingerprint.Abstractions
     {
         public AuthenticationRequestConfiguration(string title, string reason)
         {
-            if (string.IsNullOrWhiteSpace(title))
-            {
-                throw new ArgumentException("A title is required.", nameof(title));
-            }
-
             Title = title;
             Reason = reason;
         }

@@ -4,16 +4,12 @@ namespace Plugin.Fingerprint.Abstractions
     public enum FingerprintAuthenticationResultStatus
     {
         Succeeded,
-        Failed,
-        Canceled,
         NotAvailable
     }
 
     public class FingerprintAuthenticationResult
     {
         public FingerprintAuthenticationResultStatus Status { get; set; }
-
-        public string ErrorMessage { get; set; }
 
         public bool Authenticated => Status == FingerprintAuthenticationResultStatus.Succeeded;
     }
