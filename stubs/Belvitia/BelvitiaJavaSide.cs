@@ -28,11 +28,6 @@ namespace Com.Belvitia.Api
 				call.This ["hasUserLocationConsent"] = call.Boolean (0);
 				return null;
 			});
-			JavaVm.Register (DataCollectorRequest, "<init>.(ZLjava/lang/String;)V", call => {
-				call.This ["hasUserLocationConsent"] = call.Boolean (0);
-				call.This ["riskCorrelationId"] = call.String (1);
-				return null;
-			});
 		}
 
 		static object KeepAuthorization (JavaCall call)
@@ -67,17 +62,15 @@ namespace Com.Belvitia.Api
 		/// <summary>dataCollector.collectDeviceData(context, request, callback): answers with the device data JSON.</summary>
 		static object CollectDeviceData (JavaCall call)
 		{
-			JavaObject collector = call.This, request = call.Object (1), callback = call.Object (2);
+			JavaObject collector = call.This, callback = call.Object (2);
 			JavaObject result;
 			string error = AuthorizationError (collector);
 			if (error != null) {
 				result = JavaVm.New ("com/belvitia/api/datacollector/DataCollectorResult$Failure");
 				result ["error"] = NewException (error);
 			} else {
-				// A correlation id the merchant supplies is used as is; otherwise one is made per request.
-				var correlationId = request? ["riskCorrelationId"] as string;
-				if (string.IsNullOrEmpty (correlationId))
-					correlationId = Hash ((string) collector ["authorization"], NextRequest (collector).ToString ()).Substring (0, 32);
+				// One correlation id per request.
+				var correlationId = Hash ((string) collector ["authorization"], NextRequest (collector).ToString ()).Substring (0, 32);
 				result = JavaVm.New ("com/belvitia/api/datacollector/DataCollectorResult$Success");
 				result ["deviceData"] = "{\"correlation_id\":\"" + correlationId + "\"}";
 			}

@@ -29,7 +29,6 @@ namespace Android.Runtime
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 
 		public RegisterAttribute (string name)
 		{
@@ -208,7 +207,6 @@ namespace Android.Runtime
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVm.ToHandle (Call (jobject, jmethod, parms));
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) Call (jobject, jmethod, null);
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) Call (jobject, jmethod, parms);
-		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToInt32 (Call (jobject, jmethod, null));
 		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToInt64 (Call (jobject, jmethod, null));
 
 		/// <summary>A Java array as a typed .NET array of <paramref name="element_type"/>.</summary>

@@ -158,11 +158,9 @@ namespace Java.Interop
 			public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Nonvirtual (encodedMember, self, parameters);
 			public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Virtual (encodedMember, self, parameters);
 
-			public unsafe int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToInt32 (Virtual (encodedMember, self, parameters));
 			public unsafe int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToInt32 (Nonvirtual (encodedMember, self, parameters));
 			public unsafe int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToInt32 (Virtual (encodedMember, self, parameters));
 
-			public unsafe long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToInt64 (Virtual (encodedMember, self, parameters));
 			public unsafe long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToInt64 (Nonvirtual (encodedMember, self, parameters));
 
 			public unsafe double InvokeNonvirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToDouble (Nonvirtual (encodedMember, self, parameters));
@@ -183,7 +181,6 @@ namespace Java.Interop
 			public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => Ref (Static (encodedMember, parameters));
 			public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => (bool) Static (encodedMember, parameters);
 			public unsafe int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => Convert.ToInt32 (Static (encodedMember, parameters));
-			public unsafe long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => Convert.ToInt64 (Static (encodedMember, parameters));
 		}
 
 		public sealed partial class JniInstanceFields
@@ -208,9 +205,6 @@ namespace Java.Interop
 
 			public void SetValue (string encodedMember, IJavaPeerable self, int value)
 				=> Receiver (self) [Name (encodedMember)] = value;
-
-			public bool GetBooleanValue (string encodedMember, IJavaPeerable self)
-				=> Receiver (self) [Name (encodedMember)] is bool v && v;
 
 			public void SetValue (string encodedMember, IJavaPeerable self, bool value)
 				=> Receiver (self) [Name (encodedMember)] = value;

@@ -65,7 +65,6 @@ namespace JavaSide
 		static readonly Dictionary<IntPtr, JavaObject> objects = new Dictionary<IntPtr, JavaObject> ();
 		static readonly Dictionary<string, JavaObject> classes = new Dictionary<string, JavaObject> ();
 		static readonly Dictionary<string, JavaBody> bodies = new Dictionary<string, JavaBody> ();
-		static readonly Dictionary<string, string []> defined_supers = new Dictionary<string, string []> ();
 		static readonly List<string> method_ids = new List<string> { null };
 		static long next_handle = 0x1000;
 
@@ -116,8 +115,6 @@ namespace JavaSide
 					objects.Remove (handle);
 			}
 		}
-
-		public static int LiveObjectCount { get { lock (gate) return objects.Count; } }
 
 		// ---- peers ----
 
@@ -183,13 +180,6 @@ namespace JavaSide
 
 		// ---- classes and managed types ----
 
-		/// <summary>Declares a Java class's superclass and interfaces where no managed peer type tells them.</summary>
-		public static void DefineClass (string className, params string [] supers)
-		{
-			lock (gate)
-				defined_supers [className] = supers;
-		}
-
 		public static JavaObject FindClass (string className)
 		{
 			lock (gate) {
@@ -220,11 +210,6 @@ namespace JavaSide
 
 		static IEnumerable<string> SupersOf (string className)
 		{
-			string [] defined;
-			lock (gate)
-				defined_supers.TryGetValue (className, out defined);
-			if (defined != null)
-				return defined;
 			var t = ManagedTypeFor (className);
 			if (t == null)
 				return Array.Empty<string> ();
