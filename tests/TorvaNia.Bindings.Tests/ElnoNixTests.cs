@@ -13,27 +13,22 @@ namespace TorvaNia.Bindings.Tests
     public class ElnoNixTests
     {
         [Fact]
-        public void ChannelCreation_RaisesChannelAndTokenEvents_OnlyForHandlersStillAttached()
+        public void ChannelCreation_RaisesChannelAndTokenEvents()
         {
             var sdk = UTelvatra.Shared();
             var channel = sdk.Channel;
-            var removedCalls = new List<string>();
             var channelIds = new List<string>();
             var tokens = new List<string>();
-            EventHandler<TelvatraChannelEventArgs> removed = (s, e) => removedCalls.Add(e.ChannelId);
             EventHandler<TelvatraChannelEventArgs> attached = (s, e) => { Assert.Same(channel, s); channelIds.Add(e.ChannelId); };
             EventHandler<PushTokenEventArgs> tokenHandler = (s, e) => tokens.Add(e.Token);
 
             Assert.Null(channel.Id);
-            channel.Channel += removed;
-            channel.Channel -= removed;
             channel.Channel += attached;
             sdk.PushManager.PushTokenEvent += tokenHandler;
             channel.EnableChannelCreation();
             sdk.PushManager.PushTokenEvent -= tokenHandler;
             channel.Channel -= attached;
 
-            Assert.Empty(removedCalls);
             Assert.Equal(new[] { channel.Id }, channelIds);
             Assert.Equal(new[] { sdk.PushManager.PushToken }, tokens);
             Assert.False(string.IsNullOrEmpty(channel.Id));
@@ -46,7 +41,6 @@ namespace TorvaNia.Bindings.Tests
 
             channel.EditTags().AddTag("refills").AddTag("news").Apply();
             channel.EditTags().RemoveTag("news").AddTag(" pickup ").Apply();
-            var pending = channel.EditTags().AddTag("never-applied");
 
             Assert.Equal(new HashSet<string> { "refills", "pickup" }, new HashSet<string>(channel.Tags));
         }

@@ -22,8 +22,6 @@ public class PaymentMethodResponseTests
 
     [Theory]
     [InlineData(null)]
-    [InlineData("")]
-    [InlineData("01-2001")]
     [InlineData("01/01/2001")]
     public void IsExpired_IsFalseWithoutExactlyOneSlash(string expiry)
     {

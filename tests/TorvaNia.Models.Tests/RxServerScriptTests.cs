@@ -17,23 +17,14 @@ namespace TorvaNia.Models.Tests;
 /// A scripted run of the REST client against the pharmacy server stand-in, started in-process on a
 /// free loopback port: sign in, read a profile, validate and submit a refill, read the new status.
 /// </summary>
+[Collection("WebApi URLs")]
 public class RxServerScriptTests
 {
-    /// <summary>
-    /// WebApi's URLs are static and another test class sets them too; the client is built again
-    /// until it was built while they held this server's address.
-    /// </summary>
     private static WebApi ClientFor(string baseUrl)
     {
-        while (true)
-        {
-            WebApi.ProductionUrl = WebApi.StagingUrl = WebApi.DebugUrl = baseUrl;
-            WebApi.ProductionLevel = ApiProductionLevel.Debug;
-            var api = new WebApi();
-            if (WebApi.DebugUrl == baseUrl && WebApi.ProductionLevel == ApiProductionLevel.Debug)
-                return api;
-            api.Dispose();
-        }
+        WebApi.ProductionUrl = WebApi.StagingUrl = WebApi.DebugUrl = baseUrl;
+        WebApi.ProductionLevel = ApiProductionLevel.Debug;
+        return new WebApi();
     }
 
     [Fact]

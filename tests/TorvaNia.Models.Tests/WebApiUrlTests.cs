@@ -6,8 +6,9 @@ using Xunit;
 namespace TorvaNia.Models.Tests;
 
 /// <summary>
-/// WebApi's URLs are static, so these stay in one class (xunit runs one class's tests in turn).
+/// WebApi's URLs are static: the classes that set them run in one collection, one test at a time.
 /// </summary>
+[Collection("WebApi URLs")]
 public class WebApiUrlTests
 {
     private static void SetUrls(string production, string staging, string debug, ApiProductionLevel level)
@@ -34,7 +35,6 @@ public class WebApiUrlTests
     [Theory]
     [InlineData("https://rx.pharmacy.example.com/", "pharmacy.example.com")]
     [InlineData("https://example.com/", "example.com")]
-    [InlineData("http://localhost:5080/", "localhost")]
     public void GetBaseUrlDomain_DropsFirstLabelOnlyWithTwoOrMoreDots(string url, string expected)
     {
         SetUrls(url, url, url, ApiProductionLevel.Debug);

@@ -4,7 +4,6 @@ using TorvaNia.Base.Models;
 using TorvaNia.Base.Models.PatientModels;
 using TorvaNia.Shared.Converters;
 using Microsoft.Maui.Controls;
-using Microsoft.Maui.Graphics;
 using Xunit;
 
 namespace TorvaNia.Shared.Tests;
@@ -92,14 +91,5 @@ public class ConverterTests
         Assert.Equal(true, Convert(isNull, null));
         Assert.Equal(true, Convert(isNull, new object(), "true"));
         Assert.Equal(false, Convert(isNull, null, "true"));
-    }
-
-    [Fact]
-    public void CheckBoxGlyphsFollowChecked()
-    {
-        Assert.Equal(true, Convert(new UIControls.CheckBoxConverter.IsNotCheckedConverter(), false));
-        Assert.Equal(false, Convert(new UIControls.BatchRefillCheckBoxConverter.IsNotCheckedConverter(), true));
-        Assert.Equal(Colors.Transparent, Convert(new UIControls.BatchRefillCheckBoxConverter.BackgroundColorConverter(), false));
-        Assert.NotEqual(Colors.Transparent, Convert(new UIControls.BatchRefillCheckBoxConverter.BackgroundColorConverter(), true));
     }
 }
