@@ -48,6 +48,8 @@ namespace TorvaNia.Apps.Tests
 
         public async Task DisposeAsync()
         {
+            // The app process ends with the test: it leaves no signed-in user behind.
+            AccountController.UserInfo = null;
             await server.DisposeAsync();
             Console.SetOut(originalConsole);
         }
