@@ -330,13 +330,7 @@ public class BasePage : ContentPage
 
     private static Label MessageLabel(string message, TextAlignment textAlignment)
     {
-        var label = new Label { Text = message, HorizontalTextAlignment = textAlignment };
-        if (Application.Current.Resources.TryGetValue("DialogMessageStyle", out var style))
-        {
-            label.Style = (Style)style;
-        }
-
-        return label;
+        return new Label { Text = message, HorizontalTextAlignment = textAlignment }.WithStyle("DialogMessageStyle");
     }
 
     #endregion
@@ -390,12 +384,7 @@ public class BasePage : ContentPage
 
     private static Button BottomButton(string text, string styleKey, Action clicked)
     {
-        var button = new Button { Text = text };
-        if (Application.Current.Resources.TryGetValue(styleKey, out var style))
-        {
-            button.Style = (Style)style;
-        }
-
+        var button = new Button { Text = text }.WithStyle(styleKey);
         button.Clicked += (_, _) => clicked?.Invoke();
         return button;
     }

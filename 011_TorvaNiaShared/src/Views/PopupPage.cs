@@ -1,3 +1,5 @@
+using TorvaNia.Shared.UIControls;
+
 namespace TorvaNia.Shared.Views;
 
 /// <summary>
@@ -9,11 +11,7 @@ public class PopupPage : ContentPage
 
     public PopupPage()
     {
-        textLabel = new Label { HorizontalTextAlignment = TextAlignment.Center };
-        if (Application.Current.Resources.TryGetValue("BodyLabelStyle", out var style))
-        {
-            textLabel.Style = (Style)style;
-        }
+        textLabel = new Label { HorizontalTextAlignment = TextAlignment.Center }.WithStyle("BodyLabelStyle");
 
         var closeButton = new Button { Text = i18n.AppText.Get("Btn_OK") };
         closeButton.Clicked += async (_, _) => await Navigation.PopModalAsync(false);

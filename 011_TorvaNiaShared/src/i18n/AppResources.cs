@@ -42,31 +42,16 @@ namespace TorvaNia.Shared.i18n
         }
 
         /// <summary>
-        /// True when either table holds the key.
+        /// Loads the brand's strings from the BrandResources.json embedded in the brand assembly
+        /// (none when it embeds no such file).
         /// </summary>
-        public static bool Contains(string key)
+        public static void UseBrand(Assembly brandAssembly)
         {
-            return key != null && (brand.ContainsKey(key) || Shared.ContainsKey(key));
-        }
-
-        /// <summary>
-        /// Loads the brand's strings from the BrandResources.json embedded in the brand assembly.
-        /// Returns how many keys the brand supplies (0 when it embeds no such file).
-        /// </summary>
-        public static int UseBrand(Assembly brandAssembly)
-        {
-            if (brandAssembly == null)
-            {
-                throw new ArgumentNullException(nameof(brandAssembly));
-            }
-
             var table = Load(brandAssembly, BrandResourceName) ?? new Dictionary<string, string>(StringComparer.Ordinal);
             lock (sync)
             {
                 brand = table;
             }
-
-            return table.Count;
         }
 
         private static Dictionary<string, string> Shared

@@ -23,8 +23,8 @@ namespace TorvaNia.Shared.Views.Home
             HomeStyle = style;
             CanNavigateBackward(false);
 
-            companyNameLabel.Style = FindStyle("TitleBarLabelStyle");
-            var menuButton = new Label { Text = "A", Style = FindStyle("MenuButtonIconStyle"), VerticalOptions = LayoutOptions.Center };
+            companyNameLabel.WithStyle("TitleBarLabelStyle");
+            var menuButton = new Label { Text = "A", VerticalOptions = LayoutOptions.Center }.WithStyle("MenuButtonIconStyle");
             // Named as on the other pages' title bar (TitleBarDetailView.MenuIconArea).
             var menuArea = new StackLayout { AutomationId = "MenuIconArea", Children = { menuButton }, VerticalOptions = LayoutOptions.Fill };
             AutomationProperties.SetName(menuArea, "menu list button");
@@ -82,7 +82,7 @@ namespace TorvaNia.Shared.Views.Home
                 case HomePageStyle.StyleB:
                     foreach (var group in items.GroupBy(i => i.HomeGroup))
                     {
-                        itemsArea.Add(new Label { Text = AppResources.Get("SideMenu_Group_" + group.Key), Style = FindStyle("HeaderLabel3Style"), Margin = new Thickness(20, 15, 20, 5) });
+                        itemsArea.Add(new Label { Text = AppResources.Get("SideMenu_Group_" + group.Key), Margin = new Thickness(20, 15, 20, 5) }.WithStyle("HeaderLabel3Style"));
                         foreach (var item in group)
                         {
                             itemsArea.Add(ItemView(item));
@@ -180,9 +180,9 @@ namespace TorvaNia.Shared.Views.Home
             {
                 ItemTemplate = new DataTemplate(() =>
                 {
-                    var title = new Label { Style = FindStyle("HeaderLabel3Style") };
+                    var title = new Label().WithStyle("HeaderLabel3Style");
                     title.SetBinding(Label.TextProperty, nameof(HomeBannerItem.ImageTitle));
-                    var desc = new Label { Style = FindStyle("BodyLabelStyle") };
+                    var desc = new Label().WithStyle("BodyLabelStyle");
                     desc.SetBinding(Label.TextProperty, nameof(HomeBannerItem.ImageDesc));
                     var image = new Image { HeightRequest = 120, Aspect = Aspect.AspectFill };
                     image.SetBinding(Image.SourceProperty, nameof(HomeBannerItem.ImageSource));
@@ -204,10 +204,5 @@ namespace TorvaNia.Shared.Views.Home
         }
 
         #endregion
-
-        private static Style FindStyle(string key)
-        {
-            return Application.Current.Resources.TryGetValue(key, out var style) ? style as Style : null;
-        }
     }
 }
