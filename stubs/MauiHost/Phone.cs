@@ -34,10 +34,10 @@ namespace MauiHost
         Window _window;
 
         /// <summary>How long the app may stay busy after an input before the screen is printed anyway.</summary>
-        public TimeSpan IdleTimeout { get; set; } = TimeSpan.FromSeconds(30);
+        static readonly TimeSpan IdleTimeout = TimeSpan.FromSeconds(30);
 
         /// <summary>How long the app must stay idle (no UI work, no request in flight) to count as settled.</summary>
-        public TimeSpan QuietTime { get; set; } = TimeSpan.FromMilliseconds(150);
+        static readonly TimeSpan QuietTime = TimeSpan.FromMilliseconds(150);
 
         public string Brand { get; }
         public IServiceProvider Services { get; private set; }
