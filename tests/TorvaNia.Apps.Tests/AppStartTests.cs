@@ -1,6 +1,7 @@
 using System.Threading.Tasks;
 using MauiHost;
 using Microsoft.AspNetCore.Builder;
+using Microsoft.Maui.Controls;
 using RxServer;
 using TorvaNia.RxWebApi.Api;
 using TorvaNia.Shared.Controllers;
@@ -78,7 +79,7 @@ namespace TorvaNia.Apps.Tests
             var screen = Run(phone, "tap Privacy Policy");
 
             var page = Assert.IsType<WebViewPage>(phone.CurrentPage);
-            Assert.Equal("https://pharmacy.example.com/privacy", page.Url);
+            Assert.Equal("https://pharmacy.example.com/privacy", ((UrlWebViewSource)((WebView)page.MainContent).Source).Url);
             Assert.Equal("Privacy", NavController.CurrentProcess.Title);
             Assert.Contains("Privacy Policy", screen);
         }

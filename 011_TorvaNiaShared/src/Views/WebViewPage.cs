@@ -11,7 +11,6 @@ public class WebViewPage : BasePage
     public WebViewPage(string title, string url)
     {
         TitleBar.TitleBarText = title;
-        Url = url;
         MainContent = new WebView
         {
             Source = url,
@@ -19,6 +18,4 @@ public class WebViewPage : BasePage
             WidthRequest = Screen.Width,
         };
     }
-
-    public string Url { get; }
 }
