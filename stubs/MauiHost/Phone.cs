@@ -6,6 +6,7 @@
 // text (Screen.cs). It holds no app logic. Tests use the same class: Phone.Start(brand), then Run(line).
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -66,6 +67,8 @@ namespace MauiHost
             if (string.IsNullOrWhiteSpace(brand))
                 throw new ArgumentException("Name the brand app to start.", nameof(brand));
             s_current?.Dispose();
+            // The phone's locale: prices and dates show as on a US device.
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = CultureInfo.GetCultureInfo("en-US");
             var assembly = LoadBrand(brand);
             var createMauiApp = FindCreateMauiApp(assembly, brand);
             var phone = new Phone(brand);
