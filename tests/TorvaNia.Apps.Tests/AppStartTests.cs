@@ -105,6 +105,7 @@ namespace TorvaNia.Apps.Tests
 
             Assert.Equal("Wallet", NavController.CurrentProcess.Title);
             Assert.Equal("WalletController", NavController.CurrentProcess.Controller);
+            Assert.IsType<AccountLoginNew>(phone.CurrentPage); // the wallet asks a signed-out person to sign in first
         }
     }
 }
