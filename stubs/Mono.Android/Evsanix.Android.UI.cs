@@ -204,7 +204,7 @@ namespace AndroidX.CoordinatorLayout.Widget
 		{
 			public LayoutParams (int width, int height) : base (width, height) { }
 
-			public int Gravity { get; set; }
+			public Android.Views.GravityFlags Gravity { get; set; }
 		}
 	}
 }

@@ -27,6 +27,10 @@ namespace Evsanix.DataCapture.Barcode.Extensions.Android
         public static Spark.UI.SparkScanViewHandModeProxy ToNative(this Spark.UI.SparkScanViewHandMode value) => CoreExtensions.EnumToNative<Spark.UI.SparkScanViewHandModeProxy>(value);
         public static Count.UI.BarcodeCountStatus FromNative(this Count.UI.Platform.Android.BarcodeCountStatusProxy value) => CoreExtensions.EnumFromNative<Count.UI.BarcodeCountStatus>(value);
         public static Count.UI.Platform.Android.BarcodeCountStatusProxy ToNative(this Count.UI.BarcodeCountStatus value) => CoreExtensions.EnumToNative<Count.UI.Platform.Android.BarcodeCountStatusProxy>(value);
+        public static Pick.Capture.BarcodePickState FromNative(this Pick.Capture.Platform.Android.BarcodePickStateProxy value) => CoreExtensions.EnumFromNative<Pick.Capture.BarcodePickState>(value);
+        public static Pick.Capture.Platform.Android.BarcodePickStateProxy ToNative(this Pick.Capture.BarcodePickState value) => CoreExtensions.EnumToNative<Pick.Capture.Platform.Android.BarcodePickStateProxy>(value);
+        public static Pick.UI.BarcodePickIconStyle FromNative(this Pick.UI.Platform.Android.BarcodePickIconStyleProxy value) => CoreExtensions.EnumFromNative<Pick.UI.BarcodePickIconStyle>(value);
+        public static Pick.UI.Platform.Android.BarcodePickIconStyleProxy ToNative(this Pick.UI.BarcodePickIconStyle value) => CoreExtensions.EnumToNative<Pick.UI.Platform.Android.BarcodePickIconStyleProxy>(value);
 #pragma warning disable CS0618
         public static NativeTracking.BarcodeTrackingScenario ToNative(this Tracking.Capture.BarcodeTrackingScenario value) => CoreExtensions.EnumToNative<NativeTracking.BarcodeTrackingScenario>(value);
 #pragma warning restore CS0618

@@ -1,14 +1,16 @@
 // Stand-in for the Java side of the Evsanix barcode SDK, registered on the Android stand-in's fake
-// Java VM when BraleNia loads: barcode tracking (created for a context and settings, enabled, keeps its
-// listeners, tracks barcodes across frames), and the tracking settings' property store. The SDK's
-// frame processing is reached through BarcodeTrackingJava.ProcessFrame: it stands for the SDK having
-// processed one camera frame in which the given barcodes were seen.
+// Java VM before the first Container.Resolve after BraleNia loads: barcode tracking (created for a
+// context and settings, enabled, keeps its listeners, tracks barcodes across frames), and the
+// tracking settings' property store. The SDK's frame processing is reached through
+// BarcodeTrackingJava.ProcessFrame: it stands for the SDK having processed one camera frame in which
+// the given barcodes were seen.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Evsanix.DataCapture.Barcode.Tracking.Capture;
 using Evsanix.DataCapture.Core.Internal;
+using Evsanix.DataCapture.Common.Internals;
 using JavaSide;
 
 namespace Evsanix.DataCapture.Barcode.Internal
@@ -21,7 +23,9 @@ namespace Evsanix.DataCapture.Barcode.Internal
         const string ListenerSignature = "(Lcom/evsanix/datacapture/barcode/tracking/capture/BarcodeTracking;Lcom/evsanix/datacapture/barcode/tracking/capture/BarcodeTrackingSession;Lcom/evsanix/datacapture/core/data/FrameData;)V";
 
         [ModuleInitializer]
-        internal static void Register()
+        internal static void Register() => Container.RegisterJavaSide(RegisterBodies);
+
+        static void RegisterBodies()
         {
             JavaVm.Register(TrackingClass, "forDataCaptureContext.(Lcom/evsanix/datacapture/core/capture/DataCaptureContext;Lcom/evsanix/datacapture/barcode/tracking/capture/BarcodeTrackingSettings;)Lcom/evsanix/datacapture/barcode/tracking/capture/BarcodeTracking;", call =>
             {

@@ -1,10 +1,11 @@
 // Stand-in for the Java side of the Evsanix core SDK (what the SDK's Java classes do), registered on
-// the Android stand-in's fake Java VM when SellaTra loads. The licence check ALWAYS refuses: creating
-// a context, by forLicenseKey and by the builder's build(), throws a Java exception; no key is
-// accepted on any path. Also: the builder's fluent setters and the settings' property store.
+// the Android stand-in's fake Java VM before the first Container.Resolve. The licence check ALWAYS
+// refuses: creating a context, by forLicenseKey and by the builder's build(), throws a Java
+// exception; no key is accepted on any path. Also: the builder's fluent setters and the settings' property store.
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
+using Evsanix.DataCapture.Common.Internals;
 using JavaSide;
 
 namespace Evsanix.DataCapture.Core.Internal
@@ -17,6 +18,15 @@ namespace Evsanix.DataCapture.Core.Internal
 
         [ModuleInitializer]
         internal static void Register()
+        {
+            Container.RegisterJavaSide(RegisterBodies);
+
+            // The platform settings factory is registered by this type's static constructor, which
+            // nothing else touches (the SDK runs it when the assembly loads).
+            RuntimeHelpers.RunClassConstructor(typeof(Capture.Implementation.Android.DataCaptureContextSettings).TypeHandle);
+        }
+
+        static void RegisterBodies()
         {
             JavaVm.Register(ContextClass, "forLicenseKey.(Ljava/lang/String;)Lcom/evsanix/datacapture/core/capture/DataCaptureContext;",
                 call => throw Refusal(call.String(0)));
@@ -34,10 +44,6 @@ namespace Evsanix.DataCapture.Core.Internal
                 call => throw Refusal(call.This["licenseKey"] as string));
 
             RegisterPropertyStore(SettingsClass, null);
-
-            // The platform settings factory is registered by this type's static constructor, which
-            // nothing else touches (the SDK runs it when the assembly loads).
-            RuntimeHelpers.RunClassConstructor(typeof(Capture.Implementation.Android.DataCaptureContextSettings).TypeHandle);
         }
 
         /// <summary>The licence check: this stand-in has no licence to grant, so every key is refused.</summary>

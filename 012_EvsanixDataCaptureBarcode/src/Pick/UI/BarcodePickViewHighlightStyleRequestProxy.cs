@@ -9,16 +9,11 @@ using JObject = Java.Lang.Object;
 
 using Evsanix.DataCapture.Barcode.Pick.Capture;
 using Evsanix.DataCapture.Barcode.Pick.Capture.Platform.Android;
-using Evsanix.DataCapture.Barcode.Pick.Capture.Serialization;
 using Evsanix.DataCapture.Barcode.Pick.UI.Internals;
 using Evsanix.DataCapture.Barcode.Extensions.Android;
 using Evsanix.DataCapture.Barcode.Pick;
 using Evsanix.DataCapture.Barcode.Pick.Capture.Internals;
-using Evsanix.DataCapture.Barcode.Pick.Capture.Serialization.Internals;
-using Evsanix.DataCapture.Barcode.Pick.UI.Serialization;
-using Evsanix.DataCapture.Barcode.Pick.UI.Serialization.Internals;
 using Evsanix.DataCapture.Common.Internals;
-using static Android.Manifest;
 
 namespace Evsanix.DataCapture.Barcode.Pick.UI
 {

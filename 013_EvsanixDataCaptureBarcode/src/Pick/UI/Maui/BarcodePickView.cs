@@ -13,7 +13,6 @@ using Evsanix.DataCapture.Core.Source;
 using Evsanix.DataCapture.Core.UI.Style;
 using Evsanix.DataCapture.Barcode.Pick.Capture;
 using Evsanix.DataCapture.Barcode.Pick.UI;
-using Evsanix.DataCapture.Barcode.Pick.UI.Style;
 
 namespace Evsanix.DataCapture.Barcode.Pick.UI.Maui
 {

@@ -1,5 +1,4 @@
 using System;
-using Android.Content;
 using Android.Graphics;
 using AndroidX.CoordinatorLayout.Widget;
 using Microsoft.Maui.Handlers;
@@ -7,7 +6,6 @@ using Microsoft.Maui.Platform;
 using Evsanix.DataCapture.Barcode.Pick.Capture;
 using Evsanix.DataCapture.Barcode.Pick.UI;
 using Evsanix.DataCapture.Barcode.Pick.UI.Maui;
-using Evsanix.DataCapture.Barcode.Pick.UI.Style;
 using Evsanix.DataCapture.Core.Capture;
 using Evsanix.DataCapture.Core.Source;
 using Evsanix.DataCapture.Core.UI.Style;

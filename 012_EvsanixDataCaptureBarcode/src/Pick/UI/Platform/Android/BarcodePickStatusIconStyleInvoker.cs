@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using Evsanix.DataCapture.Barcode.Pick.UI.Internals;
 using Evsanix.DataCapture.Core.UI.Style.Platform.Android;
-using Evsanix.DataCapture.Core.UI.Style.Platform.ExternalProxiesProviders;
 
 namespace Evsanix.DataCapture.Barcode.Pick.UI.Platform.Android;
 
