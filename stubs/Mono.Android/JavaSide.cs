@@ -232,11 +232,13 @@ namespace JavaSide
 		static readonly Dictionary<string, Type> type_cache = new Dictionary<string, Type> ();
 		static readonly Dictionary<string, Type> register_index = new Dictionary<string, Type> ();
 		static readonly HashSet<Assembly> scanned = new HashSet<Assembly> ();
+		// Not the VM's gate: an assembly whose module initializer registers bodies may be loading on another thread while this scans it.
+		static readonly object types_gate = new object ();
 
 		/// <summary>The managed peer type bound to a Java class name: the parts' __TypeRegistrations tables first, then [Register] names.</summary>
 		public static Type ManagedTypeFor (string className)
 		{
-			lock (gate) {
+			lock (types_gate) {
 				ScanAssemblies ();
 				if (type_cache.TryGetValue (className, out var cached))
 					return cached;

@@ -47,6 +47,7 @@ namespace TorvaNia.Apps.Tests
         /// </summary>
         private Phone Start(string brand)
         {
+            AccountController.UserInfo = null; // A new app process remembers no user.
             return Phone.Start(brand, _ => WebApi.ProductionUrl = WebApi.StagingUrl = WebApi.DebugUrl = serverUrl);
         }
 
