@@ -19,7 +19,7 @@ using Xunit.Abstractions;
 namespace TorvaNia.Apps.Tests
 {
     /// <summary>
-    /// The account jobs (issue 8) as a person runs them on the phone: the brand app as MauiHost's
+    /// The account jobs as a person runs them on the phone: the brand app as MauiHost's
     /// Phone starts it, against the pharmacy server stand-in in-process. What the server "sends"
     /// (PINs by voice or e-mail) is read off its console, as a person reads their phone or mail.
     /// Seeded: anna.l (patients), ben.o (no patient; Prilalio reset), carla.mendes@example.com

@@ -15,7 +15,7 @@ using Xunit.Abstractions;
 namespace TorvaNia.Apps.Tests
 {
     /// <summary>
-    /// Issue 10's jobs (pay for prescriptions, the wallet, add a card) typed into the brand app as the
+    /// The payment jobs (pay for prescriptions, the wallet, add a card) typed into the brand app as the
     /// phone runs it, against the pharmacy server stand-in in-process. The seeded user anna.l has one
     /// prescription ready to pay (store 101) and a wallet: Visa 1111 (default), MasterCard 4444
     /// (expired), Diners 0004 (a type no longer accepted); ben.o has no patient linked.

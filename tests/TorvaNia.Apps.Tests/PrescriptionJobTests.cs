@@ -11,7 +11,7 @@ using Xunit.Abstractions;
 namespace TorvaNia.Apps.Tests
 {
     /// <summary>
-    /// The prescription jobs (issue 9) as a person runs them on the phone: the brand app as
+    /// The prescription jobs as a person runs them on the phone: the brand app as
     /// MauiHost's Phone starts it, against the pharmacy server stand-in in-process. The seeded
     /// account anna.l has the patient Anna Lindqvist with prescriptions in every status.
     /// </summary>

@@ -19,7 +19,7 @@ using Xunit.Abstractions;
 namespace TorvaNia.Apps.Tests
 {
     /// <summary>
-    /// Push, message center and barcode scanning (issue 11) as a person meets them on the phone:
+    /// Push, message center and barcode scanning as a person meets them on the phone:
     /// the brand app as MauiHost's Phone starts it, against the pharmacy server stand-in in-process.
     /// A push is typed as the device receives it (`push {json}`), into the ElnoNix SDK stand-in.
     /// </summary>

@@ -3,7 +3,7 @@ using TorvaNia.Base.Models.AccountModels;
 namespace TorvaNia.Shared.Controllers
 {
     /// <summary>
-    /// The signed-in account, as far as the menus need it (issue 7). The account flows
+    /// The signed-in account, as far as the menus need it. The account flows
     /// (sign-in, sign-out, ...) build on the same partial class.
     /// </summary>
     public static partial class AccountController
