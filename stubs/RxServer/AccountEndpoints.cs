@@ -159,15 +159,6 @@ namespace RxServer
                 return Rx.Ok(ToAccountPatient(patient));
             });
 
-            Rx.Post<RemovePatientInfo, string>(app, state, "Account/LANRERORemovePatient", (info, call) =>
-            {
-                var account = state.FindAccount(info?.idUserToken ?? Guid.Empty);
-                if (account == null || !account.Patients.Remove(info.idPatientToken))
-                    return Rx.Fail<string>(RxCodes.NotFound, "This patient is not on your account.");
-                var patient = state.FindPatient(info.idPatientToken);
-                return Rx.Ok($"{patient?.FullName} was removed from your account.");
-            });
-
             Rx.Post<LANREROResetPasswordInfo, LANREROResetInfo>(app, state, "Account/LANREROResetPassword", (info, call) =>
             {
                 // The page asks for the user name or the e-mail address.

@@ -48,14 +48,6 @@ namespace RxServer
                 contact.LastName = info.nvcLastName.Trim();
                 return Rx.Ok(contact.Id.ToString());
             });
-
-            Rx.Post<object, ContactInfo>(app, state, "Contact/GetRefillContactInfo", (info, call) =>
-            {
-                var contact = RefillEndpoints.Contact(state, call);
-                if (contact == null)
-                    return Rx.Fail<ContactInfo>(RxCodes.NotFound, "Unknown refill contact.");
-                return Rx.Ok(new ContactInfo { nvcFirstName = contact.FirstName, nvcLastName = contact.LastName });
-            });
         }
     }
 }

@@ -9,19 +9,18 @@
 //
 // Served (POST): Account/ LANREROCheckAccountRegisterStatus, LANREROInsertUserAccount,
 //   LANREROLoginToUserAccount (user name or e-mail; password, or PIN on a live session),
-//   VerifySession (X-SessionId), LANREROFetchAPIConfig, LANREROAddPatient, LANRERORemovePatient,
+//   VerifySession (X-SessionId), LANREROFetchAPIConfig, LANREROAddPatient,
 //   LANREROResetPassword, PRILALIOResetPassword, UpdatePassword, RecoverLogin (PIN reset),
 //   RecoverUserName, LANRERODeleteAccount, PDXSMSLinkSetupRequest
-// Company/ GetBrand, GetFeatures   Contact/ SubmitRefillContactInfo, UpdateRefillContactInfo,
-//   GetRefillContactInfo
+// Company/ GetBrand, GetFeatures   Contact/ SubmitRefillContactInfo, UpdateRefillContactInfo
 // Patient/ SendAuthenticationPIN, ValidatePatientPIN, GetPatientsForUser, GetPatientProfile,
 //   GetPatientVaccineHistory, RXCancelRequest, LANREROGetShippingAddress, LANREROAddUpdateShippingAddress
 // Payments/ LANREROCreateClientToken, LANREROAddNewPaymentMethod, LANREROSelectDefaultPaymentMethod,
 //   LANRERODeletePaymentMethod, LANRERORetrieveWallet, LANREROGetPaymentReadyRXs, LANREROPaymentService
-// Refill/ SubmitRefillContactName, PrevalidateRefill, LANREROValidateRefill, InsertPushTokens,
-//   SubmitRefill, PrevalidateTransfer, SubmitTransfer, SubmitTransferWithImage, ParseBarcode, MedSyncPostLead
+// Refill/ LANREROValidateRefill, InsertPushTokens, SubmitRefill, PrevalidateTransfer, SubmitTransfer,
+//   SubmitTransferWithImage, MedSyncPostLead
 // Store/ GetStoreByID, GetStores, GetStoresByZip, GetForwardGeocode, GetStorePickupTimes,
-//   GetStoreMessages, GetStoreMessagesByID, LANREROGetStoreFulfillmentConfig
+//   GetStoreMessagesByID, LANREROGetStoreFulfillmentConfig
 // Error codes: -351 unknown or expired session, -122 card/nonce refused, -1 refused, -2 not found,
 // -3 wrong credentials.
 //

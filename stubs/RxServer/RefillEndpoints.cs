@@ -1,6 +1,6 @@
 // Stand-in for the pharmacy's REST server: the Refill area (refill validation per Rx number, batches,
-// submitting refills with pickup times, push tokens, transfers, label barcodes, MedSync leads).
-// Every call but ParseBarcode and MedSyncPostLead needs a refill contact (X-ContactId).
+// submitting refills with pickup times, push tokens, transfers, MedSync leads).
+// Every call but MedSyncPostLead needs a refill contact (X-ContactId).
 using Newtonsoft.Json.Linq;
 using TorvaNia.Base.Models.RefillModels;
 using TorvaNia.Base.Models.StoreModels;
@@ -11,28 +11,6 @@ namespace RxServer
     {
         public static void Map(WebApplication app, RxState state)
         {
-            Rx.Post<RefillNameInfo, string>(app, state, "Refill/SubmitRefillContactName", (info, call) =>
-            {
-                var contact = Contact(state, call);
-                if (contact == null)
-                    return Rx.Fail<string>(RxCodes.Refused, "Unknown refill contact.");
-                if (string.IsNullOrWhiteSpace(info?.nvcLastName))
-                    return Rx.Fail<string>(RxCodes.Refused, "Please enter the patient's last name.");
-                contact.LastName = info.nvcLastName.Trim();
-                return Rx.Ok(contact.Id.ToString());
-            });
-
-            Rx.Post<PrevalidateInfo, CompanyStore>(app, state, "Refill/PrevalidateRefill", (info, call) =>
-            {
-                var contact = Contact(state, call);
-                if (contact == null)
-                    return Rx.Fail<CompanyStore>(RxCodes.Refused, "Unknown refill contact.");
-                var (patient, rx) = state.FindRx(info?.vcRefillNumber);
-                if (patient == null || !SameLastName(contact, patient))
-                    return Rx.Fail<CompanyStore>(RxCodes.NotFound, "We could not find this prescription number.");
-                return Rx.Ok(state.FindStore(rx.StoreId).Info);
-            });
-
             Rx.Post<ValidateRefillSubmit, ValidateRefillResultInfo>(app, state, "Refill/LANREROValidateRefill", (info, call) =>
             {
                 var contact = Contact(state, call);
@@ -234,22 +212,6 @@ namespace RxServer
                 record["imageBytes"] = hasImage ? Convert.FromBase64String(info.vcTransferImageString).Length : 0;
                 record.Remove("vcTransferImageString");
                 return Rx.Ok(RecordTransfer(state, call, record, store));
-            });
-
-            Rx.Post<BarcodeInfo, string>(app, state, "Refill/ParseBarcode", (info, call) =>
-            {
-                // A label barcode is the 4-digit store number followed by the Rx number.
-                string digits = RxState.Digits(info?.vcRefillNumber);
-                if (digits.Length > 4)
-                {
-                    var store = state.Stores.FirstOrDefault(s => s.Info.vcCompanyStoreID == digits.Substring(0, 4));
-                    var (_, rx) = state.FindRx(digits.Substring(4));
-                    if (store != null && rx != null && rx.StoreId == store.Info.iStoreID)
-                        return Rx.Ok(rx.RxNum);
-                }
-                if (digits.Length > 0 && state.FindRx(digits).Rx != null)
-                    return Rx.Ok(digits);
-                return Rx.Fail<string>(RxCodes.NotFound, "This barcode is not a prescription label of ours.");
             });
 
             Rx.Post<JObject, int>(app, state, "Refill/MedSyncPostLead", (info, call) =>

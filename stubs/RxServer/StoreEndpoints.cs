@@ -59,9 +59,6 @@ namespace RxServer
                 return Rx.Ok(new CompanyStorePickupInfo { PreferredTime = times[0], PickupTimes = times });
             });
 
-            Rx.Post<StoreMessageInfo, CompanyStoreMessageResult>(app, state, "Store/GetStoreMessages", (info, call) =>
-                Rx.Ok(MessageFor(state, info?.iStoreID, info?.vcLocale)));
-
             Rx.Post<StoreMessageInfo, CompanyStoreMessageResult>(app, state, "Store/GetStoreMessagesByID", (info, call) =>
             {
                 if (info?.iStoreID == null || state.FindStore(info.iStoreID.Value) == null)
