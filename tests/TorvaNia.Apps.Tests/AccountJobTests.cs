@@ -6,10 +6,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using MauiHost;
-using Microsoft.AspNetCore.Builder;
 using Microsoft.Maui.Storage;
-using RxServer;
-using TorvaNia.RxWebApi.Api;
 using TorvaNia.Shared.Controllers;
 using TorvaNia.Shared.Views;
 using TorvaNia.Shared.Views.Home;
@@ -25,48 +22,29 @@ namespace TorvaNia.Apps.Tests
     /// Seeded: anna.l (patients), ben.o (no patient; Prilalio reset), carla.mendes@example.com
     /// (registered, no pharmacy account), dora.h (legacy, needs the upgrade).
     /// </summary>
-    public class AccountJobTests : IAsyncLifetime
+    public class AccountJobTests : PhoneTests
     {
-        private readonly ITestOutputHelper output;
         private readonly StringWriter serverConsole = new StringWriter();
         private TextWriter originalConsole;
-        private WebApplication server;
-        private string serverUrl;
 
-        public AccountJobTests(ITestOutputHelper output)
+        public AccountJobTests(ITestOutputHelper output) : base(output)
         {
-            this.output = output;
         }
 
-        public async Task InitializeAsync()
+        public override Task InitializeAsync()
         {
             originalConsole = Console.Out;
             Console.SetOut(TextWriter.Synchronized(serverConsole));
-            server = await RxServerApp.StartAsync("http://127.0.0.1:0");
-            serverUrl = RxServerApp.BaseUrlOf(server);
+            return base.InitializeAsync();
         }
 
-        public async Task DisposeAsync()
+        public override async Task DisposeAsync()
         {
-            // The app process ends with the test: it leaves no signed-in user behind.
-            AccountController.UserInfo = null;
-            await server.DisposeAsync();
+            await base.DisposeAsync();
             Console.SetOut(originalConsole);
         }
 
-        private Phone Start(string brand = "PelraVio")
-        {
-            // A new app process remembers no user.
-            AccountController.UserInfo = null;
-            return Phone.Start(brand, _ => WebApi.ProductionUrl = WebApi.StagingUrl = WebApi.DebugUrl = serverUrl);
-        }
-
-        private string Run(Phone phone, string line)
-        {
-            var screen = phone.Run(line);
-            output.WriteLine("> " + line + "\n" + screen);
-            return screen;
-        }
+        private Phone Start() => Start("PelraVio");
 
         private string SignIn(Phone phone, string username, string password)
         {
@@ -186,7 +164,7 @@ namespace TorvaNia.Apps.Tests
             using (var http = new HttpClient())
             {
                 var body = "{\"accountName\":\"ben.o\",\"lastName\":\"Okafor\",\"emailAddress\":\"ben.okafor@example.com\",\"password\":\"Compass88x\"}";
-                var reset = await http.PostAsync(serverUrl + "Account/PRILALIOResetPassword", new StringContent(body, Encoding.UTF8, "application/json"));
+                var reset = await http.PostAsync(ServerUrl + "Account/PRILALIOResetPassword", new StringContent(body, Encoding.UTF8, "application/json"));
                 Assert.Contains("\"success\":true", await reset.Content.ReadAsStringAsync());
             }
 
@@ -207,21 +185,14 @@ namespace TorvaNia.Apps.Tests
         public void BiometricSignInOnAPhoneWithoutASensorFallsBackToThePin()
         {
             using var phone = Start("ElsaTix");
-            SessionSettings.UseFingerPrint = true;
-            try
-            {
-                SignIn(phone, "anna.l", "Spring2024!");
-                Run(phone, "back");
-                SignOut(phone);
+            SessionSettings.UseFingerPrint = true; // kept in this phone's preferences
+            SignIn(phone, "anna.l", "Spring2024!");
+            Run(phone, "back");
+            SignOut(phone);
 
-                Run(phone, "tap Rx Account & History");
+            Run(phone, "tap Rx Account & History");
 
-                Assert.IsType<AccountLoginPin>(phone.CurrentPage);
-            }
-            finally
-            {
-                SessionSettings.UseFingerPrint = false;
-            }
+            Assert.IsType<AccountLoginPin>(phone.CurrentPage);
         }
 
         #endregion

@@ -1,17 +1,9 @@
-using System.Threading.Tasks;
-using MauiHost;
-using Microsoft.AspNetCore.Builder;
 using Microsoft.Maui.Controls;
-using RxServer;
-using TorvaNia.RxWebApi.Api;
 using TorvaNia.Shared.Controllers;
 using TorvaNia.Shared.Views;
 using TorvaNia.Shared.Views.Home;
 using Xunit;
 using Xunit.Abstractions;
-
-// One phone at a time: MAUI's current application and dispatcher are process-wide.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace TorvaNia.Apps.Tests
 {
@@ -20,42 +12,10 @@ namespace TorvaNia.Apps.Tests
     /// MauiProgram.CreateMauiApp, BootstrapApp, App.CreateWindow, RootPage) against the pharmacy
     /// server stand-in running in-process on a free port.
     /// </summary>
-    public class AppStartTests : IAsyncLifetime
+    public class AppStartTests : PhoneTests
     {
-        private readonly ITestOutputHelper output;
-        private WebApplication server;
-        private string serverUrl;
-
-        public AppStartTests(ITestOutputHelper output)
+        public AppStartTests(ITestOutputHelper output) : base(output)
         {
-            this.output = output;
-        }
-
-        public async Task InitializeAsync()
-        {
-            server = await RxServerApp.StartAsync("http://127.0.0.1:0");
-            serverUrl = RxServerApp.BaseUrlOf(server);
-        }
-
-        public async Task DisposeAsync()
-        {
-            await server.DisposeAsync();
-        }
-
-        /// <summary>
-        /// The brand's config points the app at 127.0.0.1:5080; the test's server listens elsewhere.
-        /// </summary>
-        private Phone Start(string brand)
-        {
-            AccountController.UserInfo = null; // A new app process remembers no user.
-            return Phone.Start(brand, _ => WebApi.ProductionUrl = WebApi.StagingUrl = WebApi.DebugUrl = serverUrl);
-        }
-
-        private string Run(Phone phone, string line)
-        {
-            var screen = phone.Run(line);
-            output.WriteLine("> " + line + "\n" + screen);
-            return screen;
         }
 
         [Theory]

@@ -1,12 +1,7 @@
 using System.Linq;
-using System.Threading.Tasks;
 using MauiHost;
-using Microsoft.AspNetCore.Builder;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
-using RxServer;
-using TorvaNia.RxWebApi.Api;
-using TorvaNia.Shared.Controllers;
 using TorvaNia.Shared.UIControls;
 using TorvaNia.Shared.Views;
 using Xunit;
@@ -20,45 +15,13 @@ namespace TorvaNia.Apps.Tests
     /// prescription ready to pay (store 101) and a wallet: Visa 1111 (default), MasterCard 4444
     /// (expired), Diners 0004 (a type no longer accepted); ben.o has no patient linked.
     /// </summary>
-    public class PaymentJobTests : IAsyncLifetime
+    public class PaymentJobTests : PhoneTests
     {
-        private readonly ITestOutputHelper output;
-        private WebApplication server;
-        private string serverUrl;
-
-        public PaymentJobTests(ITestOutputHelper output)
+        public PaymentJobTests(ITestOutputHelper output) : base(output)
         {
-            this.output = output;
         }
 
-        public async Task InitializeAsync()
-        {
-            server = await RxServerApp.StartAsync("http://127.0.0.1:0");
-            serverUrl = RxServerApp.BaseUrlOf(server);
-        }
-
-        public async Task DisposeAsync()
-        {
-            await server.DisposeAsync();
-        }
-
-        private Phone Start()
-        {
-            // A new app process remembers no user.
-            AccountController.UserInfo = null;
-            return Phone.Start("PridaVia", _ => WebApi.ProductionUrl = WebApi.StagingUrl = WebApi.DebugUrl = serverUrl);
-        }
-
-        private string Run(Phone phone, params string[] lines)
-        {
-            string screen = null;
-            foreach (var line in lines)
-            {
-                screen = phone.Run(line);
-                output.WriteLine("> " + line + "\n" + screen);
-            }
-            return screen;
-        }
+        private Phone Start() => Start("PridaVia");
 
         /// <summary>Opens a home entry and signs in, as the entry asks first.</summary>
         private string SignInThrough(Phone phone, string entry, string user = "anna.l", string password = "Spring2024!")

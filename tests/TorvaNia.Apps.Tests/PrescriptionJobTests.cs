@@ -1,9 +1,4 @@
-using System.Threading.Tasks;
 using MauiHost;
-using Microsoft.AspNetCore.Builder;
-using RxServer;
-using TorvaNia.RxWebApi.Api;
-using TorvaNia.Shared.Controllers;
 using TorvaNia.Shared.Views;
 using Xunit;
 using Xunit.Abstractions;
@@ -15,40 +10,10 @@ namespace TorvaNia.Apps.Tests
     /// MauiHost's Phone starts it, against the pharmacy server stand-in in-process. The seeded
     /// account anna.l has the patient Anna Lindqvist with prescriptions in every status.
     /// </summary>
-    public class PrescriptionJobTests : IAsyncLifetime
+    public class PrescriptionJobTests : PhoneTests
     {
-        private readonly ITestOutputHelper output;
-        private WebApplication server;
-        private string serverUrl;
-
-        public PrescriptionJobTests(ITestOutputHelper output)
+        public PrescriptionJobTests(ITestOutputHelper output) : base(output)
         {
-            this.output = output;
-        }
-
-        public async Task InitializeAsync()
-        {
-            server = await RxServerApp.StartAsync("http://127.0.0.1:0");
-            serverUrl = RxServerApp.BaseUrlOf(server);
-        }
-
-        public async Task DisposeAsync()
-        {
-            await server.DisposeAsync();
-        }
-
-        private Phone Start(string brand)
-        {
-            // A new app process remembers no user.
-            AccountController.UserInfo = null;
-            return Phone.Start(brand, _ => WebApi.ProductionUrl = WebApi.StagingUrl = WebApi.DebugUrl = serverUrl);
-        }
-
-        private string Run(Phone phone, string line)
-        {
-            var screen = phone.Run(line);
-            output.WriteLine("> " + line + "\n" + screen);
-            return screen;
         }
 
         /// <summary>

@@ -3,12 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Net.Http;
-using System.Threading.Tasks;
-using MauiHost;
-using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
-using RxServer;
-using TorvaNia.RxWebApi.Api;
 using TorvaNia.Shared.Controllers;
 using TorvaNia.Shared.Services.Interfaces;
 using TorvaNia.Shared.Views;
@@ -23,39 +18,10 @@ namespace TorvaNia.Apps.Tests
     /// the brand app as MauiHost's Phone starts it, against the pharmacy server stand-in in-process.
     /// A push is typed as the device receives it (`push {json}`), into the ElnoNix SDK stand-in.
     /// </summary>
-    public class PushScannerJobTests : IAsyncLifetime
+    public class PushScannerJobTests : PhoneTests
     {
-        private readonly ITestOutputHelper output;
-        private WebApplication server;
-        private string serverUrl;
-
-        public PushScannerJobTests(ITestOutputHelper output)
+        public PushScannerJobTests(ITestOutputHelper output) : base(output)
         {
-            this.output = output;
-        }
-
-        public async Task InitializeAsync()
-        {
-            server = await RxServerApp.StartAsync("http://127.0.0.1:0");
-            serverUrl = RxServerApp.BaseUrlOf(server);
-        }
-
-        public async Task DisposeAsync()
-        {
-            await server.DisposeAsync();
-        }
-
-        private Phone Start(string brand)
-        {
-            AccountController.UserInfo = null; // A new app process remembers no user.
-            return Phone.Start(brand, _ => WebApi.ProductionUrl = WebApi.StagingUrl = WebApi.DebugUrl = serverUrl);
-        }
-
-        private string Run(Phone phone, string line)
-        {
-            var screen = phone.Run(line);
-            output.WriteLine("> " + line + "\n" + screen);
-            return screen;
         }
 
         [Fact]
