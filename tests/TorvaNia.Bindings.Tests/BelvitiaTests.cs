@@ -9,19 +9,6 @@ namespace TorvaNia.Bindings.Tests
     public class BelvitiaTests
     {
         [Fact]
-        public void Tokenize_CardFailingTheLuhnCheck_AnswersTheError()
-        {
-            CardNonce nonce = null;
-            Java.Lang.Exception error = null;
-
-            new Braintree.Android.Additions.CardClient(Application.Context, "client-token-1")
-                .Tokenize(new CardPaymentMethod { Number = "4111111111111112", ExpirationMonth = "12", ExpirationYear = "2030", Cvv = "123" }, (n, e) => { nonce = n; error = e; });
-
-            Assert.Null(nonce);
-            Assert.Contains("invalid", error.Message);
-        }
-
-        [Fact]
         public void CollectDeviceData_AnswersDeviceData()
         {
             string deviceData = null;

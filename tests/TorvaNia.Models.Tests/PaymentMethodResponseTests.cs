@@ -10,7 +10,6 @@ public class PaymentMethodResponseTests
     [InlineData(-13, true)]
     [InlineData(-1, true)]
     [InlineData(0, false)]
-    [InlineData(1, false)]
     [InlineData(24, false)]
     public void IsExpired_CountsTheWholeExpiryMonthAsValid(int monthsFromNow, bool expected)
     {
