@@ -1,4 +1,3 @@
-using Microsoft.Extensions.DependencyInjection;
 using Plugin.Fingerprint;
 using Plugin.Fingerprint.Abstractions;
 using TorvaNia.Base.Helpers;
@@ -289,17 +288,7 @@ namespace TorvaNia.Shared.Controllers
         /// </summary>
         private static async Task<Page> ResumeProcess()
         {
-            return await GetProcessPage(NavController.CurrentProcess) ?? await GetAccountPage();
-        }
-
-        /// <summary>
-        /// The page the process's controller gives, or null where it names no controller.
-        /// </summary>
-        private static async Task<Page> GetProcessPage(AppProcess process)
-        {
-            var controller = string.IsNullOrEmpty(process.Controller) ? null :
-                IPlatformApplication.Current.Services.GetServices<IAppProcessController>().FirstOrDefault(c => c.GetType().Name == process.Controller);
-            return controller == null ? null : await controller.GetNextPage(process);
+            return await NavController.GetProcessPage(NavController.CurrentProcess) ?? await GetAccountPage();
         }
 
         /// <summary>
@@ -326,7 +315,7 @@ namespace TorvaNia.Shared.Controllers
             }
 
             var account = HomeController.GetAppProcesses().FirstOrDefault(p => p.Title == nameof(MainProcesses.Patient));
-            if (await GetProcessPage(account) is ContentPage page)
+            if (await NavController.GetProcessPage(account) is ContentPage page)
             {
                 return page;
             }

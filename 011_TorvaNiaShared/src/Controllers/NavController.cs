@@ -208,7 +208,10 @@ namespace TorvaNia.Shared.Controllers
             }
         }
 
-        private static async Task<Page> GetProcessPage(AppProcess process)
+        /// <summary>
+        /// The page of the process's controller or page class; null where it names neither.
+        /// </summary>
+        internal static async Task<Page> GetProcessPage(AppProcess process)
         {
             if (string.IsNullOrEmpty(process.Controller))
             {
