@@ -28,10 +28,10 @@ namespace TorvaNia.Shared.Controllers
             switch (page)
             {
                 case SettingsPages.PrivacyPolicy:
-                    return new SettingsPage(page, AppResources.Get("HomeMenu_Privacy"), new WebView { Source = company.nvcPrivacyPolicyURL, HeightRequest = Screen.Height - Screen.TitleBarHeight });
+                    return new WebViewPage(AppResources.Get("HomeMenu_Privacy"), company.nvcPrivacyPolicyURL);
 
                 case SettingsPages.TermsOfUse:
-                    return new SettingsPage(page, AppResources.Get("Settings_TermsOfUse"), new WebView { Source = company.nvcTermsOfServiceURL, HeightRequest = Screen.Height - Screen.TitleBarHeight });
+                    return new WebViewPage(AppResources.Get("Settings_TermsOfUse"), company.nvcTermsOfServiceURL);
 
                 case SettingsPages.SMSLink:
                     return ShowSMSLink();

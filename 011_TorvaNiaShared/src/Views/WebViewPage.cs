@@ -3,8 +3,8 @@ using TorvaNia.Shared.Services;
 namespace TorvaNia.Shared.Views;
 
 /// <summary>
-/// A web page of the company (menu URL processes, see WebViewController) under the app's title
-/// bar.
+/// A web page of the company (menu URL processes, see WebViewController, and the settings'
+/// privacy policy and terms of use) under the app's title bar.
 /// </summary>
 public class WebViewPage : BasePage
 {
