@@ -137,14 +137,7 @@ namespace TorvaNia.Shared.Views.Home
         public async Task ItemClicked(AppProcess item)
         {
             Analytics.LogInfo($"Home_item_{item.Title}", "Home item clicked");
-            if (NavController.IsShowActivityIndicatorProcess(item.ActionType))
-            {
-                await ShowActivityIndicator(() => NavController.StartAProcess(item));
-            }
-            else
-            {
-                await ShowActivityIndicator(() => NavController.StartAProcess(item), null, false);
-            }
+            await ShowActivityIndicator(() => NavController.StartAProcess(item), null, NavController.IsShowActivityIndicatorProcess(item.ActionType));
         }
 
         Task IHomePage.ShowAlert(string title, string message, string okBtnTitle)
