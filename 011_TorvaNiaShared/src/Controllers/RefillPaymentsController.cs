@@ -26,7 +26,7 @@ namespace TorvaNia.Shared.Controllers
         #region Private Fields
 
         readonly static IWebApi WebApi = Helpers.ServiceHelper.GetService<TorvaNia.RxWebApi.Interface.IWebApi>();
-        static IPushHandler PushHandler = Helpers.ServiceHelper.GetService<IPushHandler>();
+        static IPushHandler PushHandler => Helpers.ServiceHelper.GetService<IPushHandler>();
 
         #endregion
 
@@ -315,10 +315,10 @@ namespace TorvaNia.Shared.Controllers
             // submission.
             if (appConfig.EnableElnoNix)
             {
-                PushHandler?.RefreshElnoNixToken();
+                PushHandler.RefreshElnoNixToken();
             }
 
-            if (PushHandler?.PushTokens.Count > 0)
+            if (PushHandler.PushTokens.Count > 0)
             {
                 var pushInfo = new RefillModels.PushTokenInfo
                 {

@@ -119,10 +119,6 @@ namespace TorvaNia.Shared.Controllers
             }
 
             var Wallet = await WebApi.Payments.LANRERORetrieveWallet(new LANREROGetWalletInfo() { idUserToken = AccountController.UserID });
-            if (Wallet.error)
-            {
-                throw new UserException(AppResources.Get("Label_ErrorTitle"), Wallet.errorMessage);
-            }
 
             // Default card first, then unexpired before expired (true sorts above false when
             // descending), then by nickname A to Z.
@@ -130,7 +126,7 @@ namespace TorvaNia.Shared.Controllers
 
             // The wallet's metadata settings (keys lower-cased); a missing flag leaves
             // HasUnavilablePaymentMethods at its model default.
-            var settings = Wallet.data.Settings;
+            var settings = (Dictionary<string, object>)Wallet.data.Settings;
             if (settings != null && settings.ContainsKey("blnpmttypemessage"))
             {
                 data.HasUnavilablePaymentMethods = SafeConvert.ToBool(settings["blnpmttypemessage"]);
