@@ -8,6 +8,30 @@ using Evsanix.DataCapture.Barcode.Find.Capture.Platform.Android;
 
 namespace Evsanix.DataCapture.Barcode.Find.Capture.Platform.Android
 {
+#if false // A repeat of the interface in IBarcodeFindListenerProxy.2.cs, which is the one built.
+    [global::Android.Runtime.RegisterAttribute("com/evsanix/datacapture/barcode/find/capture/BarcodeFindListener", DoNotGenerateAcw=true)]
+    internal interface IBarcodeFindListenerProxy : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable
+    {
+        /// <java-name>
+        /// onSearchPaused
+        /// </java-name>
+        [global::Android.Runtime.Register("onSearchPaused", "(Ljava/util/Set;)V", "GetOnSearchPaused_Ljava_util_Set_Handler:Evsanix.DataCapture.Barcode.Find.Capture.Platform.Android.IBarcodeFindListenerProxyInvoker, BraleNia")]
+        void OnSearchPaused(global::System.Collections.Generic.ICollection<BarcodeFindItemProxy>/*Java.Util.ISet*/ foundItems);
+
+        /// <java-name>
+        /// onSearchStarted
+        /// </java-name>
+        [global::Android.Runtime.Register("onSearchStarted", "()V", "GetOnSearchStartedHandler:Evsanix.DataCapture.Barcode.Find.Capture.Platform.Android.IBarcodeFindListenerProxyInvoker, BraleNia")]
+        void OnSearchStarted();
+
+        /// <java-name>
+        /// onSearchStopped
+        /// </java-name>
+        [global::Android.Runtime.Register("onSearchStopped", "(Ljava/util/Set;)V", "GetOnSearchStopped_Ljava_util_Set_Handler:Evsanix.DataCapture.Barcode.Find.Capture.Platform.Android.IBarcodeFindListenerProxyInvoker, BraleNia")]
+        void OnSearchStopped(global::System.Collections.Generic.ICollection<BarcodeFindItemProxy>/*Java.Util.ISet*/ foundItems);
+    }
+#endif
+
     /// <summary>
     /// Wraps a listener implemented in Java so managed code can call it; the static n_ methods
     /// carry calls from Java into a managed listener.
