@@ -20,11 +20,6 @@ namespace Android.Graphics
 			this.argb = argb;
 		}
 
-		public byte A => (byte) (argb >> 24);
-		public byte R => (byte) (argb >> 16);
-		public byte G => (byte) (argb >> 8);
-		public byte B => (byte) argb;
-
 		public int ToArgb () => argb;
 
 		public static implicit operator int (Color color) => color.argb;
@@ -98,10 +93,6 @@ namespace Android.Views
 
 		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public int ChildCount => children.Count;
-
-		public View GetChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
-
 		public virtual void AddView (View child)
 		{
 			if (child == null)
@@ -137,7 +128,6 @@ namespace Android.Views
 		public partial class LayoutParams : Java.Lang.Object
 		{
 			public const int MatchParent = -1;
-			public const int WrapContent = -2;
 
 			public LayoutParams (int width, int height)
 			{
@@ -164,15 +154,7 @@ namespace Android.Widget
 	[Register ("android/widget/LinearLayout", DoNotGenerateAcw = true)]
 	public partial class LinearLayout : Android.Views.ViewGroup
 	{
-		public LinearLayout (Context context) : base (context) { }
-
 		protected LinearLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		[Register ("android/widget/LinearLayout$LayoutParams", DoNotGenerateAcw = true)]
-		public new partial class LayoutParams : Android.Views.ViewGroup.LayoutParams
-		{
-			public LayoutParams (int width, int height) : base (width, height) { }
-		}
 	}
 
 	[Register ("android/widget/RelativeLayout", DoNotGenerateAcw = true)]

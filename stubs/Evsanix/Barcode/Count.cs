@@ -48,14 +48,7 @@ namespace Evsanix.DataCapture.Barcode.Count.Capture
             context?.AddMode(this);
         }
 
-        public static BarcodeCount Create(DataCaptureContext context, BarcodeCountSettings settings)
-            => new BarcodeCount(context, ArgumentValidation.RequireNotNull(settings, nameof(settings)));
-
         IDataCaptureModeProxy IDataCaptureMode.GetProxy() => Implementation;
-
-        /// <summary>The list the mode counts against (kept on the Java mode).</summary>
-        public void SetBarcodeCountCaptureList(BarcodeCountCaptureList list)
-            => JavaVm.Get(Implementation.Handle)["captureList"] = JavaVm.Get(((Java.Lang.Object)list.RequireNotNull(nameof(list)).Implementation).Handle);
     }
 
     /// <summary>What the count mode recognized so far.</summary>
@@ -237,10 +230,6 @@ namespace Evsanix.DataCapture.Barcode.Count.Capture.Map
             Implementation = ArgumentValidation.RequireNotNull(proxy, nameof(proxy));
             Implementation.Owner = this;
         }
-
-        public int Rows() => Implementation.Rows();
-        public int Columns() => Implementation.Columns();
-        public Data.Barcode BarcodeAt(int row, int column) => Implementation.BarcodeAt(row, column);
     }
 
     /// <summary>A cell of the spatial grid.</summary>
@@ -378,9 +367,6 @@ namespace Evsanix.DataCapture.Barcode.Count.UI
             Implementation = proxy;
             Implementation.Owner = this;
         }
-
-        public static BarcodeCountStatusItem Create(TrackedBarcode barcode, BarcodeCountStatus status)
-            => new BarcodeCountStatusItem(BarcodeCountStatusItemProxy.CreateProxy(barcode.RequireNotNull(nameof(barcode)), status));
     }
 
     public class BarcodeCountStatusResultSuccess : IBarcodeCountStatusResult
@@ -393,9 +379,6 @@ namespace Evsanix.DataCapture.Barcode.Count.UI
             implementation.Owner = this;
             Implementation = implementation;
         }
-
-        public static BarcodeCountStatusResultSuccess Create(IList<BarcodeCountStatusItem> statusList, string statusModeEnabledMessage, string statusModeDisabledMessage)
-            => new BarcodeCountStatusResultSuccess(statusList.RequireNotNull(nameof(statusList)), statusModeEnabledMessage, statusModeDisabledMessage);
     }
 
     public class BarcodeCountStatusResultError : IBarcodeCountStatusResult
@@ -408,9 +391,6 @@ namespace Evsanix.DataCapture.Barcode.Count.UI
             implementation.Owner = this;
             Implementation = implementation;
         }
-
-        public static BarcodeCountStatusResultError Create(IList<BarcodeCountStatusItem> statusList, string errorMessage, string statusModeDisabledMessage)
-            => new BarcodeCountStatusResultError(statusList.RequireNotNull(nameof(statusList)), errorMessage, statusModeDisabledMessage);
     }
 
     public class BarcodeCountStatusResultAbort : IBarcodeCountStatusResult
@@ -423,8 +403,6 @@ namespace Evsanix.DataCapture.Barcode.Count.UI
             implementation.Owner = this;
             Implementation = implementation;
         }
-
-        public static BarcodeCountStatusResultAbort Create(string errorMessage) => new BarcodeCountStatusResultAbort(errorMessage);
     }
 
     public class ExitButtonTappedEventArgs : EventArgs

@@ -59,21 +59,7 @@ namespace Evsanix.DataCapture.Barcode.Tracking.UI.Overlay
             ((IOwner<BarcodeTrackingAdvancedOverlay>)Implementation).Owner = this;
         }
 
-        public static BarcodeTrackingAdvancedOverlay Create(BarcodeTracking barcodeTracking, DataCaptureView view = null)
-            => new BarcodeTrackingAdvancedOverlay(ArgumentValidation.RequireNotNull(barcodeTracking, nameof(barcodeTracking)), view);
-
         IDataCaptureOverlayProxy IDataCaptureOverlay.GetProxy() => (BarcodeTrackingAdvancedOverlayProxy)Implementation;
-
-        public IBarcodeTrackingAdvancedOverlayListener Listener { get => Implementation.Listener; set => Implementation.Listener = value; }
-
-        public void SetViewForTrackedBarcode(TrackedBarcode trackedBarcode, View view)
-            => Implementation.SetViewForTrackedBarcode(trackedBarcode.RequireNotNull(nameof(trackedBarcode)), view);
-
-        public void SetAnchorForTrackedBarcode(TrackedBarcode trackedBarcode, Anchor anchor)
-            => Implementation.SetAnchorForTrackedBarcode(trackedBarcode.RequireNotNull(nameof(trackedBarcode)), anchor);
-
-        public void SetOffsetForTrackedBarcode(TrackedBarcode trackedBarcode, PointWithUnit offset)
-            => Implementation.SetOffsetForTrackedBarcode(trackedBarcode.RequireNotNull(nameof(trackedBarcode)), offset);
     }
 }
 
