@@ -251,12 +251,6 @@ namespace Evsanix.DataCapture.Barcode.Count.Capture.Map.Internals
 {
     internal interface IBarcodeSpatialGrid : IOwner<BarcodeSpatialGrid>
     {
-        Data.Barcode BarcodeAt(int row, int column);
-        int Columns();
-        int Rows();
-        IList<Data.Barcode> Column(int index);
-        IList<Data.Barcode> Row(int index);
-        IList<Coordinate2d> CoordinatesForBarcode(Data.Barcode barcode);
     }
 }
 

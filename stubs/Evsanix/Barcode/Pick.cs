@@ -317,12 +317,6 @@ namespace Evsanix.DataCapture.Barcode.Pick.UI
     /// <summary>The icon and text shown for an item's status.</summary>
     public abstract class BarcodePickStatusIconStyle
     {
-        static readonly IBarcodePickStatusIconStyleInvoker invoker = new BarcodePickStatusIconStyleInvoker();
-
-        public static BarcodePickStatusIconStyle WithColors(Color iconColor, Color iconBackgroundColor, string text) => invoker.WithColors(iconColor, iconBackgroundColor, text);
-
-        public static BarcodePickStatusIconStyle WithIcon(Bitmap icon, string text) => invoker.WithIcon(icon, text);
-
         internal abstract BarcodePickStatusIconStyleProxy Proxy { get; }
     }
 
@@ -484,8 +478,6 @@ namespace Evsanix.DataCapture.Barcode.Pick.UI.Internals
 
     internal interface IBarcodePickStatusIconStyleInvoker
     {
-        BarcodePickStatusIconStyle WithColors(Color iconColor, Color iconBackgroundColor, string text);
-        BarcodePickStatusIconStyle WithIcon(Bitmap icon, string text);
     }
 
     internal interface IBarcodePickViewSettings : IOwner<BarcodePickViewSettings>

@@ -68,9 +68,6 @@ namespace Evsanix.DataCapture.Barcode.Tracking.UI.Overlay.Internals
     internal interface IBarcodeTrackingAdvancedOverlay
     {
         IBarcodeTrackingAdvancedOverlayListener Listener { get; set; }
-        void SetViewForTrackedBarcode(TrackedBarcode trackedBarcode, View view);
-        void SetAnchorForTrackedBarcode(TrackedBarcode trackedBarcode, Anchor anchor);
-        void SetOffsetForTrackedBarcode(TrackedBarcode trackedBarcode, PointWithUnit offset);
     }
 }
 
