@@ -78,18 +78,10 @@ namespace Evsanix.DataCapture.Barcode.Capture
         public static BarcodeCapture Create(DataCaptureContext context, BarcodeCaptureSettings settings)
             => new BarcodeCapture(context, ArgumentValidation.RequireNotNull(settings, nameof(settings)));
 
-        public DataCaptureContext Context => Implementation.Context;
-
         public bool Enabled
         {
             get => Implementation.Enabled;
             set => Implementation.Enabled = value;
-        }
-
-        public BarcodeCaptureFeedback Feedback
-        {
-            get => Implementation.Feedback;
-            set => Implementation.Feedback = value.RequireNotNull(nameof(Feedback));
         }
 
         public Task ApplySettingsAsync(BarcodeCaptureSettings settings)
@@ -105,12 +97,6 @@ namespace Evsanix.DataCapture.Barcode.Capture
         {
             add => Implementation.BarcodeScanned += value;
             remove => Implementation.BarcodeScanned -= value;
-        }
-
-        public event EventHandler<BarcodeCaptureEventArgs> SessionUpdated
-        {
-            add => Implementation.SessionUpdated += value;
-            remove => Implementation.SessionUpdated -= value;
         }
     }
 }

@@ -61,8 +61,6 @@ namespace Evsanix.DataCapture.Barcode.Count.Capture
             Implementation = ArgumentValidation.RequireNotNull(implementation, nameof(implementation));
             Implementation.Owner = this;
         }
-
-        public IDictionary<int, TrackedBarcode> RecognizedBarcodes => Implementation.RecognizedBarcodes;
     }
 
     /// <summary>Settings of the count mode; forwards to its Java peer.</summary>

@@ -60,12 +60,6 @@ namespace Evsanix.DataCapture.Barcode.Find.Capture
         }
 
         IDataCaptureModeProxy IDataCaptureMode.GetProxy() => Implementation;
-
-        public bool Enabled
-        {
-            get => (bool)JavaVm.CallMethod(JavaVm.Get(Implementation.Handle), "isEnabled", "()Z");
-            set => JavaVm.CallMethod(JavaVm.Get(Implementation.Handle), "setEnabled", "(Z)V", value);
-        }
     }
 
     /// <summary>An item the find mode found.</summary>
@@ -77,8 +71,6 @@ namespace Evsanix.DataCapture.Barcode.Find.Capture
         {
             Implementation = ArgumentValidation.RequireNotNull(proxy, nameof(proxy));
         }
-
-        public string Data => JavaVm.CallMethod(JavaVm.Get(Implementation.Handle), "getData", "()Ljava/lang/String;") as string;
     }
 }
 
@@ -197,8 +189,6 @@ namespace Evsanix.DataCapture.Barcode.Find.UI
     {
         const string ClassName = "com/evsanix/datacapture/barcode/find/ui/BarcodeFindView";
 
-        BarcodeFindViewUiListenerImplementor uiListener;
-
         protected BarcodeFindView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         JavaObject Self => JavaVm.Get(Handle);
@@ -248,9 +238,6 @@ namespace Evsanix.DataCapture.Barcode.Find.UI
         public string TextForTapShutterToPauseScreenHint { get => GetText(nameof(TextForTapShutterToPauseScreenHint)); set => SetText(nameof(TextForTapShutterToPauseScreenHint), value); }
         public string TextForTapShutterToResumeSearchHint { get => GetText(nameof(TextForTapShutterToResumeSearchHint)); set => SetText(nameof(TextForTapShutterToResumeSearchHint), value); }
 
-        /// <summary>Searching state: started, paused or stopped (the mode is enabled only while started).</summary>
-        public string SearchState => Self["searchState"] as string ?? "stopped";
-
         void Search(string state)
         {
             Self["searchState"] = state;
@@ -266,11 +253,5 @@ namespace Evsanix.DataCapture.Barcode.Find.UI
 
         public void OnPause() => Self["resumed"] = false;
         public void OnResume() => Self["resumed"] = true;
-
-        public event EventHandler<FinishButtonTappedEventArgs> FinishButtonTapped
-        {
-            add => EventHelper.AddEventHandler<IBarcodeFindViewUiListenerProxy, BarcodeFindViewUiListenerImplementor>(ref uiListener, () => new BarcodeFindViewUiListenerImplementor(this), l => Self["uiListener"] = JavaVm.Get(l.Handle), h => h.OnFinishButtonTappedHandler += value);
-            remove => EventHelper.RemoveEventHandler<IBarcodeFindViewUiListenerProxy, BarcodeFindViewUiListenerImplementor>(ref uiListener, BarcodeFindViewUiListenerImplementor.IsEmpty, l => Self["uiListener"] = null, h => h.OnFinishButtonTappedHandler -= value);
-        }
     }
 }

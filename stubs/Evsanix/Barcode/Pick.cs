@@ -308,10 +308,6 @@ namespace Evsanix.DataCapture.Barcode.Pick.UI
             Implementation = ArgumentValidation.RequireNotNull(implementation, nameof(implementation));
             Implementation.Owner = this;
         }
-
-        public string ItemData => Implementation.ItemData;
-        public string ProductIdentifier => Implementation.ProductIdentifier;
-        public BarcodePickState State => Implementation.State;
     }
 
     /// <summary>The icon and text shown for an item's status.</summary>
@@ -372,9 +368,6 @@ namespace Evsanix.DataCapture.Barcode.Pick.UI
 
         /// <summary>Whether the device has a hardware trigger key (a static of the Java class; none on this device unless set).</summary>
         public static bool HardwareTriggerSupported => JavaVm.CallStatic(ClassName, "getHardwareTriggerSupported", "()Z") is true;
-
-        /// <summary>Picking state: started, frozen or stopped (the mode is enabled only while started).</summary>
-        public string State => Self["state"] as string ?? "stopped";
 
         void SetState(string state)
         {

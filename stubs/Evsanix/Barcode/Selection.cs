@@ -50,12 +50,6 @@ namespace Evsanix.DataCapture.Barcode.Selection.Capture
         public static BarcodeSelection Create(DataCaptureContext context) => new BarcodeSelection(context);
 
         IDataCaptureModeProxy IDataCaptureMode.GetProxy() => Implementation;
-
-        public bool Enabled
-        {
-            get => (bool)JavaVm.CallMethod(JavaVm.Get(Implementation.Handle), "isEnabled", "()Z");
-            set => JavaVm.CallMethod(JavaVm.Get(Implementation.Handle), "setEnabled", "(Z)V", value);
-        }
     }
 }
 

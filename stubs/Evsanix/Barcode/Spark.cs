@@ -44,12 +44,6 @@ namespace Evsanix.DataCapture.Barcode.Spark.Capture
         }
 
         IDataCaptureModeProxy IDataCaptureMode.GetProxy() => Implementation;
-
-        public bool Enabled
-        {
-            get => (bool)JavaVm.CallMethod(JavaVm.Get(Implementation.Handle), "isEnabled", "()Z");
-            set => JavaVm.CallMethod(JavaVm.Get(Implementation.Handle), "setEnabled", "(Z)V", value);
-        }
     }
 
     /// <summary>What one SparkScan trigger recognized.</summary>
@@ -62,8 +56,6 @@ namespace Evsanix.DataCapture.Barcode.Spark.Capture
             Implementation = ArgumentValidation.RequireNotNull(implementation, nameof(implementation));
             Implementation.Owner = this;
         }
-
-        public Data.Barcode NewlyRecognizedBarcode => Implementation.NewlyRecognizedBarcode;
     }
 }
 
@@ -142,18 +134,6 @@ namespace Evsanix.DataCapture.Barcode.Spark.Feedback
         {
             Implementation = ArgumentValidation.RequireNotNull(implementation, nameof(implementation));
             Implementation.Owner = this;
-        }
-
-        public CoreFeedback Success
-        {
-            get => Implementation.Success;
-            set => Implementation.Success = value.RequireNotNull(nameof(Success));
-        }
-
-        public CoreFeedback Error
-        {
-            get => Implementation.Error;
-            set => Implementation.Error = value.RequireNotNull(nameof(Error));
         }
     }
 }

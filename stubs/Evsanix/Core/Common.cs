@@ -29,10 +29,6 @@ namespace Evsanix.DataCapture.Core.Common
             Implementation = ArgumentValidation.RequireNotNull(proxy, nameof(proxy));
             proxy.Owner = this;
         }
-
-        public uint Code => Implementation.Code;
-        public bool IsValid => Implementation.IsValid;
-        public string Message => Implementation.Message;
     }
 }
 
@@ -195,9 +191,6 @@ namespace Evsanix.DataCapture.Core.Common.Geometry.Platform.Android
             o["y"] = JavaSide.JavaVm.Get(y.Handle);
             SetHandle(o.Handle, JniHandleOwnership.TransferLocalRef);
         }
-
-        public FloatWithUnit X => GetObject<FloatWithUnit>(((JavaSide.JavaObject)JavaSide.JavaVm.Get(Handle)["x"]).Handle, JniHandleOwnership.DoNotTransfer);
-        public FloatWithUnit Y => GetObject<FloatWithUnit>(((JavaSide.JavaObject)JavaSide.JavaVm.Get(Handle)["y"]).Handle, JniHandleOwnership.DoNotTransfer);
     }
 
     [Register("com/evsanix/datacapture/core/common/geometry/Point", DoNotGenerateAcw = true)]

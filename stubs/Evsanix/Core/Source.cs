@@ -127,12 +127,6 @@ namespace Evsanix.DataCapture.Core.Source
             Implementation = ArgumentValidation.RequireNotNull(proxy, nameof(proxy));
             proxy.Owner = this;
         }
-
-        public VideoResolution PreferredResolution
-        {
-            get => Implementation.PreferredResolution;
-            set => Implementation.PreferredResolution = value;
-        }
     }
 }
 
