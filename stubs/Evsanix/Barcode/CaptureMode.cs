@@ -87,12 +87,6 @@ namespace Evsanix.DataCapture.Barcode.Capture
         public Task ApplySettingsAsync(BarcodeCaptureSettings settings)
             => Implementation.ApplySettingsAsync(ArgumentValidation.RequireNotNull(settings, nameof(settings)));
 
-        public void AddListener(IBarcodeCaptureListener listener)
-            => Implementation.AddListener(ArgumentValidation.RequireNotNull(listener, nameof(listener)));
-
-        public void RemoveListener(IBarcodeCaptureListener listener)
-            => Implementation.RemoveListener(ArgumentValidation.RequireNotNull(listener, nameof(listener)));
-
         public event EventHandler<BarcodeCaptureEventArgs> BarcodeScanned
         {
             add => Implementation.BarcodeScanned += value;

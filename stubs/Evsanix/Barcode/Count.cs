@@ -78,8 +78,6 @@ namespace Evsanix.DataCapture.Barcode.Count.Capture
             Implementation = Container.Resolve<IBarcodeCountSettings>();
             Implementation.Owner = this;
         }
-
-        public void EnableSymbology(Data.Symbology symbology, bool enabled) => Implementation.EnableSymbology(symbology, enabled);
     }
 }
 
@@ -87,23 +85,11 @@ namespace Evsanix.DataCapture.Barcode.Count.Capture.Internals
 {
     internal interface IBarcodeCountSession : IOwner<BarcodeCountSession>
     {
-        IDictionary<int, TrackedBarcode> RecognizedBarcodes { get; }
-        IList<Data.Barcode> AdditionalBarcodes { get; }
-        BarcodeSpatialGrid GetSpatialMap();
-        BarcodeSpatialGrid GetSpatialMap(int expectedNumberOfRows, int expectedNumberOfColumns);
     }
 
     internal interface IBarcodeCountSettings : IOwner<BarcodeCountSettings>
     {
-        ICollection<Data.Symbology> EnabledSymbologies { get; }
-        Filter.Capture.BarcodeFilterSettings FilterSettings { get; }
-        void EnableSymbologies(ICollection<Data.Symbology> symbologies);
         void EnableSymbology(Data.Symbology symbology, bool enabled);
-        Barcode.Capture.SymbologySettings GetSymbologySettings(Data.Symbology symbology);
-        object GetProperty(string name);
-        T GetProperty<T>(string name);
-        void SetProperty(string name, object value);
-        bool TryGetProperty<T>(string name, out T result);
     }
 }
 
@@ -582,7 +568,6 @@ namespace Evsanix.DataCapture.Barcode.Count.UI.Internals
     internal interface IBarcodeCountStatusItem : IOwner<BarcodeCountStatusItem>
     {
         TrackedBarcode Barcode { get; }
-        BarcodeCountStatus Status { get; }
     }
 
     internal interface IBarcodeCountStatusResultSuccess

@@ -11,7 +11,6 @@ namespace Evsanix.DataCapture.Barcode.Filter.UI.Overlay
     /// <summary>How barcodes that the filter leaves out are highlighted.</summary>
     public interface IBarcodeFilterHighlightSettings
     {
-        BarcodeFilterHighlightType HighlightType { get; }
     }
 
     public enum BarcodeFilterHighlightType

@@ -45,8 +45,6 @@ namespace Evsanix.DataCapture.Barcode.Find.Capture
             Implementation = Container.Resolve<IBarcodeFindSettings>();
             Implementation.Owner = this;
         }
-
-        public void EnableSymbology(Symbology symbology, bool enabled) => Implementation.EnableSymbology(symbology, enabled);
     }
 
     /// <summary>The find mode: looks for a list of items; forwards to its Java peer.</summary>
@@ -78,14 +76,7 @@ namespace Evsanix.DataCapture.Barcode.Find.Capture.Internals
 {
     internal interface IBarcodeFindSettings : IOwner<BarcodeFindSettings>
     {
-        ICollection<Symbology> EnabledSymbologies { get; }
-        void EnableSymbologies(ICollection<Symbology> symbologies);
         void EnableSymbology(Symbology symbology, bool enabled);
-        Barcode.Capture.SymbologySettings GetSymbologySettings(Symbology symbology);
-        void SetProperty(string name, object value);
-        object GetProperty(string name);
-        T GetProperty<T>(string name);
-        bool TryGetProperty<T>(string name, out T result);
     }
 }
 

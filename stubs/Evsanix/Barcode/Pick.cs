@@ -88,8 +88,6 @@ namespace Evsanix.DataCapture.Barcode.Pick.Capture
             Implementation = Container.Resolve<IBarcodePickSettings>();
             Implementation.Owner = this;
         }
-
-        public void EnableSymbology(Barcode.Data.Symbology symbology, bool enabled) => Implementation.EnableSymbology(symbology, enabled);
     }
 }
 
@@ -97,18 +95,7 @@ namespace Evsanix.DataCapture.Barcode.Pick.Capture.Internals
 {
     internal interface IBarcodePickSettings : IOwner<BarcodePickSettings>
     {
-        bool SoundEnabled { get; set; }
-        bool HapticsEnabled { get; set; }
-        bool CachingEnabled { get; set; }
-        ICollection<Barcode.Data.Symbology> EnabledSymbologies { get; }
         void EnableSymbology(Barcode.Data.Symbology symbology, bool enabled);
-        void EnableSymbologies(ICollection<Barcode.Data.Symbology> symbologies);
-        Barcode.Capture.SymbologySettings GetSymbologySettings(Barcode.Data.Symbology symbology);
-        void SetArucoDictionary(Barcode.Data.ArucoDictionary dictionary);
-        object GetProperty(string name);
-        T GetProperty<T>(string name);
-        void SetProperty(string name, object value);
-        bool TryGetProperty<T>(string name, out T result);
     }
 }
 
@@ -460,9 +447,6 @@ namespace Evsanix.DataCapture.Barcode.Pick.UI.Internals
 {
     internal interface IBarcodePickViewHighlightStyleRequest : IOwner<BarcodePickViewHighlightStyleRequest>
     {
-        string ItemData { get; }
-        string ProductIdentifier { get; }
-        BarcodePickState State { get; }
     }
 
     internal interface IBarcodePickViewHighlightStyleResponse : IOwner<BarcodePickViewHighlightStyleResponse>

@@ -63,10 +63,6 @@ namespace Evsanix.DataCapture.Barcode.Spark.Capture.Internals
 {
     internal interface ISparkScanSession : IOwner<SparkScanSession>
     {
-        IList<Data.Barcode> NewlyRecognizedBarcodes { get; }
-        Data.Barcode NewlyRecognizedBarcode { get; }
-        long FrameSequenceId { get; }
-        void Reset();
     }
 }
 

@@ -67,7 +67,6 @@ namespace Evsanix.DataCapture.Barcode.Tracking.UI.Overlay.Internals
 {
     internal interface IBarcodeTrackingAdvancedOverlay
     {
-        IBarcodeTrackingAdvancedOverlayListener Listener { get; set; }
     }
 }
 

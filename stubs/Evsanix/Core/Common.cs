@@ -11,9 +11,6 @@ namespace Evsanix.DataCapture.Core.Common.Internals
 {
     internal interface IContextStatus
     {
-        uint Code { get; }
-        bool IsValid { get; }
-        string Message { get; }
     }
 }
 

@@ -134,7 +134,6 @@ namespace Evsanix.DataCapture.Core.Source.Internals
 {
     internal interface ICameraSettings
     {
-        VideoResolution PreferredResolution { get; set; }
     }
 }
 
