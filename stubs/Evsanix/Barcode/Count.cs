@@ -89,7 +89,6 @@ namespace Evsanix.DataCapture.Barcode.Count.Capture.Internals
 
     internal interface IBarcodeCountSettings : IOwner<BarcodeCountSettings>
     {
-        void EnableSymbology(Data.Symbology symbology, bool enabled);
     }
 }
 

@@ -76,7 +76,6 @@ namespace Evsanix.DataCapture.Barcode.Find.Capture.Internals
 {
     internal interface IBarcodeFindSettings : IOwner<BarcodeFindSettings>
     {
-        void EnableSymbology(Symbology symbology, bool enabled);
     }
 }
 

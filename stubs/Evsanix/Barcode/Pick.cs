@@ -95,7 +95,6 @@ namespace Evsanix.DataCapture.Barcode.Pick.Capture.Internals
 {
     internal interface IBarcodePickSettings : IOwner<BarcodePickSettings>
     {
-        void EnableSymbology(Barcode.Data.Symbology symbology, bool enabled);
     }
 }
 
