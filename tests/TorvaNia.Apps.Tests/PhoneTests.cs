@@ -53,6 +53,16 @@ namespace TorvaNia.Apps.Tests
             return Phone.Start(brand, _ => WebApi.ProductionUrl = WebApi.StagingUrl = WebApi.DebugUrl = ServerUrl);
         }
 
+        /// <summary>From the home page: a transfer to the Capitol Avenue store, chosen by ZIP.</summary>
+        protected static readonly string[] StartTransferAtCapitolAvenue =
+        {
+            "tap Transfer a Prescription",
+            "type StoreSearchZip 62701",
+            "tap StoreSearchButton",
+            "tap Capitol Avenue, 400 E Capitol Ave, Springfield",
+            "tap Choose This Store",
+        };
+
         /// <summary>Types the lines one after another; answers the screen after the last.</summary>
         protected string Run(Phone phone, params string[] lines)
         {

@@ -157,11 +157,7 @@ namespace TorvaNia.Apps.Tests
         public void TransferOfATypedRxNumberIsSubmittedToTheChosenStore()
         {
             using var phone = Start("ElsaTix");
-            Run(phone, "tap Transfer a Prescription");
-            Run(phone, "type StoreSearchZip 62701");
-            Run(phone, "tap StoreSearchButton");
-            Run(phone, "tap Capitol Avenue, 400 E Capitol Ave, Springfield");
-            Run(phone, "tap Choose This Store");
+            Run(phone, StartTransferAtCapitolAvenue);
             Assert.IsType<TransferPatientInfo>(phone.CurrentPage);
             Run(phone, "type firstName Ben");
             Run(phone, "type lastName Okafor");
@@ -184,11 +180,7 @@ namespace TorvaNia.Apps.Tests
         public void TransferPatientInfoWithEmptyFieldsStaysAndMarksThem()
         {
             using var phone = Start("ElsaTix");
-            Run(phone, "tap Transfer a Prescription");
-            Run(phone, "type StoreSearchZip 62701");
-            Run(phone, "tap StoreSearchButton");
-            Run(phone, "tap Capitol Avenue, 400 E Capitol Ave, Springfield");
-            Run(phone, "tap Choose This Store");
+            Run(phone, StartTransferAtCapitolAvenue);
             var screen = Run(phone, "tap Continue");
 
             Assert.IsType<TransferPatientInfo>(phone.CurrentPage);

@@ -76,11 +76,7 @@ namespace TorvaNia.Apps.Tests
         public void TheScannerReportsItIsUnavailableAndTheTransferGoesOnByTyping()
         {
             using var phone = Start("ElsaTix");
-            Run(phone, "tap Transfer a Prescription");
-            Run(phone, "type StoreSearchZip 62701");
-            Run(phone, "tap StoreSearchButton");
-            Run(phone, "tap Capitol Avenue, 400 E Capitol Ave, Springfield");
-            Run(phone, "tap Choose This Store");
+            Run(phone, StartTransferAtCapitolAvenue);
             Run(phone, "type firstName Ben");
             Run(phone, "type lastName Okafor");
             Run(phone, "type dateOfBirth 11/02/1979");
