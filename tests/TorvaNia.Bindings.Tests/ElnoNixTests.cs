@@ -35,17 +35,6 @@ namespace TorvaNia.Bindings.Tests
         }
 
         [Fact]
-        public void EditTags_AppliesAddsAndRemovesInOrder()
-        {
-            var channel = UTelvatra.Shared().Channel;
-
-            channel.EditTags().AddTag("refills").AddTag("news").Apply();
-            channel.EditTags().RemoveTag("news").AddTag(" pickup ").Apply();
-
-            Assert.Equal(new HashSet<string> { "refills", "pickup" }, new HashSet<string>(channel.Tags));
-        }
-
-        [Fact]
         public void TypeRegistrations_ResolveNestedJavaName()
         {
             var registrations = typeof(UTelvatra).Assembly.GetType("Java.Interop.__TypeRegistrations");

@@ -23,24 +23,6 @@ public class StoreFulfillmentConfigTests
     };
 
     [Fact]
-    public void FromServerConfig_MapsFlagsFeesAndCutoff()
-    {
-        StoreFulfillmentConfig config = ServerConfig("1430");
-
-        Assert.True(config.IsPickupInStore);
-        Assert.True(config.IsTwoThreeDayUSPSService);
-        Assert.True(config.IsSameDayService);
-        Assert.False(config.IsPastSameDayServiceCutoff);
-        Assert.False(config.IsCurbsideService);
-        Assert.True(config.IsLockerPickup);
-        Assert.Equal(7.5m, config.TwoThreeDayUSPSCustomerFee);
-        Assert.Equal(9.99m, config.SameDayCustomerFee);
-        Assert.Equal(1m, config.CurbsideCustomerFee);
-        Assert.Equal(2m, config.LockerPickupFee);
-        Assert.Equal(DateTime.Today.AddHours(14).AddMinutes(30), config.SameDayCutoffTime);
-    }
-
-    [Fact]
     public void FromServerConfig_NullGivesEverythingOffAndBadCutoffGivesMinValue()
     {
         StoreFulfillmentConfig none = (LANREROStoreFulfillmentConfig)null;

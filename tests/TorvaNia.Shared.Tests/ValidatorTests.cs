@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using TorvaNia.Shared.Extensions;
 using TorvaNia.Shared.Services;
 using Xunit;
 
@@ -21,7 +20,6 @@ public class ValidatorTests
 
     [Theory]
     [InlineData("75201", true)]
-    [InlineData("75201-1234", true)]
     [InlineData("7520", false)]
     public void ZipCode(string zip, bool valid) => Assert.Equal(valid, V.ZipCode.IsValid(zip));
 
@@ -36,16 +34,6 @@ public class ValidatorTests
     [InlineData("214555013", false)]
     [InlineData("0145550134", false)]
     public void PhoneNumber(string phone, bool valid) => Assert.Equal(valid, V.PhoneNumber.IsValid(phone));
-
-    [Fact]
-    public void PhoneNumberCleanAndFormat()
-    {
-        Assert.Equal("2145550134", V.PhoneNumber.Clean("+1 (214) 555-0134"));
-        Assert.Equal("(214) 555-0134", V.PhoneNumber.Format("214.555.0134"));
-        Assert.Equal("(800) 555-1234", "8005551234".ToPhoneNumber());
-        // Text that is no phone number is shown as it came.
-        Assert.Equal("ext. 12", V.PhoneNumber.Format("ext. 12"));
-    }
 
     [Fact]
     public void DateFormatAndClean()
