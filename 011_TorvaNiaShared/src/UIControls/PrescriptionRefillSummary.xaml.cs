@@ -151,7 +151,7 @@ public partial class PrescriptionRefillSummary
             }
             
             // The fee is added whenever a config is set, even when the fee row is hidden. With
-            // prescriptions of 12.50 and 7.25 and a 5.00 delivery fee, the total is 24.75. PickUp
+            // prescriptions of 12.50 and 7.25 and a 5.00 delivery fee, the total is 24.75. Instore
             // matches no fee case, so it adds 0.
             patientFeesTotal += (double)fee;
 

@@ -60,8 +60,8 @@ public partial class CreateAccountDetails : BasePage
         RequirementUppercase.RequirementStatus = Password.Text.Any(char.IsUpper) ? RequirementStatus.Succeeded : RequirementStatus.Failed;
         RequirementNumber.RequirementStatus = Password.Text.Any(char.IsDigit) ? RequirementStatus.Succeeded : RequirementStatus.Failed;
 
-        // The field is errored if any one of the four rules is unmet, so all four must be MET to
-        // clear it.
+        // The field is errored if any one of the four rules is unmet, so all four must be Succeeded
+        // to clear it.
         Password.IsErrored = RequirementMinimum.RequirementStatus == RequirementStatus.Failed ||
                              RequirementLowercase.RequirementStatus == RequirementStatus.Failed ||
                              RequirementUppercase.RequirementStatus == RequirementStatus.Failed ||
