@@ -4,7 +4,6 @@ using Microsoft.Maui.Controls.Xaml;
 using TorvaNia.Base;
 using TorvaNia.Base.Models;
 using TorvaNia.Shared.i18n;
-using static TorvaNia.Base.Models.RxDataStorage;
 using Label = Microsoft.Maui.Controls.Label;
 using View = Microsoft.Maui.Controls.View;
 

@@ -15,11 +15,6 @@ public partial class RefillReview : BasePage
 
 	public RefillModel Data { get; set; }
 
-	/// <summary>
-	/// The same refill, listed without the autofill marks where autofill is off.
-	/// </summary>
-	public RefillModel DataDupe => Data;
-
 	public string ContactLabel => AppResources.Get("RefillReview_ContactLabel");
 
 	public bool IsAutoRefillEnabled => Features.Enabled.HasFlag(Base.Models.CompanyModels.FeatureMask.AutoRefill);

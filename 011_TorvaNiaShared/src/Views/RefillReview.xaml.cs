@@ -124,7 +124,7 @@ public partial class RefillReview : BasePage
 
 		var rxStackLayoutAutoRefillDisabled = new StackLayout();
 
-		rxStackLayoutAutoRefillDisabled.SetBinding(BindableLayout.ItemsSourceProperty, new Binding("DataDupe.RxNumbers"));
+		rxStackLayoutAutoRefillDisabled.SetBinding(BindableLayout.ItemsSourceProperty, new Binding("Data.RxNumbers"));
 		rxStackLayoutAutoRefillDisabled.SetBinding(VisualElement.IsVisibleProperty, new Binding("IsAutoRefillDisabled"));
 
 		BindableLayout.SetItemTemplate(rxStackLayoutAutoRefillDisabled, new DataTemplate(() =>
