@@ -53,7 +53,7 @@ public class TransferReview : BasePage
         {
             var message = await TransferController.SubmitTransfer(Data);
             Services.Diagnostics.Analytics.LogInfo("Transfer_submitted", message);
-            NavController.SwitchPage(TransferController.GetNextPage(Data), true);
+            NavController.SwitchPage(new TransferSubmitted(Data, message), true);
         }, AppResources.Get("Transfer_AlertTitle"));
     }
 
