@@ -108,6 +108,20 @@ namespace TorvaNia.Apps.Tests
         }
 
         [Fact]
+        public void ClassicRefillAtAnotherStoreIsSubmittedThereAsAnInternalTransfer()
+        {
+            using var phone = Start("PelraVio");
+            OpenSignedIn(phone, "Rx Account & History");
+            Run(phone, "tap Select 1000101", "tap Refill", "tap Edit", "type StoreSearchZip 62701", "tap StoreSearchButton",
+                "tap Sixth Street, 600 S 6th St, Springfield", "tap Choose This Store", "tap Continue", "tap Continue");
+            var screen = Run(phone, "tap Submit");
+
+            Assert.IsType<TransferSubmitted>(phone.CurrentPage);
+            Assert.Contains("originally filled at different stores", screen);
+            Assert.Contains("(217) 555-0201", screen);
+        }
+
+        [Fact]
         public void RefillWithOptionsGoesThroughTypeFulfilmentAndPickupTimeToTheConfirmation()
         {
             using var phone = Start("PelraVio");

@@ -7,12 +7,10 @@ using Microsoft.Maui.Controls;
 
 using TorvaNia.Base.Models;
 using TorvaNia.Base.Models.PatientModels;
-using TorvaNia.Base.Models.RefillModels;
 using TorvaNia.Base.Models.StoreModels;
 using TorvaNia.Base.Models.ContactModels;
 using TorvaNia.RxWebApi.Interface;
 using TorvaNia.Shared.Services;
-using TorvaNia.Shared.Services.Interfaces;
 using TorvaNia.Shared.Views;
 
 using Helpers = TorvaNia.Base.Helpers;
@@ -264,96 +262,21 @@ namespace TorvaNia.Shared.Controllers
         }
 
         /// <summary>
-        /// Validates the refill, sends the device's push tokens with the batch, submits it and
-        /// answers the confirmation page. A prescription that cannot be refilled ends in a
-        /// UserException with the server's reasons.
+        /// Validates and submits the refill as the refill with options does
+        /// (RefillPaymentsController), picking the prescriptions up at the chosen store.
         /// </summary>
         public static async Task<ContentPage> ValidateThenSubmitRefill(RefillModel data)
         {
-            string title = ResourceLib.AppResources.Get("RefillReview_AlertTitle");
             var selection = Patients.TryGetValue(data, out var found) ? found : new RefillSelection();
-
-            var contactResponse = await WebApi.Contact.SubmitRefillContactInfo(data.Contact);
-            if (contactResponse.error || !Guid.TryParse(contactResponse.data, out Guid contactId))
-            {
-                throw new UserException(title, contactResponse.errorMessage);
-            }
-
-            var validate = new ValidateRefillSubmit
-            {
-                idPatientToken = selection.Patient?.idPatientToken ?? Guid.Empty,
-                iSourceStoreID = data.SelectedStore.iStoreID,
-                iTargetStoreID = data.SelectedStore.iStoreID
-            };
-            foreach (var rx in data.RxNumbers)
-            {
-                validate.RxNumbers.Add(new RxSetInfo
-                {
-                    vcRefillNumber = rx.RxNumber,
-                    iAutoRefillRequested = rx.IsAutofill ? 1 : 0,
-                    iRxEntryMethod = rx.RxEntryMethod,
-                    iDoctorAuthRequested = data.DoctorAuth ? 1 : 0,
-                    vcCompanyStoreID = rx.vcCompanyStoreID
-                });
-            }
-
-            var validateResult = await WebApi.Refill.LANREROValidateRefill(validate, contactId);
-            if (validateResult.error || validateResult.data == null || validateResult.data.iBatchID <= 0)
-            {
-                data.RefillResultError = validateResult.errorMessage;
-                throw new UserException(title, data.RefillResultError);
-            }
-
-            data.ValidateResult = validateResult.data;
-            var confirmation = new RefillPaymentModel
+            return await RefillPaymentsController.ValidateThenSubmitRefill(new RefillPaymentModel
             {
                 AccountPatient = selection.Patient,
                 SelectedStore = data.SelectedStore,
                 PickupDateTime = data.PickupTime,
                 RefillFullfillmentType = Base.Models.RefillFullfillmentType.Pickup,
                 PatientProfiles = selection.Prescriptions ?? new List<PatientProfile>(),
-                ValidateResult = data.ValidateResult
-            };
-
-            if (data.ValidateResult.bIsInternalTransfer)
-            {
-                return new TransferSubmitted(new TransferModel(), validateResult.errorMessage);
-            }
-
-            var pushHandler = Helpers.ServiceHelper.GetService<IPushHandler>();
-            if (pushHandler != null && pushHandler.PushTokens.Count > 0)
-            {
-                var pushInfo = new PushTokenInfo { iBatchID = data.ValidateResult.iBatchID };
-                pushInfo.PushTokens.AddRange(pushHandler.PushTokens);
-                var pushResult = await WebApi.Refill.InsertPushTokens(pushInfo, contactId);
-                if (pushResult.error)
-                {
-                    throw new UserException(title, pushResult.errorMessage);
-                }
-            }
-
-            var refillInfo = new SubmitRefillInfo
-            {
-                iBatchID = data.ValidateResult.iBatchID,
-                RxNumbers = data.ValidateResult.RxSet,
-                dtRefillDate = data.PickupTime
-            };
-            var submitResult = await WebApi.Refill.SubmitRefill(refillInfo, contactId);
-            if (submitResult.error || !submitResult.success)
-            {
-                data.RefillResultError = submitResult.errorMessage;
-                throw new UserException(title, data.RefillResultError);
-            }
-
-            var pickup = submitResult.data.Settings?.FirstOrDefault(s => s.vcKeyName == "PickupTime");
-            if (pickup != null && pickup.dtDateValue != default)
-            {
-                confirmation.PickupDateTime = pickup.dtDateValue;
-            }
-
-            Patients.Remove(data);
-            Microsoft.Maui.Storage.Preferences.Default.Remove(StoreLocatorController.CurrentSelectedStoreKey);
-            return new RefillConfirmation(confirmation, refillInfo, submitResult.data);
+                PrescriptionsToSubmit = data.RxNumbers
+            });
         }
 
         /// <summary>

@@ -25,7 +25,7 @@ namespace TorvaNia.Shared.Controllers
     {
         #region Private Fields
 
-        readonly static IWebApi WebApi = Helpers.ServiceHelper.GetService<TorvaNia.RxWebApi.Interface.IWebApi>();
+        static IWebApi WebApi => Helpers.ServiceHelper.GetService<TorvaNia.RxWebApi.Interface.IWebApi>();
         static IPushHandler PushHandler => Helpers.ServiceHelper.GetService<IPushHandler>();
 
         #endregion
