@@ -101,7 +101,8 @@ namespace TorvaNia.Apps.Tests
         public async Task PasswordSignInOpensTheRxAccountAndKeepsTheSession()
         {
             using var phone = Start();
-            var screen = SignIn(phone, "anna.l", "Spring2024!");
+            SignIn(phone, "anna.l", "Spring2024!");
+            var screen = Run(phone, "tap Anna Lindqvist");
 
             Assert.IsType<PatientPrescriptions>(phone.CurrentPage);
             Assert.Contains("Anna Lindqvist", screen);
@@ -147,7 +148,8 @@ namespace TorvaNia.Apps.Tests
             Assert.IsType<AccountLoginPin>(phone.CurrentPage);
             Assert.Contains("The PIN is incorrect.", screen);
 
-            screen = TypePin(phone, "1234");
+            TypePin(phone, "1234");
+            screen = Run(phone, "tap Anna Lindqvist");
             Assert.IsType<PatientPrescriptions>(phone.CurrentPage);
             Assert.Contains("Anna Lindqvist", screen);
         }
@@ -332,6 +334,7 @@ namespace TorvaNia.Apps.Tests
             Run(phone, "type Username anna.l");
             Run(phone, $"type Password {LastSent(@"Temporary password for anna\.l: (\S+)")}");
             Run(phone, "tap Sign In");
+            Run(phone, "tap Anna Lindqvist");
             Assert.IsType<PatientPrescriptions>(phone.CurrentPage);
         }
 
@@ -405,6 +408,7 @@ namespace TorvaNia.Apps.Tests
             screen = TypePin(phone, "1234");
             Assert.Contains("The PIN is incorrect.", screen);
             TypePin(phone, LastSent(@"new PIN (\d+)"));
+            Run(phone, "tap Anna Lindqvist");
             Assert.IsType<PatientPrescriptions>(phone.CurrentPage);
         }
 

@@ -8,7 +8,8 @@ namespace TorvaNia.Apps.Tests
     /// <summary>
     /// The prescription jobs as a person runs them on the phone: the brand app as
     /// MauiHost's Phone starts it, against the pharmacy server stand-in in-process. The seeded
-    /// account anna.l has the patient Anna Lindqvist with prescriptions in every status.
+    /// account anna.l has the patient Anna Lindqvist with prescriptions in every status, and her
+    /// son David.
     /// </summary>
     public class PrescriptionJobTests : PhoneTests
     {
@@ -17,9 +18,10 @@ namespace TorvaNia.Apps.Tests
         }
 
         /// <summary>
-        /// Opens a menu entry and signs in as anna.l when the app asks.
+        /// Opens a menu entry and signs in as anna.l when the app asks; where the entry lists her
+        /// patients first, taps the one named.
         /// </summary>
-        private string OpenSignedIn(Phone phone, string entry)
+        private string OpenSignedIn(Phone phone, string entry, string patient = null)
         {
             var screen = Run(phone, $"tap {entry}");
             if (phone.CurrentPage is AccountLoginNew)
@@ -29,14 +31,14 @@ namespace TorvaNia.Apps.Tests
                 screen = Run(phone, "tap Sign In");
             }
 
-            return screen;
+            return patient == null ? screen : Run(phone, $"tap {patient}");
         }
 
         [Fact]
         public void PrescriptionsListEachStatusAndTheHistoryAndTheDetailCallsTheStore()
         {
             using var phone = Start("PridaVia");
-            var screen = OpenSignedIn(phone, "Rx Account & History");
+            var screen = OpenSignedIn(phone, "Rx Account & History", "Anna Lindqvist");
 
             Assert.IsType<PatientPrescriptions>(phone.CurrentPage);
             Assert.Contains("Ready for Pickup", screen);
@@ -61,11 +63,24 @@ namespace TorvaNia.Apps.Tests
         }
 
         [Fact]
+        public void AnAccountWithTwoPatientsListsThemAndShowsThePrescriptionsOfTheOneTapped()
+        {
+            using var phone = Start("PridaVia");
+            var screen = OpenSignedIn(phone, "Rx Account & History");
+            Assert.Contains("Anna Lindqvist", screen);
+
+            screen = Run(phone, "tap David Lindqvist");
+            Assert.IsType<PatientPrescriptions>(phone.CurrentPage);
+            Assert.Contains("Cetirizine", screen);
+            Assert.DoesNotContain("Lisinopril", screen);
+        }
+
+        [Fact]
         public void VaccineHistoryListsThePatientsVaccines()
         {
             using var phone = Start("ElsaTix");
             Run(phone, "tap MenuIconArea");
-            var screen = OpenSignedIn(phone, "Vaccine History");
+            var screen = OpenSignedIn(phone, "Vaccine History", "Anna Lindqvist");
 
             Assert.IsType<VaccineHistory>(phone.CurrentPage);
             Assert.Contains("Influenza vaccine", screen);
@@ -76,7 +91,7 @@ namespace TorvaNia.Apps.Tests
         public void CancellingARequestPutsTheFillInProgressBack()
         {
             using var phone = Start("PridaVia");
-            OpenSignedIn(phone, "Rx Account & History");
+            OpenSignedIn(phone, "Rx Account & History", "Anna Lindqvist");
             Run(phone, "tap Details 1000103");
             var screen = Run(phone, "tap Cancel Request");
 
@@ -90,7 +105,7 @@ namespace TorvaNia.Apps.Tests
         public void ClassicRefillIsSubmittedAndTheMedSyncLeadPosted()
         {
             using var phone = Start("PelraVio");
-            OpenSignedIn(phone, "Rx Account & History");
+            OpenSignedIn(phone, "Rx Account & History", "Anna Lindqvist");
             Run(phone, "tap Select 1000101");
             Assert.IsType<RefillStore>(Run(phone, "tap Refill") is var _ ? phone.CurrentPage : null);
             Assert.IsType<RefillAutofill>(Run(phone, "tap Continue") is var _ ? phone.CurrentPage : null);
@@ -111,7 +126,7 @@ namespace TorvaNia.Apps.Tests
         public void ClassicRefillAtAnotherStoreIsSubmittedThereAsAnInternalTransfer()
         {
             using var phone = Start("PelraVio");
-            OpenSignedIn(phone, "Rx Account & History");
+            OpenSignedIn(phone, "Rx Account & History", "Anna Lindqvist");
             Run(phone, "tap Select 1000101", "tap Refill", "tap Edit", "type StoreSearchZip 62701", "tap StoreSearchButton",
                 "tap Sixth Street, 600 S 6th St, Springfield", "tap Choose This Store", "tap Continue", "tap Continue");
             var screen = Run(phone, "tap Submit");
@@ -145,7 +160,7 @@ namespace TorvaNia.Apps.Tests
         public void ARefillOfAPrescriptionWithNoRefillsLeftIsRefusedWithTheReason()
         {
             using var phone = Start("PridaVia");
-            OpenSignedIn(phone, "Rx Account & History");
+            OpenSignedIn(phone, "Rx Account & History", "Anna Lindqvist");
             Run(phone, "tap Select 1000104");
             Run(phone, "tap Refill");
             Run(phone, "tap Continue");
@@ -160,7 +175,7 @@ namespace TorvaNia.Apps.Tests
         public void RefillWithoutAChosenPrescriptionAsksToChooseOne()
         {
             using var phone = Start("PelraVio");
-            OpenSignedIn(phone, "Rx Account & History");
+            OpenSignedIn(phone, "Rx Account & History", "Anna Lindqvist");
             var screen = Run(phone, "tap Refill");
 
             Assert.IsType<PatientPrescriptions>(phone.CurrentPage);

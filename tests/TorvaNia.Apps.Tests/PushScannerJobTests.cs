@@ -35,6 +35,7 @@ namespace TorvaNia.Apps.Tests
             Run(phone, "type Username anna.l");
             Run(phone, "type Password Spring2024!");
             Run(phone, "tap Sign In");
+            Run(phone, "tap Anna Lindqvist");
             Run(phone, "tap Select 1000101");
             Run(phone, "tap Refill");
             Run(phone, "tap Continue");

@@ -35,7 +35,8 @@ namespace TorvaNia.Shared.Controllers
 
         /// <summary>
         /// A menu entry: the sign-in page while nobody is signed in (the sign-in resumes this
-        /// process), else the vaccine history or the prescriptions of the account's patient.
+        /// process), else the vaccine history or the prescriptions of the account's patient (the
+        /// one tapped where the account has several).
         /// </summary>
         public async Task<Page> GetNextPage(AppProcess process)
         {
@@ -44,13 +45,42 @@ namespace TorvaNia.Shared.Controllers
                 return await AccountController.Validate();
             }
 
-            if (process.Title == "VaccineHistory")
+            var mainProcess = process.Title == nameof(MainProcesses.Refill) ? MainProcesses.Refill : MainProcesses.Patient;
+            return await ShowAccountPatients(ResourceLib.AppResources.Get($"HomeMenu_{process.Title}"), process.Title == "VaccineHistory"
+                ? ShowVaccineHistory
+                : patient => ShowPatientPrescriptions(patient, mainProcess));
+        }
+
+        /// <summary>
+        /// The account's patients, going on with the one tapped; an account with one patient goes
+        /// straight on with it, one with none to the add patient steps.
+        /// </summary>
+        private static async Task<ContentPage> ShowAccountPatients(string title, Func<AccountPatient, Task<ContentPage>> showPatient)
+        {
+            var patients = await GetAccountPatients();
+            if (patients.Count == 0)
             {
-                var patient = await GetAccountPatient();
-                return patient == null ? await AccountController.AddPatientControl(null) : await ShowVaccineHistory(patient);
+                return await AccountController.AddPatientControl(null);
             }
 
-            return await ShowPrescriptionsFor(process.Title == nameof(MainProcesses.Refill) ? MainProcesses.Refill : MainProcesses.Patient);
+            if (patients.Count == 1)
+            {
+                return await showPatient(patients[0]);
+            }
+
+            var list = new VerticalStackLayout { Padding = 20, Spacing = 10 };
+            var page = new BasePage { MainContent = list };
+            page.TitleBar.TitleBarText = title;
+            var accessibilityName = new UIControls.PatientListCellConverter.AccessibilityNameConverter();
+            foreach (var patient in patients)
+            {
+                var cell = new Button { Text = $"{patient.vcFirstName} {patient.vcLastName}" };
+                AutomationProperties.SetName(cell, (string)accessibilityName.Convert(cell.Text, typeof(string), null, null));
+                cell.Clicked += async (sender, e) => await page.ShowActivityIndicator(async () => NavController.SwitchPage(await showPatient(patient)));
+                list.Children.Add(cell);
+            }
+
+            return page;
         }
 
         /// <summary>
@@ -72,6 +102,12 @@ namespace TorvaNia.Shared.Controllers
         /// The account's first patient, or null when none is linked.
         /// </summary>
         public static async Task<AccountPatient> GetAccountPatient()
+            => (await GetAccountPatients()).FirstOrDefault();
+
+        /// <summary>
+        /// The patients linked to the account.
+        /// </summary>
+        public static async Task<List<AccountPatient>> GetAccountPatients()
         {
             var patients = await WebApi.Patient.GetPatientsForUser(AccountController.UserInfo);
             if (patients.error || !patients.success)
@@ -85,7 +121,7 @@ namespace TorvaNia.Shared.Controllers
                 throw new UserException(ResourceLib.AppResources.Get("Prescriptions_AlertTitle"), patients.errorMessage);
             }
 
-            return patients.data?.FirstOrDefault();
+            return patients.data ?? new List<AccountPatient>();
         }
 
         public static async Task<PatientProfileResult> GetPatientProfile(AccountPatient patient)
@@ -112,7 +148,7 @@ namespace TorvaNia.Shared.Controllers
                 throw new UserException(ResourceLib.AppResources.Get("Prescriptions_AlertTitle"), response.errorMessage);
             }
 
-            return new VaccineHistory(patient, response.data?.VaccinePatientProfile ?? new List<VaccinePatientProfile>());
+            return new VaccineHistory(patient, new VaccinePatientModel(response.data ?? new VaccinePatientResult()));
         }
 
         public static AccountPatientInfo PatientInfo(AccountPatient patient)

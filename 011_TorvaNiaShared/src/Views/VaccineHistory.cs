@@ -1,3 +1,4 @@
+using TorvaNia.Base.Models;
 using TorvaNia.Base.Models.PatientModels;
 using TorvaNia.Shared.i18n;
 using TorvaNia.Shared.UIControls.VaccinePatientDetailsItemConverter;
@@ -9,8 +10,9 @@ namespace TorvaNia.Shared.Views;
 /// </summary>
 public class VaccineHistory : BasePage
 {
-    public VaccineHistory(AccountPatient patient, List<VaccinePatientProfile> vaccines)
+    public VaccineHistory(AccountPatient patient, VaccinePatientModel vaccinePatient)
     {
+        var vaccines = vaccinePatient.VaccinePatientProfiles;
         var layout = new VerticalStackLayout { Padding = 20, Spacing = 15 };
         foreach (var vaccine in vaccines.OrderByDescending(v => v.soldDate))
         {
