@@ -203,6 +203,7 @@ namespace TorvaNia.Apps.Tests
             screen = Run(phone, "tap Submit");
             Assert.IsType<TransferSubmitted>(phone.CurrentPage);
             Assert.Contains("Transfer Submitted", screen);
+            Assert.Contains("was sent to Capitol Avenue.", screen);
         }
 
         [Fact]
