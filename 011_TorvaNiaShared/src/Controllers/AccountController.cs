@@ -311,6 +311,13 @@ namespace TorvaNia.Shared.Controllers
 
             if (patients.data == null || patients.data.Count == 0)
             {
+                // Leaving the add-patient page with no patient yet goes home, not to that page again.
+                if (NavController.CurrentPage is AddPatientNew)
+                {
+                    NavController.GoHome();
+                    return null;
+                }
+
                 return await AddPatientControl(null);
             }
 
@@ -642,12 +649,12 @@ namespace TorvaNia.Shared.Controllers
             switch (currentPage)
             {
                 case AddPatientPages.AddPatientInfo:
-                    await LeaveAddPatient();
+                    NavController.SwitchPage(await Validate(false), true);
                     return;
                 case AddPatientPages.RequestVerification:
                     if (data.FromPatientProfile)
                     {
-                        await LeaveAddPatient();
+                        NavController.SwitchPage(await Validate(false), true);
                         return;
                     }
 
@@ -660,22 +667,6 @@ namespace TorvaNia.Shared.Controllers
             }
 
             NavController.SwitchPage(await AddPatientControl(data), true);
-        }
-
-        /// <summary>
-        /// Leaves the add-patient steps for the account's page, or home where that page would be
-        /// the add-patient page again.
-        /// </summary>
-        public static async Task LeaveAddPatient()
-        {
-            var page = await Validate(false);
-            if (page is AddPatientNew)
-            {
-                NavController.GoHome();
-                return;
-            }
-
-            NavController.SwitchPage(page, true);
         }
 
         #endregion

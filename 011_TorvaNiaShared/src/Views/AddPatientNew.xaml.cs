@@ -73,7 +73,7 @@ public partial class AddPatientNew : BasePage
         );
         if (confirm)
         {
-            await AccountController.LeaveAddPatient();
+            NavController.SwitchPage(await AccountController.Validate(false), false);
         }
     }
 
