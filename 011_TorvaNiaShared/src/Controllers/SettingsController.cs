@@ -51,9 +51,6 @@ namespace TorvaNia.Shared.Controllers
                         }
                     });
 
-                case SettingsPages.DeleteAccount:
-                    return new DeleteAccount();
-
                 default:
                     var list = new VerticalStackLayout { Padding = 20, Spacing = 10 };
                     AddEntry(list, AppResources.Get("HomeMenu_Privacy"), SettingsPages.PrivacyPolicy);
@@ -61,7 +58,9 @@ namespace TorvaNia.Shared.Controllers
                     if (AccountController.IsLoggedIn)
                     {
                         AddEntry(list, AppResources.Get("Settings_SMSLink"), SettingsPages.SMSLink);
-                        AddEntry(list, AppResources.Get("Settings_DeleteAccount_AlertTitle"), SettingsPages.DeleteAccount);
+                        var deleteAccount = new Button { Text = AppResources.Get("Settings_DeleteAccount_AlertTitle") };
+                        deleteAccount.Clicked += (sender, e) => NavController.SwitchPage(new DeleteAccount());
+                        list.Children.Add(deleteAccount);
                     }
 
                     AddEntry(list, AppResources.Get("Settings_DebugScreen"), SettingsPages.DebugScreen);

@@ -12,7 +12,6 @@ namespace TorvaNia.Shared.Controllers
         PrivacyPolicy,
         TermsOfUse,
         SMSLink,       
-        DebugScreen,
-        DeleteAccount
+        DebugScreen
     }
 }

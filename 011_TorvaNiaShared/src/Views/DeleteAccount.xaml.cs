@@ -63,7 +63,7 @@ public partial class DeleteAccount
     {
         await ShowActivityIndicator(async () =>
         {
-            await SettingsController.BackBtnClicked(SettingsPages.DeleteAccount);
+            await SettingsController.BackBtnClicked(SettingsPages.SMSLink);
         }); 
 
 
@@ -132,7 +132,7 @@ public partial class DeleteAccount
 
     private async Task OnCancelClicked()
     {
-        await SettingsController.BackBtnClicked(SettingsPages.DeleteAccount);
+        await SettingsController.BackBtnClicked(SettingsPages.SMSLink);
     }
 
 }
