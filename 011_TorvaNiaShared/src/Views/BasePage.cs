@@ -242,9 +242,8 @@ public class BasePage : ContentPage
     /// <summary>
     /// Runs the work behind the spinner. An exception becomes an alert: a UserException shows its
     /// own title and message (an explicit alertTitle wins), any other a generic error.
-    /// With showErrorsAsAlert false the exception goes to the caller instead.
     /// </summary>
-    public async Task ShowActivityIndicator(Func<Task> action, string alertTitle = null, bool showSpinner = true, bool showErrorsAsAlert = true)
+    public async Task ShowActivityIndicator(Func<Task> action, string alertTitle = null, bool showSpinner = true)
     {
         try
         {
@@ -255,7 +254,7 @@ public class BasePage : ContentPage
 
             await action();
         }
-        catch (Exception ex) when (showErrorsAsAlert)
+        catch (Exception ex)
         {
             Analytics.LogException(ex, GetType().Name);
             HideActivityIndicator();

@@ -159,6 +159,6 @@ public partial class ResetPassword : BasePage
             // Removes this page from navigation, so going back does not return to the password
             // entry.
             NavController.SwitchPage(await AccountController.UpgradeAccountControl(Data), removeCurrent: true);
-        }, showErrorsAsAlert: true);
+        }, showSpinner: true);
     }
 }
