@@ -177,6 +177,24 @@ namespace TorvaNia.Apps.Tests
             Assert.True(AccountController.IsSessionExpired);
         }
 
+        [Fact]
+        public void TheSideMenuAlreadyBuiltFollowsSignInAndSignOut()
+        {
+            using var phone = Start();
+            var screen = Run(phone, "tap MenuIconArea");
+            Assert.DoesNotContain("Sign Out", screen);
+            Run(phone, "tap MenuIconArea");
+
+            SignIn(phone, "anna.l", "Spring2024!");
+            Run(phone, "back");
+            screen = Run(phone, "tap MenuIconArea");
+            Assert.Contains("Sign Out", screen);
+
+            Run(phone, "tap Sign Out");
+            screen = Run(phone, "tap MenuIconArea");
+            Assert.DoesNotContain("Sign Out", screen);
+        }
+
         #endregion
 
         #region 3. Biometric sign-in

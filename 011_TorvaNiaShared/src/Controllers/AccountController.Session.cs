@@ -1,4 +1,5 @@
 using TorvaNia.Base.Models.AccountModels;
+using TorvaNia.Shared.Views;
 
 namespace TorvaNia.Shared.Controllers
 {
@@ -8,7 +9,24 @@ namespace TorvaNia.Shared.Controllers
     /// </summary>
     public static partial class AccountController
     {
-        public static UserAccount UserInfo { get; set; }
+        private static UserAccount userInfo;
+
+        /// <summary>
+        /// Set on sign-in, cleared on sign-out; either way every side menu already built shows
+        /// the entries of the new state.
+        /// </summary>
+        public static UserAccount UserInfo
+        {
+            get => userInfo;
+            set
+            {
+                userInfo = value;
+                foreach (var page in NavController.Navigation?.NavigationStack.OfType<BasePage>() ?? [])
+                {
+                    page.SideMenu?.UpdateLoggedInStatus();
+                }
+            }
+        }
 
         public static Guid UserID => UserInfo == null ? Guid.Empty : UserInfo.idUserToken;
 

@@ -205,6 +205,11 @@ public class BasePage : ContentPage
     #region Side menu
 
     /// <summary>
+    /// The page's side menu, null until first shown.
+    /// </summary>
+    public IMenu SideMenu => sideMenu;
+
+    /// <summary>
     /// The side menu of the style the company config names, built on first use.
     /// </summary>
     protected async Task ShowMenuAsync()
