@@ -333,7 +333,7 @@ namespace TorvaNia.Apps.Tests
         #region 6. Forgot password, recover user name
 
         [Fact]
-        public void ForgotPasswordSendsATemporaryPasswordThatSignsIn()
+        public void ForgotPasswordSendsATemporaryPasswordThatSignsInToChooseANewOne()
         {
             using var phone = Start();
             Run(phone, "tap Rx Account & History");
@@ -350,6 +350,11 @@ namespace TorvaNia.Apps.Tests
             Run(phone, "type Username anna.l");
             Run(phone, $"type Password {LastSent(@"Temporary password for anna\.l: (\S+)")}");
             Run(phone, "tap Sign In");
+            Assert.IsType<ResetPassword>(phone.CurrentPage);
+
+            Run(phone, "type Password Summer2025x");
+            Run(phone, "type ConfirmPassword Summer2025x");
+            Run(phone, "tap Next");
             Assert.IsType<PatientPrescriptions>(phone.CurrentPage);
         }
 

@@ -251,7 +251,8 @@ namespace TorvaNia.Shared.Controllers
 
         /// <summary>
         /// Makes a successful sign-in the signed-in user and picks what follows: the upgrade for a
-        /// legacy account, else the process the user started (or the account's page).
+        /// legacy account, a new password after a temporary one, else the process the user started
+        /// (or the account's page).
         /// </summary>
         public static async Task<Page> ContinueLogin(ApiResponse<UserAccount> loginResponse, string username, string password, bool isBiometric)
         {
@@ -280,8 +281,18 @@ namespace TorvaNia.Shared.Controllers
                 });
             }
 
+            if (IsTemporaryPassword)
+            {
+                return await ResetPasswordControl(new ResetPasswordModel { Username = username, IsEnteredEmailOrUsername = true });
+            }
+
             return await ResumeProcess();
         }
+
+        /// <summary>
+        /// True when the server's sign-in answer says the user signed in with a temporary password.
+        /// </summary>
+        private static bool IsTemporaryPassword => UserInfo?.Settings != null && UserInfo.Settings.TryGetValue("temporarypassword", out object temporary) && SafeConvert.ToBool(temporary);
 
         /// <summary>
         /// The page of the process that sent the user to sign in, now that they are signed in.
@@ -474,7 +485,8 @@ namespace TorvaNia.Shared.Controllers
         /// <summary>
         /// The upgrade steps of a legacy account: notice, e-mail (another one if it is taken, or
         /// linking the account that holds it), new password, PIN and security questions; then
-        /// the account is upgraded under its user name.
+        /// the account is upgraded under its user name. After a temporary password only the new
+        /// password is set.
         /// </summary>
         public static async Task<ContentPage> UpgradeAccountControl(CreateAccountModel data)
         {
@@ -520,6 +532,12 @@ namespace TorvaNia.Shared.Controllers
             {
                 data.IsUpgradeAnsweredQuestions = false;
                 throw new UserException(AppResources.Get("CreateAccount_AlertTitle"), passwordResponse.errorMessage);
+            }
+
+            if (IsTemporaryPassword)
+            {
+                UserInfo.Settings.Remove("temporarypassword");
+                return (ContentPage)await ResumeProcess();
             }
 
             var response = await WebApi.Account.LANREROCreateLogin(ToLoginInfo(data));
@@ -683,11 +701,17 @@ namespace TorvaNia.Shared.Controllers
 
         /// <summary>
         /// The reset steps: user name, then for a Prilalio account its details and new password,
-        /// then the page that says what happened.
+        /// then the page that says what happened. A user signed in with the temporary password
+        /// sets a new one on the upgrade's password page (its other steps count as done).
         /// </summary>
         public static async Task<ContentPage> ResetPasswordControl(ResetPasswordModel data)
         {
             await Task.CompletedTask;
+
+            if (IsTemporaryPassword)
+            {
+                return new ResetPassword(new CreateAccountModel { Username = data.Username, IsUpgradeNotified = true, IsUpgradeEnteredEmail = true, IsUpgradeEnteredPIN = true, IsUpgradeAnsweredQuestions = true });
+            }
 
             if (!data.IsEnteredEmailOrUsername)
             {
