@@ -47,8 +47,15 @@ namespace RxServer
                     if (byEmail.Password != info.vcPassword)
                         return Rx.Fail<string>(RxCodes.BadCredentials, "The password does not match the one registered for this e-mail address.");
                     if (byName != null && byName != byEmail)
-                        return Rx.Fail<string>(RxCodes.Refused, "This user name is taken.");
-                    account = byEmail;
+                    {
+                        // A legacy account is upgraded over it by its owner (same user name and, set
+                        // first, the same password): it takes the e-mail and the wallet's cards.
+                        if (!byName.LegacyNeedsUpgrade || byName.Password != info.vcPassword)
+                            return Rx.Fail<string>(RxCodes.Refused, "This user name is taken.");
+                        byName.Wallet.AddRange(byEmail.Wallet);
+                        state.Accounts.Remove(byEmail);
+                    }
+                    account = byName ?? byEmail;
                 }
                 else if (byName != null)
                 {

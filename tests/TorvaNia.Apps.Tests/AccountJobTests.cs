@@ -328,6 +328,34 @@ namespace TorvaNia.Apps.Tests
             Assert.Equal("dora.hale@example.com", AccountController.UserInfo.EmailAddress);
         }
 
+        [Fact]
+        public void ALegacyAccountUpgradedWithAWalletEmailIsLinkedWithTheWalletPassword()
+        {
+            using var phone = Start();
+            SignIn(phone, "dora.h", "Maple2019");
+            Run(phone, "tap Get Started");
+            Run(phone, "type EmailAddress carla.mendes@example.com");
+            Run(phone, "tap Next");
+            Assert.IsType<CreatePin>(phone.CurrentPage);
+            Run(phone, "type EnterPin 3690");
+            Run(phone, "type ConfirmPin 3690");
+            Run(phone, "tap Next");
+            AnswerSecurityQuestions(phone);
+            Run(phone, "tap Finish");
+            Assert.IsType<LinkScanItWallet>(phone.CurrentPage);
+
+            Run(phone, "type Password Sunny-day5");
+            Run(phone, "tap Sign In");
+            Assert.IsType<UpgradeComplete>(phone.CurrentPage);
+
+            Run(phone, "tap Continue to Rx Account & History");
+
+            // Signed in with the wallet's e-mail and password to Dora's account, which has no patient yet.
+            Assert.IsType<AddPatientNew>(phone.CurrentPage);
+            Assert.Equal("carla.mendes@example.com", AccountController.UserInfo.EmailAddress);
+            Assert.Equal("dora.h", AccountController.UserInfo.UserName);
+        }
+
         #endregion
 
         #region 6. Forgot password, recover user name

@@ -226,11 +226,21 @@ namespace TorvaNia.Shared.Controllers
         {
             Analytics.LogInfo("Login", $"{loginType} {loginAction}");
 
-            // Signing in to the registered account at the end of account creation links it: the
-            // pharmacy account is made with that account's password first.
-            if (loginAction == LoginAction.NewRxHasWallet && linkingAccount != null &&
+            // Signing in to the registered account at the end of account creation or upgrade links
+            // it: the pharmacy account is made with that account's password first (a legacy one is
+            // given that password under its own session, then upgraded).
+            if ((loginAction == LoginAction.NewRxHasWallet || loginAction == LoginAction.OldRxHasWallet) && linkingAccount != null &&
                 string.Equals(linkingAccount.Username, info.vcUserName, StringComparison.OrdinalIgnoreCase))
             {
+                if (loginAction == LoginAction.OldRxHasWallet)
+                {
+                    var updated = await WebApi.Account.UpdatePassword(new PasswordInfo { vcUserName = linkingAccount.Username, vcNewPassword = linkingAccount.Password }, UserInfo.idSessionToken);
+                    if (updated.error || !updated.success)
+                    {
+                        return ApiResponse<UserAccount>.ErrorResponse(updated.errorCode, updated.errorMessage);
+                    }
+                }
+
                 var created = await WebApi.Account.LANREROCreateLogin(ToLoginInfo(linkingAccount));
                 if (created.error || !created.success)
                 {
@@ -483,9 +493,10 @@ namespace TorvaNia.Shared.Controllers
         #region Upgrade account
 
         /// <summary>
-        /// The upgrade steps of a legacy account: notice, e-mail (another one if it is taken, or
-        /// linking the account that holds it), new password, PIN and security questions; then
-        /// the account is upgraded under its user name. After a temporary password only the new
+        /// The upgrade steps of a legacy account: notice, e-mail (another one if it is taken),
+        /// new password, PIN and security questions; then the account is upgraded under its user
+        /// name, or, where the e-mail is registered, linked by signing in with that account's
+        /// password (which replaces the password step). After a temporary password only the new
         /// password is set.
         /// </summary>
         public static async Task<ContentPage> UpgradeAccountControl(CreateAccountModel data)
@@ -505,12 +516,8 @@ namespace TorvaNia.Shared.Controllers
                 return new EmailInUse(data);
             }
 
-            if (data.Reg_IsEmailRegistered)
-            {
-                return new LinkScanItWallet(data, true);
-            }
-
-            if (!data.IsUpgradeResetPassword)
+            // A registered e-mail keeps its account's password: no new one; it is linked last.
+            if (!data.IsUpgradeResetPassword && !data.Reg_IsEmailRegistered)
             {
                 return new ResetPassword(data);
             }
@@ -523,6 +530,12 @@ namespace TorvaNia.Shared.Controllers
             if (!data.IsUpgradeAnsweredQuestions)
             {
                 return new SecurityQuestions(data, await GetSecurityQuestions(), true);
+            }
+
+            if (data.Reg_IsEmailRegistered)
+            {
+                linkingAccount = data;
+                return new LinkScanItWallet(data, true);
             }
 
             // The new password is set under the signed-in session first; the upgrade then proves
@@ -571,6 +584,12 @@ namespace TorvaNia.Shared.Controllers
                     data.Reg_IsRxAccountCreated = data.Reg_IsOriginalRxAccountCreated;
                     break;
                 case CreateAccountPages.UpgradePIN:
+                    // A registered e-mail has no password step.
+                    if (data.Reg_IsEmailRegistered)
+                    {
+                        data.IsUpgradeEnteredEmail = false;
+                    }
+
                     data.IsUpgradeResetPassword = false;
                     break;
                 case CreateAccountPages.UpgradeQuestions:
