@@ -4,9 +4,11 @@ using System.Linq;
 using System.Net.Http;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Threading.Tasks;
 using MauiHost;
 using Microsoft.Maui.Storage;
+using TorvaNia.Base.Helpers;
 using TorvaNia.Shared.Controllers;
 using TorvaNia.Shared.Views;
 using TorvaNia.Shared.Views.Home;
@@ -193,6 +195,25 @@ namespace TorvaNia.Apps.Tests
             Run(phone, "tap Sign Out");
             screen = Run(phone, "tap MenuIconArea");
             Assert.DoesNotContain("Sign Out", screen);
+        }
+
+        [Fact]
+        public void APatientSessionTimeoutOnAPrescriptionDetailSignsOut()
+        {
+            using var phone = Start();
+            ServiceHelper.GetAppConfig.PatientProfileLimit = TimeSpan.FromSeconds(3); // the brand's limit, shortened
+            Run(phone, "tap Pay for Prescriptions", "type Username anna.l", "type Password Spring2024!", "tap Sign In");
+            Run(phone, "tap View Details");
+            Assert.IsType<PatientPrescriptionDetail>(phone.CurrentPage);
+
+            Thread.Sleep(4000);
+            var screen = Run(phone, "show");
+            Assert.IsType<PayForPrescriptions>(phone.CurrentPage);
+            Assert.Contains("Your session has timed out. Please sign in again.", screen);
+
+            Run(phone, "tap AlertOk");
+            Assert.IsType<HomePage>(phone.CurrentPage);
+            Assert.False(AccountController.IsLoggedIn);
         }
 
         #endregion

@@ -8,11 +8,11 @@ namespace TorvaNia.Shared.Controllers
     {
         /// <summary>
         /// One prescription of the patient. The patient-data timer (when the caller runs one)
-        /// keeps running: the detail is part of the same patient session.
+        /// keeps running and goes to the detail, part of the same patient session.
         /// </summary>
         public static Task<Page> ShowPrescriptionDetail(PatientProfile prescription, AccountPatient patient, PatientSessionTimer sessionTimer)
         {
-            return Task.FromResult<Page>(new PatientPrescriptionDetail(prescription, patient));
+            return Task.FromResult<Page>(new PatientPrescriptionDetail(prescription, patient, sessionTimer));
         }
     }
 }

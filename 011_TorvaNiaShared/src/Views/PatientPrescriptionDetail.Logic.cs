@@ -17,13 +17,19 @@ namespace TorvaNia.Shared.Views
 
         public AccountPatient Patient { get; }
 
-        public PatientPrescriptionDetail(PatientProfile prescription, AccountPatient patient)
+        public PatientPrescriptionDetail(PatientProfile prescription, AccountPatient patient, PatientSessionTimer sessionTimer)
         {
             Prescription = prescription;
             Patient = patient;
             InitializeComponent();
             TitleBar.TitleBarText = PrescriptionConverter.ConvertName(prescription);
             Content.BindingContext = this;
+
+            // Touches and scrolling here are activity of the patient session that opened the page.
+            var touch = new TapGestureRecognizer();
+            touch.Tapped += (_, _) => sessionTimer?.ResetTimer();
+            MainContent.GestureRecognizers.Add(touch);
+            MainContentWrapper.Scrolled += (_, _) => sessionTimer?.ResetTimer();
         }
 
         public string PrescriptionStatus => !string.IsNullOrEmpty(Prescription.rxStatusMessage) ? Prescription.rxStatusMessage : Prescription.rxStatus;
