@@ -4,9 +4,11 @@ using System.Linq;
 using System.Net.Http;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Threading.Tasks;
 using MauiHost;
 using Microsoft.Maui.Storage;
+using TorvaNia.Base.Helpers;
 using TorvaNia.Shared.Controllers;
 using TorvaNia.Shared.Views;
 using TorvaNia.Shared.Views.Home;
@@ -179,6 +181,43 @@ namespace TorvaNia.Apps.Tests
             Assert.True(AccountController.IsSessionExpired);
         }
 
+        [Fact]
+        public void TheSideMenuAlreadyBuiltFollowsSignInAndSignOut()
+        {
+            using var phone = Start();
+            var screen = Run(phone, "tap MenuIconArea");
+            Assert.DoesNotContain("Sign Out", screen);
+            Run(phone, "tap MenuIconArea");
+
+            SignIn(phone, "anna.l", "Spring2024!");
+            Run(phone, "back");
+            screen = Run(phone, "tap MenuIconArea");
+            Assert.Contains("Sign Out", screen);
+
+            Run(phone, "tap Sign Out");
+            screen = Run(phone, "tap MenuIconArea");
+            Assert.DoesNotContain("Sign Out", screen);
+        }
+
+        [Fact]
+        public void APatientSessionTimeoutOnAPrescriptionDetailSignsOut()
+        {
+            using var phone = Start();
+            ServiceHelper.GetAppConfig.PatientProfileLimit = TimeSpan.FromSeconds(3); // the brand's limit, shortened
+            Run(phone, "tap Pay for Prescriptions", "type Username anna.l", "type Password Spring2024!", "tap Sign In");
+            Run(phone, "tap View Details");
+            Assert.IsType<PatientPrescriptionDetail>(phone.CurrentPage);
+
+            Thread.Sleep(4000);
+            var screen = Run(phone, "show");
+            Assert.IsType<PayForPrescriptions>(phone.CurrentPage);
+            Assert.Contains("Your session has timed out. Please sign in again.", screen);
+
+            Run(phone, "tap AlertOk");
+            Assert.IsType<HomePage>(phone.CurrentPage);
+            Assert.False(AccountController.IsLoggedIn);
+        }
+
         #endregion
 
         #region 3. Biometric sign-in
@@ -312,12 +351,40 @@ namespace TorvaNia.Apps.Tests
             Assert.Equal("dora.hale@example.com", AccountController.UserInfo.EmailAddress);
         }
 
+        [Fact]
+        public void ALegacyAccountUpgradedWithAWalletEmailIsLinkedWithTheWalletPassword()
+        {
+            using var phone = Start();
+            SignIn(phone, "dora.h", "Maple2019");
+            Run(phone, "tap Get Started");
+            Run(phone, "type EmailAddress carla.mendes@example.com");
+            Run(phone, "tap Next");
+            Assert.IsType<CreatePin>(phone.CurrentPage);
+            Run(phone, "type EnterPin 3690");
+            Run(phone, "type ConfirmPin 3690");
+            Run(phone, "tap Next");
+            AnswerSecurityQuestions(phone);
+            Run(phone, "tap Finish");
+            Assert.IsType<LinkScanItWallet>(phone.CurrentPage);
+
+            Run(phone, "type Password Sunny-day5");
+            Run(phone, "tap Sign In");
+            Assert.IsType<UpgradeComplete>(phone.CurrentPage);
+
+            Run(phone, "tap Continue to Rx Account & History");
+
+            // Signed in with the wallet's e-mail and password to Dora's account, which has no patient yet.
+            Assert.IsType<AddPatientNew>(phone.CurrentPage);
+            Assert.Equal("carla.mendes@example.com", AccountController.UserInfo.EmailAddress);
+            Assert.Equal("dora.h", AccountController.UserInfo.UserName);
+        }
+
         #endregion
 
         #region 6. Forgot password, recover user name
 
         [Fact]
-        public void ForgotPasswordSendsATemporaryPasswordThatSignsIn()
+        public void ForgotPasswordSendsATemporaryPasswordThatSignsInToChooseANewOne()
         {
             using var phone = Start();
             Run(phone, "tap Rx Account & History");
@@ -334,6 +401,11 @@ namespace TorvaNia.Apps.Tests
             Run(phone, "type Username anna.l");
             Run(phone, $"type Password {LastSent(@"Temporary password for anna\.l: (\S+)")}");
             Run(phone, "tap Sign In");
+            Assert.IsType<ResetPassword>(phone.CurrentPage);
+
+            Run(phone, "type Password Summer2025x");
+            Run(phone, "type ConfirmPassword Summer2025x");
+            Run(phone, "tap Next");
             Run(phone, "tap Anna Lindqvist");
             Assert.IsType<PatientPrescriptions>(phone.CurrentPage);
         }

@@ -226,11 +226,21 @@ namespace TorvaNia.Shared.Controllers
         {
             Analytics.LogInfo("Login", $"{loginType} {loginAction}");
 
-            // Signing in to the registered account at the end of account creation links it: the
-            // pharmacy account is made with that account's password first.
-            if (loginAction == LoginAction.NewRxHasWallet && linkingAccount != null &&
+            // Signing in to the registered account at the end of account creation or upgrade links
+            // it: the pharmacy account is made with that account's password first (a legacy one is
+            // given that password under its own session, then upgraded).
+            if ((loginAction == LoginAction.NewRxHasWallet || loginAction == LoginAction.OldRxHasWallet) && linkingAccount != null &&
                 string.Equals(linkingAccount.Username, info.vcUserName, StringComparison.OrdinalIgnoreCase))
             {
+                if (loginAction == LoginAction.OldRxHasWallet)
+                {
+                    var updated = await WebApi.Account.UpdatePassword(new PasswordInfo { vcUserName = linkingAccount.Username, vcNewPassword = linkingAccount.Password }, UserInfo.idSessionToken);
+                    if (updated.error || !updated.success)
+                    {
+                        return ApiResponse<UserAccount>.ErrorResponse(updated.errorCode, updated.errorMessage);
+                    }
+                }
+
                 var created = await WebApi.Account.LANREROCreateLogin(ToLoginInfo(linkingAccount));
                 if (created.error || !created.success)
                 {
@@ -251,7 +261,8 @@ namespace TorvaNia.Shared.Controllers
 
         /// <summary>
         /// Makes a successful sign-in the signed-in user and picks what follows: the upgrade for a
-        /// legacy account, else the process the user started (or the account's page).
+        /// legacy account, a new password after a temporary one, else the process the user started
+        /// (or the account's page).
         /// </summary>
         public static async Task<Page> ContinueLogin(ApiResponse<UserAccount> loginResponse, string username, string password, bool isBiometric)
         {
@@ -280,8 +291,18 @@ namespace TorvaNia.Shared.Controllers
                 });
             }
 
+            if (IsTemporaryPassword)
+            {
+                return await ResetPasswordControl(new ResetPasswordModel { Username = username, IsEnteredEmailOrUsername = true });
+            }
+
             return await ResumeProcess();
         }
+
+        /// <summary>
+        /// True when the server's sign-in answer says the user signed in with a temporary password.
+        /// </summary>
+        private static bool IsTemporaryPassword => UserInfo?.Settings != null && UserInfo.Settings.TryGetValue("temporarypassword", out object temporary) && SafeConvert.ToBool(temporary);
 
         /// <summary>
         /// The page of the process that sent the user to sign in, now that they are signed in.
@@ -311,6 +332,13 @@ namespace TorvaNia.Shared.Controllers
 
             if (patients.data == null || patients.data.Count == 0)
             {
+                // Leaving the add-patient page with no patient yet goes home, not to that page again.
+                if (NavController.CurrentPage is AddPatientNew)
+                {
+                    NavController.GoHome();
+                    return null;
+                }
+
                 return await AddPatientControl(null);
             }
 
@@ -465,9 +493,11 @@ namespace TorvaNia.Shared.Controllers
         #region Upgrade account
 
         /// <summary>
-        /// The upgrade steps of a legacy account: notice, e-mail (another one if it is taken, or
-        /// linking the account that holds it), new password, PIN and security questions; then
-        /// the account is upgraded under its user name.
+        /// The upgrade steps of a legacy account: notice, e-mail (another one if it is taken),
+        /// new password, PIN and security questions; then the account is upgraded under its user
+        /// name, or, where the e-mail is registered, linked by signing in with that account's
+        /// password (which replaces the password step). After a temporary password only the new
+        /// password is set.
         /// </summary>
         public static async Task<ContentPage> UpgradeAccountControl(CreateAccountModel data)
         {
@@ -486,12 +516,8 @@ namespace TorvaNia.Shared.Controllers
                 return new EmailInUse(data);
             }
 
-            if (data.Reg_IsEmailRegistered)
-            {
-                return new LinkScanItWallet(data, true);
-            }
-
-            if (!data.IsUpgradeResetPassword)
+            // A registered e-mail keeps its account's password: no new one; it is linked last.
+            if (!data.IsUpgradeResetPassword && !data.Reg_IsEmailRegistered)
             {
                 return new ResetPassword(data);
             }
@@ -506,6 +532,12 @@ namespace TorvaNia.Shared.Controllers
                 return new SecurityQuestions(data, await GetSecurityQuestions(), true);
             }
 
+            if (data.Reg_IsEmailRegistered)
+            {
+                linkingAccount = data;
+                return new LinkScanItWallet(data, true);
+            }
+
             // The new password is set under the signed-in session first; the upgrade then proves
             // it, as the server asks of a legacy account.
             var passwordResponse = await WebApi.Account.UpdatePassword(new PasswordInfo { vcUserName = data.Username, vcNewPassword = data.Password }, UserInfo.idSessionToken);
@@ -513,6 +545,12 @@ namespace TorvaNia.Shared.Controllers
             {
                 data.IsUpgradeAnsweredQuestions = false;
                 throw new UserException(AppResources.Get("CreateAccount_AlertTitle"), passwordResponse.errorMessage);
+            }
+
+            if (IsTemporaryPassword)
+            {
+                UserInfo.Settings.Remove("temporarypassword");
+                return (ContentPage)await ResumeProcess();
             }
 
             var response = await WebApi.Account.LANREROCreateLogin(ToLoginInfo(data));
@@ -546,6 +584,12 @@ namespace TorvaNia.Shared.Controllers
                     data.Reg_IsRxAccountCreated = data.Reg_IsOriginalRxAccountCreated;
                     break;
                 case CreateAccountPages.UpgradePIN:
+                    // A registered e-mail has no password step.
+                    if (data.Reg_IsEmailRegistered)
+                    {
+                        data.IsUpgradeEnteredEmail = false;
+                    }
+
                     data.IsUpgradeResetPassword = false;
                     break;
                 case CreateAccountPages.UpgradeQuestions:
@@ -642,12 +686,12 @@ namespace TorvaNia.Shared.Controllers
             switch (currentPage)
             {
                 case AddPatientPages.AddPatientInfo:
-                    await LeaveAddPatient();
+                    NavController.SwitchPage(await Validate(false), true);
                     return;
                 case AddPatientPages.RequestVerification:
                     if (data.FromPatientProfile)
                     {
-                        await LeaveAddPatient();
+                        NavController.SwitchPage(await Validate(false), true);
                         return;
                     }
 
@@ -660,22 +704,6 @@ namespace TorvaNia.Shared.Controllers
             }
 
             NavController.SwitchPage(await AddPatientControl(data), true);
-        }
-
-        /// <summary>
-        /// Leaves the add-patient steps for the account's page, or home where that page would be
-        /// the add-patient page again.
-        /// </summary>
-        public static async Task LeaveAddPatient()
-        {
-            var page = await Validate(false);
-            if (page is AddPatientNew)
-            {
-                NavController.GoHome();
-                return;
-            }
-
-            NavController.SwitchPage(page, true);
         }
 
         #endregion
@@ -692,11 +720,17 @@ namespace TorvaNia.Shared.Controllers
 
         /// <summary>
         /// The reset steps: user name, then for a Prilalio account its details and new password,
-        /// then the page that says what happened.
+        /// then the page that says what happened. A user signed in with the temporary password
+        /// sets a new one on the upgrade's password page (its other steps count as done).
         /// </summary>
         public static async Task<ContentPage> ResetPasswordControl(ResetPasswordModel data)
         {
             await Task.CompletedTask;
+
+            if (IsTemporaryPassword)
+            {
+                return new ResetPassword(new CreateAccountModel { Username = data.Username, IsUpgradeNotified = true, IsUpgradeEnteredEmail = true, IsUpgradeEnteredPIN = true, IsUpgradeAnsweredQuestions = true });
+            }
 
             if (!data.IsEnteredEmailOrUsername)
             {
