@@ -108,7 +108,7 @@ namespace TorvaNia.Shared.Controllers
                 // The Braintree client token is read from secure storage first and requested from
                 // the wallet only when nothing is stored there.
                 data.BraintreeClientToken = await SecureStorageService.GetAsync(WalletController.BraintreeTokenIdentifier);
-                data.BraintreeClientToken ??= await WalletController.GetBraintreeClientTokenAsync();
+                data.BraintreeClientToken ??= data.BraintreeClientToken = await WalletController.GetBraintreeClientTokenAsync();
             }
             // The pay service tokenizes cards and collects the device data with this token.
             PayService.Initialize(data.BraintreeClientToken);

@@ -141,7 +141,7 @@ namespace TorvaNia.Shared.Controllers
 
         /// <summary>
         /// On an API error the user is cleared before throwing, so the caller lands in a signed-out
-        /// state. The fetched token is kept in secure storage, where the wallet and checkout read it.
+        /// state. The fetched token is returned but not written to secure storage here.
         /// </summary>
         public async static Task<string> GetBraintreeClientTokenAsync()
         {
@@ -154,7 +154,6 @@ namespace TorvaNia.Shared.Controllers
                 throw new UserException(AppResources.Get("CreateAccount_AlertTitle"), Response.errorMessage);
             }
 
-            await SecureStorageService.SetAsync(BraintreeTokenIdentifier, Response.data);
             return Response.data;
         }
 

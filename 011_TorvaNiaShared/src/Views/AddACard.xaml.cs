@@ -212,12 +212,10 @@ public partial class AddACard : BasePage
 
             if (response.error)
             {
-                // Error code -122 (the server did not issue the card's nonce) makes the user sign
-                // out after the alert instead of showing the inline error, leaving the entered card
-                // data behind; the stored client token is dropped so the next sign-in gets a new one.
+                // Error code -122 makes the user sign out after the alert instead of showing the
+                // inline error, leaving the entered card data behind.
                 if(response.errorCode == -122)
                 {
-                    SecureStorageService.Remove(WalletController.BraintreeTokenIdentifier);
                     await ShowAlertAsync("Error", response.errorMessage);
                     NavController.SwitchPage(AccountController.Logout(false, false));
                 }
