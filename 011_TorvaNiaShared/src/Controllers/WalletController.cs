@@ -124,10 +124,10 @@ namespace TorvaNia.Shared.Controllers
             // descending), then by nickname A to Z.
             data.PaymentMethodResponses = Wallet.data.LANREROCards.OrderByDescending(x => x.isDefault).ThenByDescending(x => !x.IsExpired).ThenBy(x => x.custNickName).ToList();
 
-            // The wallet's metadata settings (keys lower-cased); a missing flag leaves
-            // HasUnavilablePaymentMethods at its model default.
+            // The cast throws if Settings is null or not a string/object dictionary; a missing
+            // flag leaves HasUnavilablePaymentMethods at its model default.
             var settings = (Dictionary<string, object>)Wallet.data.Settings;
-            if (settings != null && settings.ContainsKey("blnpmttypemessage"))
+            if (settings.ContainsKey("blnpmttypemessage"))
             {
                 data.HasUnavilablePaymentMethods = SafeConvert.ToBool(settings["blnpmttypemessage"]);
             }

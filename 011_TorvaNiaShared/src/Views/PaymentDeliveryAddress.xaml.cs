@@ -98,7 +98,7 @@ public partial class PaymentDeliveryAddress : BasePage
                 vcLastName = LastNameEntry.Text,
                 vcAddress = (StreetAddressEntry.Text + " " + (AptSuiteEntry.Text ?? string.Empty)).Trim(),
                 vcCity = CityEntry.Text,
-                vcState = Validator.Instance.PostalCode.Clean(StateEntry.Text),
+                vcState = StateEntry.Text.ToUpper(),
                 vcZip = ZipEntry.Text,
             };
 
@@ -163,8 +163,8 @@ public partial class PaymentDeliveryAddress : BasePage
         }
         else
         {
-            // The state is a two-letter USPS postal code ("IL"), checked (and sent) as the
-            // PostalCode validator cleans it; the ZIP below uses the ZipCode validator.
+            // The state text is checked with the PostalCode validator's Clean and IsValid, while
+            // the ZIP below uses the ZipCode validator on the raw text without cleaning.
             bool valid = Validator.Instance.PostalCode.IsValid(Validator.Instance.PostalCode.Clean(StateEntry.Text));
             if (!valid)
             {
