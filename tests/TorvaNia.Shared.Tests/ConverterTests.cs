@@ -20,7 +20,7 @@ public class ConverterTests
     public void PhoneNumberDisplayShowsOnlyValidNumbers()
     {
         var converter = new PhoneNumberDisplayConverter();
-        Assert.Equal("(214) 555-0134", Convert(converter, "2145550134"));
+        Assert.Equal("(214)555-0134", Convert(converter, "2145550134"));
         Assert.Equal(string.Empty, Convert(converter, "555-01"));
         Assert.Equal(string.Empty, Convert(converter, 2145550134));
     }

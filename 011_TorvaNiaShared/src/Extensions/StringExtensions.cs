@@ -1,16 +1,15 @@
-using TorvaNia.Shared.Services;
+using TorvaNia.Base.Helpers;
 
 namespace TorvaNia.Shared.Extensions
 {
     public static class StringExtensions
     {
         /// <summary>
-        /// A raw number ("8005551234") as the app shows it ("(800) 555-1234"); text that is not a
-        /// valid phone number comes back unchanged.
+        /// A raw number ("8005551234") as SafeConvert.FormatPhoneNumber shows it ("(800)555-1234").
         /// </summary>
         public static string ToPhoneNumber(this string phoneNumber)
         {
-            return Validator.Instance.PhoneNumber.Format(phoneNumber);
+            return SafeConvert.FormatPhoneNumber(phoneNumber);
         }
     }
 }

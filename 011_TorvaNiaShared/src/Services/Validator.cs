@@ -101,17 +101,11 @@ namespace TorvaNia.Shared.Services
         }
 
         /// <summary>
-        /// "(555) 234-5678"; text that is not a valid number comes back as given.
+        /// As SafeConvert.FormatPhoneNumber shows it: "(555)234-5678".
         /// </summary>
         public string Format(string phoneNumber)
         {
-            if (!IsValid(phoneNumber))
-            {
-                return phoneNumber;
-            }
-
-            var digits = Clean(phoneNumber);
-            return $"({digits.Substring(0, 3)}) {digits.Substring(3, 3)}-{digits.Substring(6)}";
+            return TorvaNia.Base.Helpers.SafeConvert.FormatPhoneNumber(phoneNumber);
         }
     }
 
