@@ -5,9 +5,9 @@ using TorvaNia.Shared.Views;
 namespace TorvaNia.Shared.AppStart
 {
     /// <summary>
-    /// The application class a brand app's App derives from (as PelraVio's App does it on its
-    /// own): one window holding NavigationPage(RootPage) whose bar text takes the status-bar
-    /// colours of the brand's App.xaml, and app links handed to DeepLinkHandler.
+    /// The application class each brand app's App derives from: one window holding
+    /// NavigationPage(RootPage) whose bar text takes the status-bar colours of the brand's
+    /// App.xaml, and app links handed to DeepLinkHandler.
     /// </summary>
     public class BrandApp : Application
     {
