@@ -145,10 +145,17 @@ namespace TorvaNia.Shared.Views.Home
             return ShowAlertAsync(title, message, okBtnTitle);
         }
 
+        /// <summary>
+        /// Yes, No, or Remind Me Later (under the message), which closes the dialog as No does.
+        /// </summary>
         public async Task<int> ShowAppRateDialog()
         {
-            var yes = await ShowDialog(AppResources.Get("RateApp_Title"), string.Format(AppResources.Get("RateApp_Message"), AppResources.Get("DisplayName")), AppResources.Get("Website_Alert_Yes"), AppResources.Get("Website_Alert_No"));
-            return (int)(yes ? RateAppAnswer.YES : RateAppAnswer.NO);
+            var reminder = false;
+            var reminderButton = new Button { Text = AppResources.Get("RateApp_Reminder") }.WithStyle("WhiteButton");
+            reminderButton.Clicked += (_, _) => { reminder = true; this.GetVisualTreeDescendants().OfType<DialogView>().First().Reset(); };
+            var message = new VerticalStackLayout { Spacing = 15, Children = { new Label { Text = string.Format(AppResources.Get("RateApp_Message"), AppResources.Get("DisplayName")), HorizontalTextAlignment = TextAlignment.Center }.WithStyle("DialogMessageStyle"), reminderButton } };
+            var yes = await ShowDialog(AppResources.Get("RateApp_Title"), message, AppResources.Get("Website_Alert_Yes"), AppResources.Get("Website_Alert_No"));
+            return (int)(reminder ? RateAppAnswer.REMINDER : yes ? RateAppAnswer.YES : RateAppAnswer.NO);
         }
 
         Task IHomePage.ShowActivityIndicator(Func<Task> a, string alertTitle)
