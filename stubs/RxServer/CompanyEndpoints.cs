@@ -17,7 +17,7 @@ namespace RxServer
                     return Rx.Fail<CompanyInfo>(RxCodes.NotFound, "Unknown brand.");
                 var company = JObject.FromObject(state.Company).ToObject<CompanyInfo>();
                 company.iCompanyID = state.Company.iCompanyID;
-                company.MetaData = state.Company.MetaData;
+                company.MetaData = state.BrandMetaData[info.vcBrandCode.Trim()];
                 company.vcBrandCode = info.vcBrandCode.Trim().ToUpperInvariant();
                 company.nvcName = brandName;
                 // The pages of the asked locale, else those of en-US.

@@ -22,6 +22,7 @@ namespace RxServer
         public FeatureMask Features;
         public List<CompanyPage> Pages;
         public Dictionary<string, string> Brands = new(StringComparer.OrdinalIgnoreCase);
+        public Dictionary<string, List<CompanyMetadata>> BrandMetaData = new(StringComparer.OrdinalIgnoreCase);
         public List<TorvaNia.Base.Models.AccountModels.LANREROSecurityQuestion> SecurityQuestions;
         public List<ZipCode> ZipCodes;
         public List<Store> Stores;
@@ -88,17 +89,21 @@ namespace RxServer
             company.Remove("metadataKeys");
             state.Company = company.ToObject<CompanyInfo>();
             state.Company.iCompanyID = company.Value<int>("iCompanyID");
-            state.Company.MetaData = metadataKeys.Properties().Select((p, i) => new CompanyMetadata
-            {
-                iCompanyID = state.Company.iCompanyID,
-                iKeyID = i + 1,
-                vcKeyName = p.Name,
-                vcStringValue = p.Value.ToString()
-            }).ToList();
-            state.Company.vcMetadata = metadataKeys.ToString(Newtonsoft.Json.Formatting.None);
 
             foreach (var brand in seed["brands"])
+            {
                 state.Brands[brand.Value<string>("vcBrandCode")] = brand.Value<string>("nvcName");
+                // The company's metadata with the brand's own keys (its home and side menu style).
+                var brandKeys = (JObject)metadataKeys.DeepClone();
+                brandKeys.Merge(brand["metadataKeys"]);
+                state.BrandMetaData[brand.Value<string>("vcBrandCode")] = brandKeys.Properties().Select((p, i) => new CompanyMetadata
+                {
+                    iCompanyID = state.Company.iCompanyID,
+                    iKeyID = i + 1,
+                    vcKeyName = p.Name,
+                    vcStringValue = p.Value.ToString()
+                }).ToList();
+            }
 
             state.SecurityQuestions = seed["securityQuestions"].ToObject<List<TorvaNia.Base.Models.AccountModels.LANREROSecurityQuestion>>();
             state.ZipCodes = seed["zipCodes"].ToObject<List<ZipCode>>();

@@ -1,3 +1,5 @@
+using System.Linq;
+using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using TorvaNia.Shared.Controllers;
 using TorvaNia.Shared.Views;
@@ -19,17 +21,24 @@ namespace TorvaNia.Apps.Tests
         }
 
         [Theory]
-        [InlineData("PridaVia", "PridaVia Pharmacy")]
-        [InlineData("PelraVio", "PelraVio Pharmacy")]
-        [InlineData("ElsaTix", "ElsaTix Pharmacy")]
-        public void BrandAppStartsOnItsHomePageWithTheCompanyFromTheServer(string brand, string companyName)
+        [InlineData("PridaVia", "PridaVia Pharmacy", "StyleA", "TitleBarViewA", "MenuC")]
+        [InlineData("PelraVio", "PelraVio Pharmacy", "StyleB", "TitleBarViewB", "MenuA")]
+        [InlineData("ElsaTix", "ElsaTix Pharmacy", "StyleC", "TitleBarViewC", "MenuB")]
+        public void BrandAppStartsOnItsHomePageWithTheCompanyFromTheServer(string brand, string companyName, string homeStyle, string titleBar, string menu)
         {
             using var phone = Start(brand);
             var screen = Run(phone, "show");
 
-            Assert.IsType<HomePage>(phone.CurrentPage);
+            var page = Assert.IsType<HomePage>(phone.CurrentPage);
             Assert.Equal(companyName, HomeController.CompanyInfo.nvcName);
             Assert.Contains(companyName, screen);
+            Assert.Equal(homeStyle, page.HomeStyle.ToString());
+
+            screen = Run(phone, "tap MenuIconArea");
+            var views = phone.UiThread.Invoke(() => page.GetVisualTreeDescendants().Select(v => v.GetType().Name).ToList());
+            Assert.Contains(titleBar, views);
+            Assert.Contains(menu, views);
+            Assert.Contains("Privacy Policy", screen);
         }
 
         [Fact]

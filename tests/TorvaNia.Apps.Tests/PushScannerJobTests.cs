@@ -85,7 +85,7 @@ namespace TorvaNia.Apps.Tests
 
             var screen = Run(phone, "tap barcodeImage");
             Assert.Contains("Scanning Unavailable", screen);
-            Assert.Contains("licen", screen, StringComparison.OrdinalIgnoreCase);
+            Assert.Contains("the license key is not valid", screen);
             Run(phone, "tap OK");
             Assert.IsType<TransferOldPharmacyInfo>(phone.CurrentPage);
 
