@@ -136,13 +136,18 @@ namespace Com.Belvitia.Api
 		}
 
 		/// <summary>A single-use nonce: each tokenize of a client gives a new one, derived from the card and the request count.
-		/// It carries the client's authorization, by which the merchant's server knows whom it issued the nonce for.</summary>
+		/// It carries the client's authorization, by which the merchant's server knows whom it issued the nonce for, and the
+		/// card's expiry ("exp", MM and yyyy), by which the server resolves it as it would look the nonce up at the gateway.</summary>
 		static string Nonce (JavaObject client, string number, string month, string year)
 		{
 			var authorization = (string) client ["authorization"];
 			var h = Hash (authorization, number, month, year, NextRequest (client).ToString ());
-			return $"tokencc_{authorization}_{h.Substring (0, 8)}-{h.Substring (8, 4)}-{h.Substring (12, 4)}-{h.Substring (16, 4)}-{h.Substring (20, 12)}";
+			return $"tokencc_{authorization}_exp{Expiry (month, year)}_{h.Substring (0, 8)}-{h.Substring (8, 4)}-{h.Substring (12, 4)}-{h.Substring (16, 4)}-{h.Substring (20, 12)}";
 		}
+
+		/// <summary>MMyyyy of the month and year entered (a two-digit year is of this century); empty when either is no number.</summary>
+		static string Expiry (string month, string year)
+			=> int.TryParse (month, out int m) && int.TryParse (year, out int y) ? $"{m:00}{(y < 100 ? 2000 + y : y)}" : "";
 
 		static int NextRequest (JavaObject client)
 		{

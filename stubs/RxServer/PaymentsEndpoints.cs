@@ -2,7 +2,8 @@
 // wallet of cards added by nonce, prescriptions ready to pay, and paying them).
 // A nonce is known to the server when it carries a client token the server issued to that user
 // (Payments/LANREROCreateClientToken; the tokenizer is created with it) and was not used before;
-// any other nonce is refused with -122.
+// any other nonce is refused with -122. The nonce also resolves to the card's expiry ("exp", MM and
+// yyyy), which the new wallet card keeps.
 using Newtonsoft.Json.Linq;
 using TorvaNia.Base.Models.PatientModels;
 using TorvaNia.Base.Models.PaymentsModels;
@@ -41,11 +42,13 @@ namespace RxServer
                     return Rx.Fail<string>(RxCodes.Refused, "This card is already in your wallet.");
 
                 account.UsedNonces.Add(nonce);
+                var expiry = System.Text.RegularExpressions.Regex.Match(nonce, @"_exp(\d{2})(\d{4})_");
                 var card = new WalletCard
                 {
                     Token = state.RandomToken("pm_"),
                     CardType = info.cardProvider.Trim(),
                     CardNo = lastFour,
+                    ExpiryDate = expiry.Success ? $"{expiry.Groups[1].Value}/{expiry.Groups[2].Value}" : null,
                     NickName = info.nickName?.Trim() ?? "",
                     IsFsaHsa = info.isHsaFsa == "1" || string.Equals(info.isHsaFsa, "true", StringComparison.OrdinalIgnoreCase),
                     CreatedUtc = call.NowUtc

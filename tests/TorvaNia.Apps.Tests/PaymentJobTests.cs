@@ -155,12 +155,13 @@ namespace TorvaNia.Apps.Tests
             Run(phone, "tap Add a Card");
             Assert.IsType<AddACard>(phone.CurrentPage);
 
-            var screen = Run(phone, "type CardNumberEntry 6011111111111117", "type ExpirationEntry 1230", "type CvvEntry 123",
+            var screen = Run(phone, "type CardNumberEntry 6011111111111117", "type ExpirationEntry 0831", "type CvvEntry 123",
                 "type ZipCodeEntry 62701", "type NickNameEntry Groceries", "tap Save");
 
             Assert.IsType<ManageWallet>(phone.CurrentPage);
             Assert.Contains("Groceries", screen);
             Assert.Contains("*1117", screen);
+            Assert.Contains("Exp. 08/31", screen);
         }
 
         [Fact]
