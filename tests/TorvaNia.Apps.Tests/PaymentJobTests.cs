@@ -2,6 +2,7 @@ using System.Linq;
 using MauiHost;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
+using TorvaNia.Shared.Controllers;
 using TorvaNia.Shared.UIControls;
 using TorvaNia.Shared.Views;
 using Xunit;
@@ -162,6 +163,24 @@ namespace TorvaNia.Apps.Tests
             Assert.Contains("Groceries", screen);
             Assert.Contains("*1117", screen);
             Assert.Contains("Exp. 08/31", screen);
+        }
+
+        [Fact]
+        public void AddACard_AfterAnotherUserSignedOut_IsAddedForTheNewUser()
+        {
+            using var phone = Start();
+            SignInThrough(phone, "My Wallet");
+            Run(phone, "tap Add a Card", "type CardNumberEntry 6011111111111117", "type ExpirationEntry 1230", "type CvvEntry 123",
+                "type ZipCodeEntry 62701", "tap Save");
+            Run(phone, "tap MenuIconArea", "tap Sign Out");
+
+            Run(phone, "tap My Wallet", "tap Sign in with password", "type Username ben.o", "type Password Harbor77!", "tap Sign In");
+            var screen = Run(phone, "tap Add a Card", "type CardNumberEntry 5555555555554444", "type ExpirationEntry 1129", "type CvvEntry 321",
+                "type ZipCodeEntry 62701", "tap Save");
+
+            Assert.IsType<ManageWallet>(phone.CurrentPage);
+            Assert.Equal("ben.o", AccountController.UserInfo.UserName);
+            Assert.Contains("*4444", screen);
         }
 
         [Fact]
