@@ -220,21 +220,21 @@ namespace TorvaNia.Shared.Controllers
             switch (data.CurrentPage)
             {
                 case PaymentPages.FulfillmentMethod:
-                    // Back from the fulfillment method returns to the prescriptions, which keep
-                    // the list and selection already loaded.
-                    data.IsFinishedSelectingScripts = false;
+                    if (data.PreviousPage != PaymentPages.PaymentReviewOrder)
+                    {
+                        data.IsFinishedSelectingScripts = false;
+                    }
+                    else
+                    {
+                        // Opened from the review's Edit, back marks the pickup method as finished.
+                        data.IsFinishedPickupMethod = true;
+                    }
                     break;
                 case PaymentPages.PickupTime:
                     data.IsFinishedPickupMethod = false;
                     break;
                 case PaymentPages.PaymentReviewOrder:
-                    // Review goes back to the step before it: the delivery address or the pickup
-                    // time when that was the last step, else the fulfillment method.
-                    if (data.PreviousPage == PaymentPages.UpdateDeliveryAddress)
-                    {
-                        data.IsUpdatingShippingAddress = true;
-                    }
-                    else if (data.PreviousPage == PaymentPages.PickupTime)
+                    if (data.PreviousPage == PaymentPages.PickupTime)
                     {
                         data.IsFinishedPickupTime = false;
                     }
@@ -247,8 +247,6 @@ namespace TorvaNia.Shared.Controllers
                     data.IsChangingPaymentMethod = false;
                     break;
                 case PaymentPages.UpdateDeliveryAddress:
-                    // Opened from review (or after its edit), nothing is reset, so the walk
-                    // returns to review.
                     if (data.PreviousPage == PaymentPages.FulfillmentMethod)
                     {
                         data.IsFinishedPickupMethod = false;
@@ -259,15 +257,13 @@ namespace TorvaNia.Shared.Controllers
                     }
                     break;
                 case PaymentPages.AddAPayment:
-                    // Adding a card from the wallet goes back to the wallet; adding one because
-                    // there was no default card goes back to the fulfillment method.
                     if (!data.IsChangingPaymentMethod)
                     {
                         data.IsFinishedPickupMethod = false;
                     }
                     break;
                 case PaymentPages.PayForPrescriptions:
-                    // The first page and unknown pages leave the checkout and return early, so
+                    // The prescriptions and unknown pages leave the checkout and return early, so
                     // they skip the forward walk at the end.
                     if (data.PreviousPage == PaymentPages.PatientPrescriptions)
                     {

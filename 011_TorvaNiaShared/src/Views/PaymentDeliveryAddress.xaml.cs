@@ -107,7 +107,6 @@ public partial class PaymentDeliveryAddress : BasePage
                 // The server's returned address replaces the local one, and only after it succeeds
                 // does the next payment page open.
                 data.ShippingAddress = await PaymentsController.UpdateShippingAddressAsync(data.ShippingAddress);
-                data.PreviousPage = PaymentPages.UpdateDeliveryAddress;
 
                 NavController.SwitchPage(await PaymentsController.GoNextPage(data), true);
             });
