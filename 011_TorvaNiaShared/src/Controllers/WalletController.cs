@@ -124,10 +124,10 @@ namespace TorvaNia.Shared.Controllers
             // descending), then by nickname A to Z.
             data.PaymentMethodResponses = Wallet.data.LANREROCards.OrderByDescending(x => x.isDefault).ThenByDescending(x => !x.IsExpired).ThenBy(x => x.custNickName).ToList();
 
-            // The wallet's metadata settings (keys lower-cased); a missing flag leaves
-            // HasUnavilablePaymentMethods at its model default.
+            // The cast throws if Settings is null or not a string/object dictionary; a missing
+            // flag leaves HasUnavilablePaymentMethods at its model default.
             var settings = (Dictionary<string, object>)Wallet.data.Settings;
-            if (settings != null && settings.ContainsKey("blnpmttypemessage"))
+            if (settings.ContainsKey("blnpmttypemessage"))
             {
                 data.HasUnavilablePaymentMethods = SafeConvert.ToBool(settings["blnpmttypemessage"]);
             }
@@ -141,7 +141,7 @@ namespace TorvaNia.Shared.Controllers
 
         /// <summary>
         /// On an API error the user is cleared before throwing, so the caller lands in a signed-out
-        /// state. The fetched token is kept in secure storage, where the wallet and checkout read it.
+        /// state. The fetched token is returned but not written to secure storage here.
         /// </summary>
         public async static Task<string> GetBraintreeClientTokenAsync()
         {
@@ -154,7 +154,6 @@ namespace TorvaNia.Shared.Controllers
                 throw new UserException(AppResources.Get("CreateAccount_AlertTitle"), Response.errorMessage);
             }
 
-            await SecureStorageService.SetAsync(BraintreeTokenIdentifier, Response.data);
             return Response.data;
         }
 
