@@ -1,7 +1,7 @@
 // Stand-in part of the phone: a person's input, typed as lines, delivered the way the platform
 // delivers touches and keys: `tap` clicks a button, fires a tap gesture, selects a list row or checks a
 // box; `type` focuses an entry, enters the text, leaves it; `pick` chooses in a picker, date, switch or
-// radio group; `back` is the system back button; `link` opens an app link; `push` hands a push
+// radio group (`#n` after the name takes its n-th match on the page); `back` is the system back button; `link` opens an app link; `push` hands a push
 // notification (its data as JSON) to the app's push SDK as the device receives one; `show` and `quit`.
 using System;
 using System.Collections.Generic;
@@ -70,7 +70,7 @@ namespace MauiHost
     {
         static readonly MethodInfo s_sendTapped = typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 
-        public const string Help = "tap <text|AutomationId|name> · type <entry> <text> · pick <control> <value> · back · link <uri> · push <json> · show · quit";
+        public const string Help = "tap <text|AutomationId|name> [#n] · type <entry> [#n] <text> · pick <control> [#n] <value> · back · link <uri> · push <json> · show · quit";
 
         /// <summary>Runs on the UI thread. Answers a note for the person (null when the input just happened).</summary>
         public static string Execute(Phone phone, InputLine input)
@@ -144,12 +144,20 @@ namespace MauiHost
             }
             var tree = new Tree(page);
             string blocked = null;
+            var hash = target.LastIndexOf(" #", StringComparison.Ordinal);
+            if (hash < 0 || !IsNth(target.Substring(hash + 1), out var nth))
+                nth = 1;
+            else
+                target = target.Substring(0, hash);
             foreach (var exact in new[] { true, false })
             {
+                var skip = nth - 1;
                 foreach (var node in tree.Nodes)
                 {
                     var span = MatchingSpan(node.Element, target, exact);
                     if (span == null && !TapKeys(tree, node.Element).Any(key => Matches(key, target, exact)))
+                        continue;
+                    if (skip-- > 0)
                         continue;
                     if (span != null && Tapper(span) is TapGestureRecognizer spanTap)
                         return Fire(spanTap, (View)node.Element);
@@ -426,8 +434,8 @@ namespace MauiHost
 
         // ---- naming
 
-        /// <summary>Splits "name words… value words…": the shortest leading words that name a control
-        /// exactly, else the first word naming one in part.</summary>
+        /// <summary>Splits "name words… [#n] value words…": the shortest leading words that name a control
+        /// exactly, else the first word naming one in part; "#n" takes the n-th control so named.</summary>
         static bool Choose(Tree tree, List<Node> candidates, List<string> words, Func<Tree, Node, IEnumerable<string>> keys, out Node chosen, out string value)
         {
             chosen = null;
@@ -435,20 +443,34 @@ namespace MauiHost
             for (var count = 1; count <= words.Count; count++)
             {
                 var name = string.Join(" ", words.Take(count));
-                chosen = candidates.FirstOrDefault(n => keys(tree, n).Any(k => Same(k, name)));
-                if (chosen != null)
+                var named = candidates.Where(n => keys(tree, n).Any(k => Same(k, name))).ToList();
+                if (named.Count > 0)
                 {
+                    chosen = Nth(named, words, ref count);
                     value = string.Join(" ", words.Skip(count));
-                    return true;
+                    return chosen != null;
                 }
             }
             if (words.Count > 0)
             {
-                chosen = candidates.FirstOrDefault(n => keys(tree, n).Any(k => Matches(k, words[0], false)));
-                value = string.Join(" ", words.Skip(1));
+                var used = 1;
+                chosen = Nth(candidates.Where(n => keys(tree, n).Any(k => Matches(k, words[0], false))).ToList(), words, ref used);
+                value = string.Join(" ", words.Skip(used));
             }
             return chosen != null;
         }
+
+        /// <summary>The n-th of the named when the word after the name is "#n", else the first.</summary>
+        static Node Nth(List<Node> named, List<string> words, ref int used)
+        {
+            if (used >= words.Count || !IsNth(words[used], out var nth))
+                return named.FirstOrDefault();
+            used++;
+            return named.ElementAtOrDefault(nth - 1);
+        }
+
+        static bool IsNth(string word, out int nth) =>
+            int.TryParse(word.StartsWith('#') ? word.Substring(1) : "", NumberStyles.None, CultureInfo.InvariantCulture, out nth) && nth > 0;
 
         static bool Same(string key, string target) =>
             key != null && string.Equals(key.Trim(), target.Trim(), StringComparison.OrdinalIgnoreCase);

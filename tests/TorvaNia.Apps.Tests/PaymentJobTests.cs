@@ -1,6 +1,7 @@
-using System.Linq;
+using System;
+using System.IO;
+using System.Text.RegularExpressions;
 using MauiHost;
-using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using TorvaNia.Shared.UIControls;
 using TorvaNia.Shared.Views;
@@ -35,19 +36,6 @@ namespace TorvaNia.Apps.Tests
             SignInThrough(phone, "Pay for Prescriptions");
             Run(phone, "tap CheckLabel", "tap Continue");
             return Run(phone, "tap " + method, "tap Next");
-        }
-
-        /// <summary>The review page's Edit buttons are alike; a person taps the one beside the section.</summary>
-        private string TapEdit(Phone phone, int index)
-        {
-            phone.UiThread.Invoke(() =>
-            {
-                var edit = ((Layout)((BasePage)phone.CurrentPage).MainContent).GetVisualTreeDescendants()
-                    .OfType<Button>().Where(b => b.Text == "Edit").ElementAt(index);
-                edit.SendClicked();
-            });
-            phone.WaitIdle();
-            return Run(phone, "show");
         }
 
         [Fact]
@@ -94,6 +82,52 @@ namespace TorvaNia.Apps.Tests
         }
 
         [Fact]
+        public void PayForPrescriptions_TwoChosenArePaidInOneOrder()
+        {
+            var serverConsole = new StringWriter();
+            var originalConsole = Console.Out;
+            Console.SetOut(TextWriter.Synchronized(serverConsole));
+            using var phone = Start();
+            try
+            {
+                // ben.o links Ben Okafor, who has two prescriptions ready, with the PIN the server calls him with.
+                SignInThrough(phone, "Rx Account & History", "ben.o", "Harbor77!");
+                Run(phone, "type FirstName Ben", "type LastName Okafor", "type DateOfBirth 11/02/1979", "type RxNumber 2000201", "tap Select a Store",
+                    "type StoreSearchZip 62701", "tap StoreSearchButton", "tap Sixth Street, 600 S 6th St, Springfield", "tap Choose This Store", "tap Next", "tap Call Me");
+                var pin = Regex.Match(serverConsole.ToString(), @"PIN for Ben is (\d{4})").Groups[1].Value;
+                Run(phone, $"type Pin1 {pin[0]}", $"type Pin2 {pin[1]}", $"type Pin3 {pin[2]}", $"type Pin4 {pin[3]}", "tap Verify Patient");
+            }
+            finally
+            {
+                Console.SetOut(originalConsole);
+            }
+
+            Run(phone, "tap Continue to Rx Account & History", "tap Pay Now", "tap CheckLabel", "tap CheckLabel #2", "tap Continue", "tap Next");
+            Run(phone, "type CardNumberEntry 6011111111111117", "type ExpirationEntry 1230", "type CvvEntry 123", "type ZipCodeEntry 62701", "tap Save", "tap OK");
+            var screen = Run(phone, "tap Submit Payment");
+
+            Assert.IsType<PaymentConfirmOrder>(phone.CurrentPage);
+            Assert.Contains("Prescriptions (2)", screen);
+            Assert.Contains("Levothyroxine 50 mcg tablet", screen);
+            Assert.Contains("Sertraline 50 mg tablet", screen);
+            Assert.Contains("Total: $23.00", screen);
+        }
+
+        [Fact]
+        public void ReviewOrder_TheEditedDeliveryAddressIsWhereTheOrderShips()
+        {
+            using var phone = Start();
+            CheckoutToReview(phone, "USPSShipping");
+
+            Run(phone, "tap Edit #2", "type StreetAddressEntry 48 Oak Ave", "tap Update");
+            var screen = Run(phone, "tap Submit Payment");
+
+            Assert.IsType<PaymentConfirmOrder>(phone.CurrentPage);
+            Assert.Contains("48 Oak Ave", screen);
+            Assert.DoesNotContain("12 Elm St", screen);
+        }
+
+        [Fact]
         public void PayForPrescriptions_NoReadyPrescriptions_ShowsTheEmptyState()
         {
             using var phone = Start();
@@ -122,7 +156,7 @@ namespace TorvaNia.Apps.Tests
         {
             using var phone = Start();
             CheckoutToReview(phone, "USPSShipping");
-            TapEdit(phone, 1);
+            Run(phone, "tap Edit #2");
             Assert.IsType<PaymentDeliveryAddress>(phone.CurrentPage);
 
             var screen = Run(phone, "type CityEntry  ", "tap Update");
