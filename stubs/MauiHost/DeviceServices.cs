@@ -31,7 +31,7 @@ namespace MauiHost
             Set(typeof(Launcher), "SetDefault", new PhoneLauncher(phone));
             Set(typeof(Browser), "SetDefault", new PhoneBrowser(phone));
             Set(typeof(PhoneDialer), "SetDefault", new PhonePhoneDialer(phone));
-            Set(typeof(MediaPicker), "SetDefault", new PhoneMediaPicker());
+            Set(typeof(MediaPicker), "SetDefault", new PhoneMediaPicker(phone, Path.Combine(dataDirectory, "cache")));
             Set(typeof(DeviceInfo), "SetCurrent", new PhoneDeviceInfo());
             Set(typeof(DeviceDisplay), "SetCurrent", new PhoneDeviceDisplay());
             Set(typeof(AppInfo), "SetCurrent", new PhoneAppInfo(brand, version, phone));
@@ -176,22 +176,43 @@ namespace MauiHost
         }
     }
 
-    /// <summary>This phone has no camera and no photos: capture is unsupported, a pick is cancelled.</summary>
+    /// <summary>This phone's camera takes photos, no videos: a photo is the file the last `photo <path>`
+    /// input named, else a small blank image it writes. It has no photos: a pick is cancelled.</summary>
     sealed class PhoneMediaPicker : IMediaPicker
     {
-        public bool IsCaptureSupported => false;
+        readonly Phone _phone;
+        readonly string _cacheDirectory;
+
+        public PhoneMediaPicker(Phone phone, string cacheDirectory)
+        {
+            _phone = phone;
+            _cacheDirectory = cacheDirectory;
+        }
+
+        public bool IsCaptureSupported => true;
 
         public Task<FileResult> PickPhotoAsync(MediaPickerOptions options = null) => Task.FromResult<FileResult>(null);
 
         public Task<List<FileResult>> PickPhotosAsync(MediaPickerOptions options = null) => Task.FromResult(new List<FileResult>());
 
-        public Task<FileResult> CapturePhotoAsync(MediaPickerOptions options = null) => throw new FeatureNotSupportedException("This phone has no camera.");
+        public Task<FileResult> CapturePhotoAsync(MediaPickerOptions options = null)
+        {
+            var path = _phone.Photo;
+            if (path == null)
+            {
+                // A white 1x1 PNG.
+                path = Path.Combine(_cacheDirectory, "photo-" + Guid.NewGuid().ToString("N") + ".png");
+                File.WriteAllBytes(path, Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR4nGP4//8/AAX+Av4N70a4AAAAAElFTkSuQmCC"));
+            }
+            _phone.Log("camera took " + path);
+            return Task.FromResult(new FileResult(path));
+        }
 
         public Task<FileResult> PickVideoAsync(MediaPickerOptions options = null) => Task.FromResult<FileResult>(null);
 
         public Task<List<FileResult>> PickVideosAsync(MediaPickerOptions options = null) => Task.FromResult(new List<FileResult>());
 
-        public Task<FileResult> CaptureVideoAsync(MediaPickerOptions options = null) => throw new FeatureNotSupportedException("This phone has no camera.");
+        public Task<FileResult> CaptureVideoAsync(MediaPickerOptions options = null) => throw new FeatureNotSupportedException("This phone's camera takes no videos.");
     }
 
     sealed class PhoneDeviceInfo : IDeviceInfo

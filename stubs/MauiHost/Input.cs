@@ -2,10 +2,12 @@
 // delivers touches and keys: `tap` clicks a button, fires a tap gesture, selects a list row or checks a
 // box; `type` focuses an entry, enters the text, leaves it; `pick` chooses in a picker, date, switch or
 // radio group (`#n` after the name takes its n-th match on the page); `back` is the system back button; `link` opens an app link; `push` hands a push
-// notification (its data as JSON) to the app's push SDK as the device receives one; `show` and `quit`.
+// notification (its data as JSON) to the app's push SDK as the device receives one; `photo` names the
+// image file the phone's camera answers with; `show` and `quit`.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using Microsoft.Maui;
@@ -70,7 +72,7 @@ namespace MauiHost
     {
         static readonly MethodInfo s_sendTapped = typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 
-        public const string Help = "tap <text|AutomationId|name> [#n] · type <entry> [#n] <text> · pick <control> [#n] <value> · back · link <uri> · push <json> · show · quit";
+        public const string Help = "tap <text|AutomationId|name> [#n] · type <entry> [#n] <text> · pick <control> [#n] <value> · back · link <uri> · push <json> · photo <path> · show · quit";
 
         /// <summary>Runs on the UI thread. Answers a note for the person (null when the input just happened).</summary>
         public static string Execute(Phone phone, InputLine input)
@@ -102,6 +104,11 @@ namespace MauiHost
                     return null;
                 case "push":
                     return Push(input.Rest);
+                case "photo":
+                    if (!File.Exists(input.Rest))
+                        return "? no image file " + input.Rest;
+                    phone.Photo = Path.GetFullPath(input.Rest);
+                    return null;
                 default:
                     return "? unknown input '" + input.Verb + "': " + Help;
             }

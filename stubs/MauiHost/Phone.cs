@@ -47,6 +47,9 @@ namespace MauiHost
         public Window Window => _window;
         public UiThread UiThread => _ui;
 
+        /// <summary>The file the camera's photos are (`photo <path>`); null: a blank image.</summary>
+        internal string Photo;
+
         /// <summary>True once `quit` ran or the app left its last page by `back`.</summary>
         public bool IsClosed { get; private set; }
 

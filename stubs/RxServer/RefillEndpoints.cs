@@ -181,7 +181,8 @@ namespace RxServer
 
             Rx.Post<TransferInfo, string>(app, state, "Refill/PrevalidateTransfer", (info, call) =>
             {
-                var (store, problem) = CheckTransfer(state, call, info?.iDstStoreID ?? 0, info?.nvcFirstname, info?.nvcLastname, info?.dtDateOfBirth ?? default, info?.vcPatientPhone, info?.vcStorePhone, info?.vcRxNumber, info?.bTransferAll ?? false, call.NowUtc);
+                // The Rx number may come as the label photo of SubmitTransferWithImage: the submit checks it.
+                var (store, problem) = CheckTransfer(state, call, info?.iDstStoreID ?? 0, info?.nvcFirstname, info?.nvcLastname, info?.dtDateOfBirth ?? default, info?.vcPatientPhone, info?.vcStorePhone, info?.vcRxNumber, true, call.NowUtc);
                 if (problem != null)
                     return Rx.Fail<string>(RxCodes.Refused, problem);
                 return Rx.Ok($"Your transfer to {store.Info.nvcStoreName} can be requested.");
@@ -211,6 +212,7 @@ namespace RxServer
                 var record = JObject.FromObject(info);
                 record["imageBytes"] = hasImage ? Convert.FromBase64String(info.vcTransferImageString).Length : 0;
                 record.Remove("vcTransferImageString");
+                Console.WriteLine($"[RxServer] Transfer with a label photo of {record["imageBytes"]} bytes for {info.nvcFirstname} {info.nvcLastname} to {store.Info.nvcStoreName}");
                 return Rx.Ok(RecordTransfer(state, call, record, store));
             });
 

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using MauiHost;
 using TorvaNia.Shared.Views;
 using Xunit;
@@ -174,6 +176,36 @@ namespace TorvaNia.Apps.Tests
             screen = Run(phone, "tap Submit");
             Assert.IsType<TransferSubmitted>(phone.CurrentPage);
             Assert.Contains("Transfer Submitted", screen);
+        }
+
+        [Fact]
+        public void TransferWithALabelPhotoSendsThePhotoTheCameraTook()
+        {
+            var label = Path.GetTempFileName();
+            File.WriteAllBytes(label, new byte[1234]);
+            var serverConsole = new StringWriter();
+            var originalConsole = Console.Out;
+            Console.SetOut(TextWriter.Synchronized(serverConsole));
+            try
+            {
+                using var phone = Start("PelraVio");
+                Run(phone, StartTransferAtCapitolAvenue);
+                Run(phone, "type firstName Ben", "type lastName Okafor", "type dateOfBirth 11/02/1979", "type phone 2175550187", "tap Continue");
+                Run(phone, "type phone 2175559999", "photo " + label, "tap Prescription Label Photo", "tap Tap to retake the photo.");
+                Assert.IsType<TransferReviewPhoto>(phone.CurrentPage);
+
+                Run(phone, "tap Continue", "tap Continue");
+                var screen = Run(phone, "tap Submit");
+
+                Assert.IsType<TransferSubmitted>(phone.CurrentPage);
+                Assert.Contains("Transfer Submitted", screen);
+                Assert.Contains("label photo of 1234 bytes for Ben Okafor to Capitol Avenue", serverConsole.ToString());
+            }
+            finally
+            {
+                Console.SetOut(originalConsole);
+                File.Delete(label);
+            }
         }
 
         [Fact]

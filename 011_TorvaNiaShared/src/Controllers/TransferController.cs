@@ -106,7 +106,7 @@ namespace TorvaNia.Shared.Controllers
                 return null;
             }
 
-            using var stream = await photo.OpenReadAsync();
+            using var stream = File.OpenRead(photo.FullPath);
             using var memory = new MemoryStream();
             await stream.CopyToAsync(memory);
             return memory.ToArray();
