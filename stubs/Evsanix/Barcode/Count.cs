@@ -610,9 +610,7 @@ namespace Evsanix.DataCapture.Barcode.Internal
         const string SessionClass = "com/evsanix/datacapture/barcode/count/capture/list/BarcodeCountCaptureListSession";
 
         [ModuleInitializer]
-        internal static void Register() => Container.RegisterJavaSide(RegisterBodies);
-
-        static void RegisterBodies()
+        internal static void Register()
         {
             JavaVm.Register(ListClass, $"create.(Lcom/evsanix/datacapture/barcode/count/capture/list/BarcodeCountCaptureListListener;Ljava/util/List;)L{ListClass};", call =>
             {

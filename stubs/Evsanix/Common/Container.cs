@@ -13,40 +13,7 @@ namespace Evsanix.DataCapture.Common.Internals
     internal static class Container
     {
         static readonly object gate = new object();
-        static readonly object javaSideGate = new object();
         static readonly List<(Type Type, string Name, Func<IDictionary<string, object>, object> Factory)> registrations = new();
-        static readonly List<Action> javaSides = new();
-
-        /// <summary>
-        /// Set-up of an assembly's Java side (bodies registered on the Java VM), handed over by its module
-        /// initializer: a module initializer must not wait for the Java VM's lock (the VM holds that lock
-        /// while it loads the assembly's type registrations, which waits for the module initializer), so
-        /// the set-up runs before the first Resolve instead, once.
-        /// </summary>
-        public static void RegisterJavaSide(Action register)
-        {
-            lock (gate)
-            {
-                javaSides.Add(register);
-            }
-        }
-
-        static void RunJavaSides()
-        {
-            lock (javaSideGate)
-            {
-                Action[] pending;
-                lock (gate)
-                {
-                    pending = javaSides.ToArray();
-                    javaSides.Clear();
-                }
-                foreach (var register in pending)
-                {
-                    register();
-                }
-            }
-        }
 
         public static void Register<T>(Func<IDictionary<string, object>, T> factory) => Add(typeof(T), null, p => factory(p));
         public static void Register<T>(Func<T> factory) => Add(typeof(T), null, _ => factory());
@@ -59,7 +26,6 @@ namespace Evsanix.DataCapture.Common.Internals
 
         public static T Resolve<T>(string name, IDictionary<string, object> parameters)
         {
-            RunJavaSides();
             Func<IDictionary<string, object>, object> factory;
             lock (gate)
             {

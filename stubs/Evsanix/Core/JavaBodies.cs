@@ -1,5 +1,5 @@
 // Stand-in for the Java side of the Evsanix core SDK (what the SDK's Java classes do), registered on
-// the Android stand-in's fake Java VM before the first Container.Resolve. The licence check ALWAYS
+// the Android stand-in's fake Java VM when SellaTra loads. The licence check ALWAYS
 // refuses: creating a context, by forLicenseKey and by the builder's build(), throws a Java
 // exception; no key is accepted on any path. Also: the builder's fluent setters and the settings' property store.
 using System;
@@ -19,7 +19,7 @@ namespace Evsanix.DataCapture.Core.Internal
         [ModuleInitializer]
         internal static void Register()
         {
-            Container.RegisterJavaSide(RegisterBodies);
+            RegisterBodies();
 
             // The platform settings factory is registered by this type's static constructor, which
             // nothing else touches (the SDK runs it when the assembly loads).
