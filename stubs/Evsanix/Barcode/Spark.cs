@@ -506,3 +506,15 @@ namespace Evsanix.DataCapture.Barcode.Spark.UI.Internals
         CameraPosition DefaultCameraPosition { get; set; }
     }
 }
+
+namespace Evsanix.DataCapture.Barcode.Internal
+{
+    /// <summary>Java side of the SparkScan view's static defaults the view reads: each answers a default of its type.</summary>
+    internal static class SparkScanViewDefaultsJava
+    {
+        [ModuleInitializer]
+        internal static void Register() =>
+            JavaVm.Register("com/evsanix/datacapture/barcode/spark/capture/SparkScanViewDefaults", "getDefaultBrush.()Lcom/evsanix/datacapture/core/ui/style/Brush;",
+                call => JavaVm.New("com/evsanix/datacapture/core/ui/style/Brush"));
+    }
+}
