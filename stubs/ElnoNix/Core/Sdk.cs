@@ -111,11 +111,6 @@ namespace Com.Elnonix.Contacts
 
 		protected Contact (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public unsafe string NamedUserId {
-			[Register ("getNamedUserId", "()Ljava/lang/String;", "")]
-			get { return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getNamedUserId.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
-		}
-
 		[Register ("identify", "(Ljava/lang/String;)V", "")]
 		public unsafe void Identify (string externalId)
 		{

@@ -2,18 +2,13 @@
 namespace Plugin.Fingerprint.Abstractions
 {
     /// <summary>
-    /// What the authentication prompt shows: its title and why the app asks.
+    /// What the authentication prompt shows: its title and why the app asks. A device without a
+    /// sensor shows no prompt.
     /// </summary>
     public class AuthenticationRequestConfiguration
     {
         public AuthenticationRequestConfiguration(string title, string reason)
         {
-            Title = title;
-            Reason = reason;
         }
-
-        public string Title { get; }
-
-        public string Reason { get; }
     }
 }
