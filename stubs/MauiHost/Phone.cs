@@ -33,6 +33,7 @@ namespace MauiHost
         readonly string _dataDirectory;
         MauiApp _mauiApp;
         Window _window;
+        IMauiContext _windowContext;
 
         /// <summary>How long the app may stay busy after an input before the screen is printed anyway.</summary>
         static readonly TimeSpan IdleTimeout = TimeSpan.FromSeconds(30);
@@ -46,6 +47,7 @@ namespace MauiHost
         public Application App => Application as Application;
         public Window Window => _window;
         public UiThread UiThread => _ui;
+        internal IMauiContext WindowContext => _windowContext;
 
         /// <summary>The file the camera's photos are (`photo <path>`); null: a blank image.</summary>
         internal string Photo;
@@ -141,7 +143,7 @@ namespace MauiHost
                 PlatformHandlers.Attach(Application, rootContext);
 
                 var scope = Services.CreateScope();
-                var windowContext = new MauiContext(PlatformHandlers.WithPhoneServices(scope.ServiceProvider));
+                var windowContext = _windowContext = new MauiContext(PlatformHandlers.WithPhoneServices(scope.ServiceProvider));
                 foreach (var service in scope.ServiceProvider.GetServices<IMauiInitializeScopedService>())
                     service.Initialize(scope.ServiceProvider);
 

@@ -1,11 +1,14 @@
 // Stand-in part of the phone: the platform's application and window handlers. They give the app
 // and its window the MauiContext a platform gives them (elements find services through it, such as
-// the animation manager), and map nothing, since this phone draws no native views. The phone runs
+// the animation manager), and map nothing, since this phone draws no native views. MAUI's own views
+// get no handler; a view the app registered a handler of its own for (one that hands the platform a
+// native view) gets it as the platform would make it, and the screen shows that native view. The phone runs
 // with system animations off (as Android's "animator duration scale: off"): MAUI then finishes each
 // animation at once, at its end value.
 using System;
 using Microsoft.Maui;
 using Microsoft.Maui.Animations;
+using Microsoft.Maui.Controls;
 using Microsoft.Maui.Handlers;
 
 namespace MauiHost
@@ -22,6 +25,17 @@ namespace MauiHost
             var handler = new PhoneHandler<TElement>();
             handler.SetMauiContext(context);
             handler.SetVirtualView(element);
+        }
+
+        /// <summary>Gives the view the handler the app registered for it, unless that is one of MAUI's own.</summary>
+        public static void Place(View view, IMauiContext context)
+        {
+            var type = view.Handler == null ? context.Handlers.GetHandlerType(view.GetType()) : null;
+            if (type == null || Tree.IsMauiType(type))
+                return;
+            var handler = (IViewHandler)Activator.CreateInstance(type);
+            handler.SetMauiContext(context);
+            view.Handler = handler;
         }
 
         sealed class PhoneHandler<TElement> : ElementHandler<TElement, object> where TElement : class, IElement

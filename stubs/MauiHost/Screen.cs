@@ -1,5 +1,6 @@
 // Stand-in part of the phone: reads the screen back as text. First line: the page's class and title;
-// then one line per visible label, input, button and list row, in tree order. The app's own alert and
+// then one line per visible label, input, button and list row, in tree order, and a native view the
+// app placed by the lines its Java side lists (its toString), one per line. The app's own alert and
 // dialog overlays are views of the page, so they show like any other view while visible.
 using System;
 using System.Collections;
@@ -61,6 +62,8 @@ namespace MauiHost
                 if (node.Depth > skipDepth)
                     continue;
                 skipDepth = int.MaxValue;
+                if (node.Element is View view)
+                    PlatformHandlers.Place(view, phone.WindowContext);
                 if (node.List != null)
                 {
                     // A list row is one line: the texts of its views.
@@ -109,6 +112,8 @@ namespace MauiHost
                     return "(busy)";
                 case WebView web:
                     return "<web: " + (web.Source is UrlWebViewSource url ? url.Url : "html") + ">";
+                case View placed when placed.Handler?.PlatformView is object native:
+                    return string.Join(Environment.NewLine, native.ToString().Split('\n').Select(line => "- " + line));
                 case TextCell cell:
                     return Clean(string.Join(" ", new[] { cell.Text, cell.Detail }.Where(t => !string.IsNullOrEmpty(t))));
                 default:

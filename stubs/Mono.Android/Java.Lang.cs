@@ -61,7 +61,9 @@ namespace Java.Lang
 			handle = IntPtr.Zero;
 		}
 
-		public override string ToString () => handle == IntPtr.Zero ? GetType ().FullName : JavaVm.Get (handle).ToString ();
+		// Java's toString() where the Java side has one.
+		public override string ToString () => handle == IntPtr.Zero ? GetType ().FullName
+			: JavaVm.CallMethod (JavaVm.Get (handle), "toString", "()Ljava/lang/String;") as string ?? JavaVm.Get (handle).ToString ();
 	}
 
 	/// <summary>Managed peer of a java.lang.Throwable: a .NET exception that Java can hold.</summary>

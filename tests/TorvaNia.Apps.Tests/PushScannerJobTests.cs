@@ -61,15 +61,16 @@ namespace TorvaNia.Apps.Tests
         }
 
         [Fact]
-        public void TheMenusMessageCenterOpensTheInbox()
+        public void TheMenusMessageCenterListsThePushesReceivedNewestFirst()
         {
             using var phone = Start("PelraVio");
+            Run(phone, "push {\"title\":\"Flu shots\",\"alert\":\"Walk in any day.\"}", "push {\"title\":\"Store hours\",\"alert\":\"Open early this week.\"}");
             Run(phone, "tap MenuIconArea");
             var screen = Run(phone, "tap Message Center");
 
-            var page = Assert.IsType<MessageCenterPage>(phone.CurrentPage);
-            Assert.NotNull(page.Fragment);
-            Assert.Contains("Message Center", screen);
+            Assert.IsType<MessageCenterPage>(phone.CurrentPage);
+            int newest = screen.IndexOf("- Store hours · Open early this week. · "), older = screen.IndexOf("- Flu shots · Walk in any day. · ");
+            Assert.True(newest >= 0 && newest < older, screen);
         }
 
         [Fact]

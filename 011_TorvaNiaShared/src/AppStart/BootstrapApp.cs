@@ -10,6 +10,7 @@ using TorvaNia.Shared.Controllers;
 using TorvaNia.Shared.i18n;
 using TorvaNia.Shared.Services;
 using TorvaNia.Shared.Services.Interfaces;
+using TorvaNia.Shared.Views;
 
 namespace TorvaNia.Shared.AppStart
 {
@@ -61,6 +62,7 @@ namespace TorvaNia.Shared.AppStart
             pushHandler.InitNotifications(appConfig.EnableElnoNix ? NotificationServices.ElnoNix : NotificationServices.None);
             services.AddSingleton<IPushHandler>(pushHandler);
             services.AddSingleton<IMessageCenter, MessageCenterService>();
+            builder.ConfigureMauiHandlers(handlers => handlers.AddHandler<MessageCenterPage.FragmentView, MessageCenterPage.FragmentViewHandler>());
 
             foreach (var controller in AppTypes().Where(t => typeof(IAppProcessController).IsAssignableFrom(t) && t.IsClass && !t.IsAbstract))
             {

@@ -1,12 +1,14 @@
 // Stand-in for the ElnoNix Android SDK's receipt of a push: the Java side of
 // PushProviderBridge.processPush (how the device's push provider hands the SDK one message, here its
 // data as a JSON object) and the members of the PushMessage and NotificationInfo peers the app reads.
-// The SDK builds the PushMessage (title, alert and every data entry as its extras) and, while user
+// The SDK builds the PushMessage (title, alert and every data entry as its extras), keeps it in the
+// message center's inbox (newest first, with an id and the time it came) and, while user
 // notifications are enabled, posts the notification (a NotificationInfo holding the message) and
 // tells the notification listener. Compiled into
 // Telvatra.Net.Android.Core.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Runtime.CompilerServices;
 using System.Text.Json;
 using Android.Runtime;
@@ -83,6 +85,10 @@ namespace ElnoNix.Push
 			message ["title"] = extras.TryGetValue ("title", out var title) ? title : null;
 			message ["alert"] = extras.TryGetValue ("alert", out var alert) ? alert : extras.TryGetValue ("message", out var text) ? text : null;
 			message ["extras"] = JavaVm.New ("java/util/HashMap", extras);
+			var inbox = (List<object>) (sdk ["inbox"] ??= new List<object> ());
+			message ["messageId"] = (inbox.Count + 1).ToString (CultureInfo.InvariantCulture);
+			message ["sentDate"] = DateTime.Now.ToString ("g", CultureInfo.CurrentCulture);
+			inbox.Insert (0, message);
 
 			if (push ["userNotificationsEnabled"] is not true || message ["alert"] == null)
 				return false;
