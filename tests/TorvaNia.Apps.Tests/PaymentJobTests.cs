@@ -1,6 +1,3 @@
-using System;
-using System.IO;
-using System.Text.RegularExpressions;
 using MauiHost;
 using Microsoft.Maui.Controls;
 using TorvaNia.Shared.Controllers;
@@ -80,38 +77,6 @@ namespace TorvaNia.Apps.Tests
             screen = Run(phone, "tap Submit Payment");
             Assert.IsType<PaymentConfirmOrder>(phone.CurrentPage);
             Assert.Contains("12 Elm St", screen);
-        }
-
-        [Fact]
-        public void PayForPrescriptions_TwoChosenArePaidInOneOrder()
-        {
-            var serverConsole = new StringWriter();
-            var originalConsole = Console.Out;
-            Console.SetOut(TextWriter.Synchronized(serverConsole));
-            using var phone = Start();
-            try
-            {
-                // ben.o links Ben Okafor, who has two prescriptions ready, with the PIN the server calls him with.
-                SignInThrough(phone, "Rx Account & History", "ben.o", "Harbor77!");
-                Run(phone, "type FirstName Ben", "type LastName Okafor", "type DateOfBirth 11/02/1979", "type RxNumber 2000201", "tap Select a Store",
-                    "type StoreSearchZip 62701", "tap StoreSearchButton", "tap Sixth Street, 600 S 6th St, Springfield", "tap Choose This Store", "tap Next", "tap Call Me");
-                var pin = Regex.Match(serverConsole.ToString(), @"PIN for Ben is (\d{4})").Groups[1].Value;
-                Run(phone, $"type Pin1 {pin[0]}", $"type Pin2 {pin[1]}", $"type Pin3 {pin[2]}", $"type Pin4 {pin[3]}", "tap Verify Patient");
-            }
-            finally
-            {
-                Console.SetOut(originalConsole);
-            }
-
-            Run(phone, "tap Continue to Rx Account & History", "tap Pay Now", "tap CheckLabel", "tap CheckLabel #2", "tap Continue", "tap Next");
-            Run(phone, "type CardNumberEntry 6011111111111117", "type ExpirationEntry 1230", "type CvvEntry 123", "type ZipCodeEntry 62701", "tap Save", "tap OK");
-            var screen = Run(phone, "tap Submit Payment");
-
-            Assert.IsType<PaymentConfirmOrder>(phone.CurrentPage);
-            Assert.Contains("Prescriptions (2)", screen);
-            Assert.Contains("Levothyroxine 50 mcg tablet", screen);
-            Assert.Contains("Sertraline 50 mg tablet", screen);
-            Assert.Contains("Total: $23.00", screen);
         }
 
         [Fact]

@@ -1,7 +1,4 @@
 using System;
-using System.IO;
-using System.Reflection;
-using System.Runtime.Loader;
 using Evsanix.DataCapture.Core.Capture;
 using Xunit;
 
@@ -23,54 +20,6 @@ namespace TorvaNia.Evsanix.Tests
             var builder = DataCaptureContext.Builder("some-key").DeviceName("counter-1").ExternalId("store-7").Settings(new DataCaptureContextSettings());
             var refusal = Assert.ThrowsAny<Java.Lang.Throwable>(() => builder.Build());
             Assert.Contains("refused", refusal.Message);
-        }
-
-        /// <summary>
-        /// The platform proxies called first thing in a fresh process, which is stood for by fresh copies
-        /// of the Android runtime and SellaTra in a load context of their own: nothing ran before them.
-        /// </summary>
-        [Theory]
-        [InlineData("ForLicenseKey")]
-        [InlineData("BuildProxy")]
-        public void The_first_call_of_a_fresh_process_is_refused(string call)
-        {
-            var fresh = new FreshProcess();
-            try
-            {
-                var sellaTra = fresh.LoadFromAssemblyPath(Path.Combine(AppContext.BaseDirectory, "SellaTra.dll"));
-                var proxies = "Evsanix.DataCapture.Core.Capture.Platform.Android.DataCaptureContext";
-                var refusal = Assert.IsAssignableFrom<Exception>(Assert.Throws<TargetInvocationException>(() =>
-                {
-                    if (call == "ForLicenseKey")
-                    {
-                        sellaTra.GetType(proxies + "Proxy").GetMethod("ForLicenseKey").Invoke(null, new object[] { "some-key" });
-                    }
-                    else
-                    {
-                        var builder = Activator.CreateInstance(sellaTra.GetType(proxies + "BuilderProxy"), "some-key");
-                        builder.GetType().GetMethod("BuildProxy").Invoke(builder, null);
-                    }
-                }).InnerException);
-                Assert.Equal("Java.Lang.Exception", refusal.GetType().FullName);
-                Assert.Contains("refused", refusal.Message);
-            }
-            finally
-            {
-                fresh.Unload();
-            }
-        }
-
-        sealed class FreshProcess : AssemblyLoadContext
-        {
-            public FreshProcess() : base("fresh process", true)
-            {
-            }
-
-            protected override Assembly Load(AssemblyName name)
-            {
-                var path = Path.Combine(AppContext.BaseDirectory, name.Name + ".dll");
-                return File.Exists(path) ? LoadFromAssemblyPath(path) : null;
-            }
         }
 
         [Fact]

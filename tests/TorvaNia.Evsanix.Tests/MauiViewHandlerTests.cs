@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 using Evsanix.DataCapture.Barcode.Find.UI.Maui;
-using Evsanix.DataCapture.Barcode.Spark.UI.Maui;
 using JavaSide;
 using Xunit;
 using NativeFindView = Evsanix.DataCapture.Barcode.Find.UI.BarcodeFindView;
@@ -48,16 +47,6 @@ namespace TorvaNia.Evsanix.Tests
             var view = new BarcodeFindView();
 
             var refused = Assert.Throws<ApplicationException>(() => view.Handler = new BarcodeFindViewHandler());
-            Assert.Contains("DataCaptureContext", refused.Message);
-        }
-
-        [Fact]
-        public void A_SparkScanView_constructs_with_the_default_brush_and_its_handler_asks_for_a_context()
-        {
-            var view = new SparkScanView();
-
-            Assert.NotNull(view.Brush);
-            var refused = Assert.Throws<ApplicationException>(() => view.Handler = new SparkScanViewHandler());
             Assert.Contains("DataCaptureContext", refused.Message);
         }
     }

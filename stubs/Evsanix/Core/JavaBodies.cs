@@ -5,7 +5,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Evsanix.DataCapture.Common.Internals;
 using JavaSide;
 
 namespace Evsanix.DataCapture.Core.Internal
