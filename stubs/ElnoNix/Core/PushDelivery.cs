@@ -4,7 +4,8 @@
 // The SDK builds the PushMessage (title, alert and every data entry as its extras), keeps it in the
 // message center's inbox (newest first, with an id and the time it came) and, while user
 // notifications are enabled, posts the notification (a NotificationInfo holding the message) and
-// tells the notification listener. Compiled into
+// tells the notification listener; before the app set the SDK up (its first UTelvatra.shared()) no
+// channel exists to receive it, and it keeps and posts nothing. Compiled into
 // Telvatra.Net.Android.Core.
 using System;
 using System.Collections.Generic;
@@ -79,7 +80,8 @@ namespace ElnoNix.Push
 					extras [p.Name] = p.Value.ValueKind == JsonValueKind.String ? p.Value.GetString () : p.Value.GetRawText ();
 			}
 
-			var sdk = (JavaObject) JavaVm.CallStatic (Sdk, "shared", "()Lcom/elnonix/UTelvatra;");
+			if (JavaVm.FindClass (Sdk) ["shared"] is not JavaObject sdk)
+				return false;
 			var push = (JavaObject) sdk ["pushManager"];
 			var message = JavaVm.New ("com/elnonix/push/PushMessage");
 			message ["title"] = extras.TryGetValue ("title", out var title) ? title : null;

@@ -23,9 +23,9 @@ namespace ElnoNix.MessageCenter
 				return fragment;
 			});
 			JavaVm.Register (Fragment, "toString.()Ljava/lang/String;", call => {
-				var sdk = (JavaObject) JavaVm.CallStatic ("com/elnonix/UTelvatra", "shared", "()Lcom/elnonix/UTelvatra;");
+				var sdk = JavaVm.FindClass ("com/elnonix/UTelvatra") ["shared"] as JavaObject;
 				var id = call.This ["messageID"] as string;
-				var shown = (sdk ["inbox"] as List<object> ?? new List<object> ()).Cast<JavaObject> ().Where (m => id == null || (string) m ["messageId"] == id).ToList ();
+				var shown = (sdk?["inbox"] as List<object> ?? new List<object> ()).Cast<JavaObject> ().Where (m => id == null || (string) m ["messageId"] == id).ToList ();
 				if (shown.Count == 0)
 					return id == null ? "No messages" : "No message " + id;
 				return string.Join ("\n", shown.Select (m => m ["title"] + " · " + m ["alert"] + " · " + m ["sentDate"]));
