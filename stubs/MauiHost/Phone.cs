@@ -143,7 +143,7 @@ namespace MauiHost
                 PlatformHandlers.Attach(Application, rootContext);
 
                 var scope = Services.CreateScope();
-                var windowContext = _windowContext = new MauiContext(PlatformHandlers.WithPhoneServices(scope.ServiceProvider));
+                var windowContext = _windowContext = new MauiContext(PlatformHandlers.WithPhoneServices(scope.ServiceProvider, PlatformHandlers.NewActivity()));
                 foreach (var service in scope.ServiceProvider.GetServices<IMauiInitializeScopedService>())
                     service.Initialize(scope.ServiceProvider);
 

@@ -1,7 +1,8 @@
 // Stand-in part of the phone: reads the screen back as text. First line: the page's class and title;
-// then one line per visible label, input, button and list row, in tree order, and a native view the
-// app placed by the lines its Java side lists (its toString), one per line. The app's own alert and
-// dialog overlays are views of the page, so they show like any other view while visible.
+// then one line per visible label, input, button and list row, in tree order, and a native container
+// the app placed a fragment in by the lines the fragment's Java side lists (its toString), one per
+// line. The app's own alert and dialog overlays are views of the page, so they show like any other
+// view while visible.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -112,8 +113,9 @@ namespace MauiHost
                     return "(busy)";
                 case WebView web:
                     return "<web: " + (web.Source is UrlWebViewSource url ? url.Url : "html") + ">";
-                case View placed when placed.Handler?.PlatformView is object native:
-                    return string.Join(Environment.NewLine, native.ToString().Split('\n').Select(line => "- " + line));
+                case View placed when placed.Handler?.PlatformView is Android.Views.View container:
+                    var activity = (AndroidX.Fragment.App.FragmentActivity)placed.Handler.MauiContext.Services.GetService(typeof(Android.App.Activity));
+                    return string.Join(Environment.NewLine, activity.SupportFragmentManager.FindFragmentById(container.Id).ToString().Split('\n').Select(line => "- " + line));
                 case TextCell cell:
                     return Clean(string.Join(" ", new[] { cell.Text, cell.Detail }.Where(t => !string.IsNullOrEmpty(t))));
                 default:

@@ -5,8 +5,8 @@ using TorvaNia.Shared.i18n;
 namespace TorvaNia.Shared.Views;
 
 /// <summary>
-/// The ElnoNix message center under the app's title bar. The fragment draws the inbox itself: it is
-/// the native content of the page's FragmentView, which its handler hands to the platform.
+/// The ElnoNix message center under the app's title bar. The fragment draws the inbox itself: its
+/// handler places it in the native container of the page's FragmentView.
 /// </summary>
 public class MessageCenterPage : BasePage
 {
@@ -33,14 +33,21 @@ public class MessageCenterPage : BasePage
     }
 
     /// <summary>
-    /// Hands the view's fragment to the platform as its native view.
+    /// Places the view's fragment as Android does: the native view is a container, and the fragment
+    /// is added to it through the window's activity's fragment manager.
     /// </summary>
-    public class FragmentViewHandler : ViewHandler<FragmentView, AndroidX.Fragment.App.Fragment>
+    public class FragmentViewHandler : ViewHandler<FragmentView, Android.Widget.FrameLayout>
     {
         public FragmentViewHandler() : base(ViewMapper)
         {
         }
 
-        protected override AndroidX.Fragment.App.Fragment CreatePlatformView() => VirtualView.Fragment;
+        protected override Android.Widget.FrameLayout CreatePlatformView()
+        {
+            var activity = (AndroidX.Fragment.App.FragmentActivity)MauiContext.Services.GetService(typeof(Android.App.Activity));
+            var container = new Android.Widget.FrameLayout(activity) { Id = Android.Views.View.GenerateViewId() };
+            activity.SupportFragmentManager.BeginTransaction().Add(container.Id, VirtualView.Fragment).Commit();
+            return container;
+        }
     }
 }
