@@ -142,7 +142,7 @@ namespace TorvaNia.Apps.Tests
         public void RefillWithOptionsGoesThroughTypeFulfilmentAndPickupTimeToTheConfirmation()
         {
             using var phone = Start("PelraVio");
-            OpenSignedIn(phone, "Refill");
+            OpenSignedIn(phone, "Refill", "Anna Lindqvist");
             Run(phone, "tap Select 1000101");
             Run(phone, "tap Refill");
             Assert.IsType<RefillSingleRecurring>(phone.CurrentPage);

@@ -84,19 +84,11 @@ namespace TorvaNia.Shared.Controllers
         }
 
         /// <summary>
-        /// The prescriptions of the account's patient, from which the process refills; the add
-        /// patient steps when the account has none.
+        /// The prescriptions of the account's patient (the one tapped where the account has
+        /// several), from which the process refills; the add patient steps when it has none.
         /// </summary>
         public static async Task<ContentPage> ShowPrescriptionsFor(MainProcesses process)
-        {
-            var patient = await GetAccountPatient();
-            if (patient == null)
-            {
-                return await AccountController.AddPatientControl(null);
-            }
-
-            return await ShowPatientPrescriptions(patient, process);
-        }
+            => await ShowAccountPatients(ResourceLib.AppResources.Get($"HomeMenu_{process}"), patient => ShowPatientPrescriptions(patient, process));
 
         /// <summary>
         /// The account's first patient, or null when none is linked.
