@@ -18,7 +18,7 @@ namespace TorvaNia.Shared.Controllers
     public class StoreLocatorController : IAppProcessController
     {
         /// <summary>
-        /// The store chosen last, kept until a refill is submitted.
+        /// The store a refill chose last, kept until a refill is submitted.
         /// </summary>
         public const string CurrentSelectedStoreKey = "currentSelectedStore";
 
@@ -147,7 +147,6 @@ namespace TorvaNia.Shared.Controllers
         {
             model.currentSelectedStore = store;
             model.bStoreSelected = true;
-            Preferences.Default.Set(CurrentSelectedStoreKey, store.iStoreID);
 
             if (model.Process == MainProcesses.Patient && model.ProcessModel is LANREROAddPatientModel patient)
             {
@@ -157,11 +156,13 @@ namespace TorvaNia.Shared.Controllers
             else if (model.ProcessModel is RefillModel refill)
             {
                 refill.SelectedStore = store;
+                Preferences.Default.Set(CurrentSelectedStoreKey, store.iStoreID);
                 NavController.SwitchPage(await RefillController.GetNextPage(refill), true, 1);
             }
             else if (model.ProcessModel is RefillPaymentModel refillPayment)
             {
                 refillPayment.SelectedStore = store;
+                Preferences.Default.Set(CurrentSelectedStoreKey, store.iStoreID);
                 NavController.SwitchPage(await RefillPaymentsController.GetNextPage(refillPayment), true, 1);
             }
             else if (model.ProcessModel is TransferModel transfer)
