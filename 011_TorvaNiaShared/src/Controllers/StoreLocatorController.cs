@@ -156,12 +156,14 @@ namespace TorvaNia.Shared.Controllers
             else if (model.ProcessModel is RefillModel refill)
             {
                 refill.SelectedStore = store;
+                refill.PickupTime = default;
                 Preferences.Default.Set(CurrentSelectedStoreKey, store.iStoreID);
                 NavController.SwitchPage(await RefillController.GetNextPage(refill), true, 1);
             }
             else if (model.ProcessModel is RefillPaymentModel refillPayment)
             {
                 refillPayment.SelectedStore = store;
+                refillPayment.IsFinishedPickupTime = false;
                 Preferences.Default.Set(CurrentSelectedStoreKey, store.iStoreID);
                 NavController.SwitchPage(await RefillPaymentsController.GetNextPage(refillPayment), true, 1);
             }
