@@ -291,14 +291,15 @@ namespace TorvaNia.Shared.Controllers
 
         /// <summary>
         /// Validates and submits the refill as the refill with options does
-        /// (RefillPaymentsController), picking the prescriptions up at the chosen store.
+        /// (RefillPaymentsController), for the contact the review shows, picking the
+        /// prescriptions up at the chosen store.
         /// </summary>
         public static async Task<ContentPage> ValidateThenSubmitRefill(RefillModel data)
         {
             var selection = Patients.TryGetValue(data, out var found) ? found : new RefillSelection();
             return await RefillPaymentsController.ValidateThenSubmitRefill(new RefillPaymentModel
             {
-                AccountPatient = selection.Patient,
+                AccountPatient = new AccountPatient { idPatientToken = selection.Patient.idPatientToken, vcFirstName = data.Contact.nvcFirstName, vcLastName = data.Contact.nvcLastName },
                 SelectedStore = data.SelectedStore,
                 PickupDateTime = data.PickupTime,
                 RefillFullfillmentType = Base.Models.RefillFullfillmentType.Pickup,
