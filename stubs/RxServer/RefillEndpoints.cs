@@ -181,8 +181,7 @@ namespace RxServer
 
             Rx.Post<TransferInfo, string>(app, state, "Refill/PrevalidateTransfer", (info, call) =>
             {
-                // The Rx number may come as the label photo of SubmitTransferWithImage: the submit checks it.
-                var (store, problem) = CheckTransfer(state, call, info?.iDstStoreID ?? 0, info?.nvcFirstname, info?.nvcLastname, info?.dtDateOfBirth ?? default, info?.vcPatientPhone, info?.vcStorePhone, info?.vcRxNumber, true, call.NowUtc);
+                var (store, problem) = CheckTransfer(state, call, info?.iDstStoreID ?? 0, info?.nvcFirstname, info?.nvcLastname, info?.dtDateOfBirth ?? default, info?.vcPatientPhone, info?.vcStorePhone, info?.vcRxNumber, info?.bTransferAll ?? false, call.NowUtc);
                 if (problem != null)
                     return Rx.Fail<string>(RxCodes.Refused, problem);
                 return Rx.Ok($"Your transfer to {store.Info.nvcStoreName} can be requested.");

@@ -221,7 +221,7 @@ namespace TorvaNia.Apps.Tests
                 using var phone = Start("PelraVio");
                 Run(phone, StartTransferAtCapitolAvenue);
                 Run(phone, "type firstName Ben", "type lastName Okafor", "type dateOfBirth 11/02/1979", "type phone 2175550187", "tap Continue");
-                Run(phone, "type phone 2175559999", "photo " + label, "tap Prescription Label Photo", "tap Tap to retake the photo.");
+                Run(phone, "type phone 2175559999", "type rxNumber 7654321", "photo " + label, "tap Prescription Label Photo", "tap Tap to retake the photo.");
                 Assert.IsType<TransferReviewPhoto>(phone.CurrentPage);
 
                 Run(phone, "tap Continue", "tap Continue");

@@ -157,13 +157,12 @@ public partial class TransferOldPharmacyInfo : BasePage
             phone.IsErrored = true;
         }
 
-        // The label photo stands for the Rx number.
-        if (string.IsNullOrWhiteSpace(rxNumber.Text) && !Data.ImageTransfer!.HasTransferImage)
+        if (string.IsNullOrWhiteSpace(rxNumber.Text))
         {
             rxNumber.OptionalText = AppResources.Get("Required_RxNumber");
             rxNumber.IsErrored = true;
         }
-        else if (!string.IsNullOrWhiteSpace(rxNumber.Text) && !Services.Validator.Instance.RxNumber.IsValidForTransfers(Data.ImageTransfer!.vcOriginatingRxNumber!))
+        else if (!Services.Validator.Instance.RxNumber.IsValidForTransfers(Data.ImageTransfer!.vcOriginatingRxNumber!))
         {
             rxNumber.OptionalText = AppResources.Get("Label_InvalidRxNumber");
             rxNumber.IsErrored = true;
