@@ -116,6 +116,15 @@ public partial class TransferOldPharmacyInfo : BasePage
         }
     }
 
+    /// <summary>
+    /// Back from TransferReviewPhoto, the box shows the photo kept, retaken or removed there.
+    /// </summary>
+    protected override void OnPageRefreshed()
+    {
+        base.OnPageRefreshed();
+        SetupCameraBox();
+    }
+
     public void SetupCameraBox()
     {
         if (Data.ImageTransfer!.HasTransferImage)
