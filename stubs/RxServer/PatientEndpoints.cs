@@ -63,7 +63,7 @@ namespace RxServer
                 return Rx.Ok(new PatientProfileResult
                 {
                     PatientProfile = patient.Prescriptions.Select(rx => ToProfile(state, patient, rx, call.NowUtc)).ToList(),
-                    PatientHistory = patient.History.ToList(),
+                    PatientHistory = patient.History.Select(entry => ToProfileHistory(state, entry)).ToList(),
                     PharmacySystem = state.Setting("pharmacySystem")
                 });
             });
@@ -164,6 +164,14 @@ namespace RxServer
             if (patient == null)
                 return (null, (RxCodes.NotFound, "This patient is not on your account."));
             return (patient, null);
+        }
+
+        /// <summary>A history entry as the profile shows it: its time in its prescription's store time.</summary>
+        public static PatientProfileHistory ToProfileHistory(RxState state, PatientProfileHistory entry)
+        {
+            var shown = Newtonsoft.Json.Linq.JObject.FromObject(entry).ToObject<PatientProfileHistory>();
+            shown.lastSold = entry.lastSold.HasValue ? state.FindStore(state.FindRx(entry.rxNum).Rx.StoreId).ToLocal(entry.lastSold.Value) : null;
+            return shown;
         }
 
         /// <summary>A prescription as the profile shows it, with its status as of now.</summary>
