@@ -116,6 +116,15 @@ public partial class TransferOldPharmacyInfo : BasePage
         }
     }
 
+    /// <summary>
+    /// Back from TransferReviewPhoto, the box shows the photo kept, retaken or removed there.
+    /// </summary>
+    protected override void OnPageRefreshed()
+    {
+        base.OnPageRefreshed();
+        SetupCameraBox();
+    }
+
     public void SetupCameraBox()
     {
         if (Data.ImageTransfer!.HasTransferImage)
@@ -157,13 +166,12 @@ public partial class TransferOldPharmacyInfo : BasePage
             phone.IsErrored = true;
         }
 
-        // The label photo stands for the Rx number.
-        if (string.IsNullOrWhiteSpace(rxNumber.Text) && !Data.ImageTransfer!.HasTransferImage)
+        if (string.IsNullOrWhiteSpace(rxNumber.Text))
         {
             rxNumber.OptionalText = AppResources.Get("Required_RxNumber");
             rxNumber.IsErrored = true;
         }
-        else if (!string.IsNullOrWhiteSpace(rxNumber.Text) && !Services.Validator.Instance.RxNumber.IsValidForTransfers(Data.ImageTransfer!.vcOriginatingRxNumber!))
+        else if (!Services.Validator.Instance.RxNumber.IsValidForTransfers(Data.ImageTransfer!.vcOriginatingRxNumber!))
         {
             rxNumber.OptionalText = AppResources.Get("Label_InvalidRxNumber");
             rxNumber.IsErrored = true;
