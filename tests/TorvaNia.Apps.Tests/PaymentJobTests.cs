@@ -140,16 +140,19 @@ namespace TorvaNia.Apps.Tests
         }
 
         [Fact]
-        public void ReviewOrder_BackGoesToTheFulfillmentMethodItCameFrom()
+        public void ReviewOrder_AfterAnEdit_BackGoesToTheFulfillmentMethodItCameFromThenToThePrescriptions()
         {
             using var phone = Start();
             CheckoutToReview(phone, "CurbsidePickupRadioButton");
+            Run(phone, "tap Edit", "back");
             Assert.IsType<PaymentReviewOrder>(phone.CurrentPage);
 
             var screen = Run(phone, "back");
 
             Assert.IsType<PaymentFulfillmentMethod>(phone.CurrentPage);
             Assert.Contains("(•) CurbsidePickupRadioButton", screen);
+            Run(phone, "back");
+            Assert.IsType<PayForPrescriptions>(phone.CurrentPage);
         }
 
         [Fact]

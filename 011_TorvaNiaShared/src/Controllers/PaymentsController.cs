@@ -234,7 +234,7 @@ namespace TorvaNia.Shared.Controllers
                     data.IsFinishedPickupMethod = false;
                     break;
                 case PaymentPages.PaymentReviewOrder:
-                    if (data.PreviousPage == PaymentPages.PickupTime)
+                    if (data.RefillFulfillmentMethod == RefillFulfillmentMethod.Locker)
                     {
                         data.IsFinishedPickupTime = false;
                     }
@@ -242,6 +242,8 @@ namespace TorvaNia.Shared.Controllers
                     {
                         data.IsFinishedPickupMethod = false;
                     }
+                    // Left by back, review is no longer the page an Edit returns to.
+                    data.PreviousPage = PaymentPages.FulfillmentMethod;
                     break;
                 case PaymentPages.ManageWallet:
                     data.IsChangingPaymentMethod = false;
