@@ -98,7 +98,7 @@ public partial class PatientPrescriptions : BasePageTabbed
 	{
 		await ShowActivityIndicator(async () =>
 		{
-			await NavController.StartAProcess(new AppProcess { Title = "Payments", ActionType = ProcessActionType.Page, Controller = "PaymentsController" });
+			NavController.SwitchPage(await PaymentsController.GoNextPage(new PaymentsModel { PreviousPage = PaymentPages.PatientPrescriptions }), true);
 		});
 	}
 
