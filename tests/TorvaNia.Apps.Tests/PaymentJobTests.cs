@@ -82,16 +82,17 @@ namespace TorvaNia.Apps.Tests
             Assert.Contains("12 Elm St", screen);
         }
 
-        [Fact]
-        public void PayForPrescriptions_TwoChosenArePaidInOneOrder()
+        /// <summary>
+        /// ben.o links Ben Okafor, who has two prescriptions ready at Sixth Street (a store with lockers), with the PIN
+        /// the server calls him with, and opens his prescriptions; ben.o's wallet is empty.
+        /// </summary>
+        private void LinkBenOkafor(Phone phone)
         {
             var serverConsole = new StringWriter();
             var originalConsole = Console.Out;
             Console.SetOut(TextWriter.Synchronized(serverConsole));
-            using var phone = Start();
             try
             {
-                // ben.o links Ben Okafor, who has two prescriptions ready, with the PIN the server calls him with.
                 SignInThrough(phone, "Rx Account & History", "ben.o", "Harbor77!");
                 Run(phone, "type FirstName Ben", "type LastName Okafor", "type DateOfBirth 11/02/1979", "type RxNumber 2000201", "tap Select a Store",
                     "type StoreSearchZip 62701", "tap StoreSearchButton", "tap Sixth Street, 600 S 6th St, Springfield", "tap Choose This Store", "tap Next", "tap Call Me");
@@ -103,7 +104,16 @@ namespace TorvaNia.Apps.Tests
                 Console.SetOut(originalConsole);
             }
 
-            Run(phone, "tap Continue to Rx Account & History", "tap Pay Now", "tap CheckLabel", "tap CheckLabel #2", "tap Continue", "tap Next");
+            Run(phone, "tap Continue to Rx Account & History");
+        }
+
+        [Fact]
+        public void PayForPrescriptions_TwoChosenArePaidInOneOrder()
+        {
+            using var phone = Start();
+            LinkBenOkafor(phone);
+
+            Run(phone, "tap Pay Now", "tap CheckLabel", "tap CheckLabel #2", "tap Continue", "tap Next");
             Run(phone, "type CardNumberEntry 6011111111111117", "type ExpirationEntry 1230", "type CvvEntry 123", "type ZipCodeEntry 62701", "tap Save", "tap OK");
             var screen = Run(phone, "tap Submit Payment");
 
@@ -153,6 +163,20 @@ namespace TorvaNia.Apps.Tests
             Assert.Contains("(•) CurbsidePickupRadioButton", screen);
             Run(phone, "back");
             Assert.IsType<PayForPrescriptions>(phone.CurrentPage);
+        }
+
+        [Fact]
+        public void PayNow_BackFromTheListReturnsToThePrescriptions_AndFromAddACardToThePickupTime()
+        {
+            using var phone = Start();
+            LinkBenOkafor(phone);
+            Run(phone, "tap Pay Now", "back");
+            Assert.IsType<PatientPrescriptions>(phone.CurrentPage);
+
+            Run(phone, "tap Pay Now", "tap CheckLabel", "tap Continue", "tap LockerPickupRadioButton", "tap Next", "tap Next");
+            Assert.IsType<AddACard>(phone.CurrentPage);
+            Run(phone, "back");
+            Assert.IsType<PaymentPickupTime>(phone.CurrentPage);
         }
 
         [Fact]

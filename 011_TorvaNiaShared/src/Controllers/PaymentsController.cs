@@ -259,7 +259,11 @@ namespace TorvaNia.Shared.Controllers
                     }
                     break;
                 case PaymentPages.AddAPayment:
-                    if (!data.IsChangingPaymentMethod)
+                    if (data.PreviousPage == PaymentPages.PickupTime)
+                    {
+                        data.IsFinishedPickupTime = false;
+                    }
+                    else if (!data.IsChangingPaymentMethod)
                     {
                         data.IsFinishedPickupMethod = false;
                     }
