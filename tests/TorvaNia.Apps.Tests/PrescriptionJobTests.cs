@@ -239,6 +239,26 @@ namespace TorvaNia.Apps.Tests
         }
 
         [Fact]
+        public void RemindMeLaterClosesTheRateDialogThatTheThirdTransferBrings()
+        {
+            using var phone = Start("PridaVia");
+            // Once opened, PridaVia's side menu (MenuC) holds a dialog of its own on the home page.
+            Run(phone, "tap MenuIconArea", "back");
+            string screen = null;
+            for (var i = 0; i < 3; i++)
+            {
+                Run(phone, StartTransferAtCapitolAvenue);
+                Run(phone, "type firstName Ben", "type lastName Okafor", "type dateOfBirth 11/02/1979", "type phone 2175550187", "tap Continue");
+                screen = Run(phone, "type phone 2175559999", "type rxNumber 7654321", "tap Continue", "tap Submit", "tap Return Home");
+            }
+            Assert.Contains("Enjoying the App?", screen);
+
+            screen = Run(phone, "tap Remind Me Later");
+
+            Assert.DoesNotContain("Enjoying the App?", screen);
+        }
+
+        [Fact]
         public void TransferPatientInfoWithEmptyFieldsStaysAndMarksThem()
         {
             using var phone = Start("ElsaTix");

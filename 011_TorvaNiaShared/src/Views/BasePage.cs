@@ -19,7 +19,7 @@ public class BasePage : ContentPage
     private readonly Grid pageFrame;
     private readonly Grid bottomButtons;
     private readonly ActivityIndicatorView activitySpinner;
-    private readonly DialogView dialogPopup;
+    protected readonly DialogView dialogPopup;
     private readonly AlertView alertPopup;
     private IMenu sideMenu;
     private bool canNavigateBackward = true;

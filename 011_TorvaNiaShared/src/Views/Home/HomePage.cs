@@ -152,7 +152,11 @@ namespace TorvaNia.Shared.Views.Home
         {
             var reminder = false;
             var reminderButton = new Button { Text = AppResources.Get("RateApp_Reminder") }.WithStyle("WhiteButton");
-            reminderButton.Clicked += (_, _) => { reminder = true; this.GetVisualTreeDescendants().OfType<DialogView>().First().Reset(); };
+            reminderButton.Clicked += (_, _) =>
+            {
+                reminder = true;
+                dialogPopup.Reset();
+            };
             var message = new VerticalStackLayout { Spacing = 15, Children = { new Label { Text = string.Format(AppResources.Get("RateApp_Message"), AppResources.Get("DisplayName")), HorizontalTextAlignment = TextAlignment.Center }.WithStyle("DialogMessageStyle"), reminderButton } };
             var yes = await ShowDialog(AppResources.Get("RateApp_Title"), message, AppResources.Get("Website_Alert_Yes"), AppResources.Get("Website_Alert_No"));
             return (int)(reminder ? RateAppAnswer.REMINDER : yes ? RateAppAnswer.YES : RateAppAnswer.NO);
