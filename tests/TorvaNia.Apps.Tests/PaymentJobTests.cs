@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+using System.Text.RegularExpressions;
 using MauiHost;
 using Microsoft.Maui.Controls;
 using TorvaNia.Shared.Controllers;
@@ -79,6 +82,31 @@ namespace TorvaNia.Apps.Tests
             Assert.Contains("12 Elm St", screen);
         }
 
+        /// <summary>
+        /// ben.o links Ben Okafor, who has two prescriptions ready at Sixth Street (a store with lockers), with the PIN
+        /// the server calls him with, and opens his prescriptions; ben.o's wallet is empty.
+        /// </summary>
+        private void LinkBenOkafor(Phone phone)
+        {
+            var serverConsole = new StringWriter();
+            var originalConsole = Console.Out;
+            Console.SetOut(TextWriter.Synchronized(serverConsole));
+            try
+            {
+                SignInThrough(phone, "Rx Account & History", "ben.o", "Harbor77!");
+                Run(phone, "type FirstName Ben", "type LastName Okafor", "type DateOfBirth 11/02/1979", "type RxNumber 2000201", "tap Select a Store",
+                    "type StoreSearchZip 62701", "tap StoreSearchButton", "tap Sixth Street, 600 S 6th St, Springfield", "tap Choose This Store", "tap Next", "tap Call Me");
+                var pin = Regex.Match(serverConsole.ToString(), @"PIN for Ben is (\d{4})").Groups[1].Value;
+                Run(phone, $"type Pin1 {pin[0]}", $"type Pin2 {pin[1]}", $"type Pin3 {pin[2]}", $"type Pin4 {pin[3]}", "tap Verify Patient");
+            }
+            finally
+            {
+                Console.SetOut(originalConsole);
+            }
+
+            Run(phone, "tap Continue to Rx Account & History");
+        }
+
         [Fact]
         public void ReviewOrder_TheEditedDeliveryAddressIsWhereTheOrderShips()
         {
@@ -105,16 +133,33 @@ namespace TorvaNia.Apps.Tests
         }
 
         [Fact]
-        public void ReviewOrder_BackGoesToTheFulfillmentMethodItCameFrom()
+        public void ReviewOrder_AfterAnEdit_BackGoesToTheFulfillmentMethodItCameFromThenToThePrescriptions()
         {
             using var phone = Start();
             CheckoutToReview(phone, "CurbsidePickupRadioButton");
+            Run(phone, "tap Edit", "back");
             Assert.IsType<PaymentReviewOrder>(phone.CurrentPage);
 
             var screen = Run(phone, "back");
 
             Assert.IsType<PaymentFulfillmentMethod>(phone.CurrentPage);
             Assert.Contains("(•) CurbsidePickupRadioButton", screen);
+            Run(phone, "back");
+            Assert.IsType<PayForPrescriptions>(phone.CurrentPage);
+        }
+
+        [Fact]
+        public void PayNow_BackFromTheListReturnsToThePrescriptions_AndFromAddACardToThePickupTime()
+        {
+            using var phone = Start();
+            LinkBenOkafor(phone);
+            Run(phone, "tap Pay Now", "back");
+            Assert.IsType<PatientPrescriptions>(phone.CurrentPage);
+
+            Run(phone, "tap Pay Now", "tap CheckLabel", "tap Continue", "tap LockerPickupRadioButton", "tap Next", "tap Next");
+            Assert.IsType<AddACard>(phone.CurrentPage);
+            Run(phone, "back");
+            Assert.IsType<PaymentPickupTime>(phone.CurrentPage);
         }
 
         [Fact]
