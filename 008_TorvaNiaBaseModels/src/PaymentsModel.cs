@@ -31,5 +31,10 @@ public class PaymentsModel
 	public bool IsChangingPaymentMethod { get; set; }
 	public PaymentPages CurrentPage { get; set; }
 	public PaymentPages PreviousPage { get; set; }
+	/// <summary>
+	/// The page the checkout was started from (PatientPrescriptions for Pay Now); back from the
+	/// prescription list returns there.
+	/// </summary>
+	public PaymentPages StartPage { get; set; }
 	public DateTime PickupDateTime { get; set; }
 }

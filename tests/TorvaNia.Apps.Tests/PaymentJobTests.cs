@@ -6,6 +6,7 @@ using Microsoft.Maui.Controls;
 using TorvaNia.Shared.Controllers;
 using TorvaNia.Shared.UIControls;
 using TorvaNia.Shared.Views;
+using TorvaNia.Shared.Views.Home;
 using Xunit;
 using Xunit.Abstractions;
 
@@ -149,17 +150,22 @@ namespace TorvaNia.Apps.Tests
         }
 
         [Fact]
-        public void PayNow_BackFromTheListReturnsToThePrescriptions_AndFromAddACardToThePickupTime()
+        public void PayNow_BackFromEachCheckoutPageReachesThePageBefore_AndFromTheListThePrescriptions()
         {
             using var phone = Start();
             LinkBenOkafor(phone);
-            Run(phone, "tap Pay Now", "back");
-            Assert.IsType<PatientPrescriptions>(phone.CurrentPage);
-
             Run(phone, "tap Pay Now", "tap CheckLabel", "tap Continue", "tap LockerPickupRadioButton", "tap Next", "tap Next");
             Assert.IsType<AddACard>(phone.CurrentPage);
             Run(phone, "back");
             Assert.IsType<PaymentPickupTime>(phone.CurrentPage);
+            Run(phone, "back");
+            Assert.IsType<PaymentFulfillmentMethod>(phone.CurrentPage);
+            Run(phone, "back");
+            Assert.IsType<PayForPrescriptions>(phone.CurrentPage);
+            Run(phone, "back");
+            Assert.IsType<PatientPrescriptions>(phone.CurrentPage);
+            Run(phone, "back");
+            Assert.IsType<HomePage>(phone.CurrentPage);
         }
 
         [Fact]

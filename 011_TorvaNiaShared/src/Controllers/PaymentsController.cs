@@ -271,9 +271,9 @@ namespace TorvaNia.Shared.Controllers
                 case PaymentPages.PayForPrescriptions:
                     // The prescriptions and unknown pages leave the checkout and return early, so
                     // they skip the forward walk at the end.
-                    if (data.PreviousPage == PaymentPages.PatientPrescriptions)
+                    if (data.StartPage == PaymentPages.PatientPrescriptions)
                     {
-                        NavController.SwitchPage(await AccountController.Validate(false), true);
+                        NavController.SwitchPage(await AccountController.Validate(false), true, setRootPage: true);
                     }
                     else
                     {

@@ -98,7 +98,7 @@ public partial class PatientPrescriptions : BasePageTabbed
 	{
 		await ShowActivityIndicator(async () =>
 		{
-			NavController.SwitchPage(await PaymentsController.GoNextPage(new PaymentsModel { PreviousPage = PaymentPages.PatientPrescriptions }), true);
+			NavController.SwitchPage(await PaymentsController.GoNextPage(new PaymentsModel { StartPage = PaymentPages.PatientPrescriptions }), true);
 		});
 	}
 
