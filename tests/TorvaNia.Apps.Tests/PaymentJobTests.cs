@@ -156,16 +156,11 @@ namespace TorvaNia.Apps.Tests
             LinkBenOkafor(phone);
             Run(phone, "tap Pay Now", "tap CheckLabel", "tap Continue", "tap LockerPickupRadioButton", "tap Next", "tap Next");
             Assert.IsType<AddACard>(phone.CurrentPage);
-            Run(phone, "back");
-            Assert.IsType<PaymentPickupTime>(phone.CurrentPage);
-            Run(phone, "back");
-            Assert.IsType<PaymentFulfillmentMethod>(phone.CurrentPage);
-            Run(phone, "back");
-            Assert.IsType<PayForPrescriptions>(phone.CurrentPage);
-            Run(phone, "back");
-            Assert.IsType<PatientPrescriptions>(phone.CurrentPage);
-            Run(phone, "back");
-            Assert.IsType<HomePage>(phone.CurrentPage);
+            foreach (var before in new[] { typeof(PaymentPickupTime), typeof(PaymentFulfillmentMethod), typeof(PayForPrescriptions), typeof(PatientPrescriptions), typeof(HomePage) })
+            {
+                Run(phone, "back");
+                Assert.IsType(before, phone.CurrentPage);
+            }
         }
 
         [Fact]
