@@ -52,12 +52,12 @@ namespace TorvaNia.Shared.Controllers
         }
 
         /// <summary>
-        /// Shows the page: it is pushed, then, when removeCurrent is set, pagesToRemove pages below
-        /// it are removed, from the page that was on top down (never the home page): by default
-        /// that page alone, with 0 none. setRootPage removes every page between home and the new
-        /// page.
+        /// Shows the page: it is pushed, then pages below it are removed, from the page that was on
+        /// top down (never the home page): pagesToRemove of them where it is given (0 none), else
+        /// (-1) that page alone when removeCurrent is set. setRootPage removes every page between
+        /// home and the new page.
         /// </summary>
-        public static void SwitchPage(Page page, bool removeCurrent = false, int pagesToRemove = 1, bool showAnimation = true, bool setRootPage = false)
+        public static void SwitchPage(Page page, bool removeCurrent = false, int pagesToRemove = -1, bool showAnimation = true, bool setRootPage = false)
         {
             if (page == null)
             {
@@ -71,7 +71,7 @@ namespace TorvaNia.Shared.Controllers
                 var below = stack.Skip(HomeIndex + 1).ToList();
                 var toRemove = setRootPage
                     ? below
-                    : below.Skip(Math.Max(0, below.Count - (removeCurrent ? pagesToRemove : 0))).ToList();
+                    : below.Skip(Math.Max(0, below.Count - (pagesToRemove >= 0 ? pagesToRemove : removeCurrent ? 1 : 0))).ToList();
 
                 await navigation.PushAsync(page, showAnimation);
 
@@ -87,7 +87,7 @@ namespace TorvaNia.Shared.Controllers
         /// </summary>
         public static void SwitchPage(Page page, bool removeCurrent, AppTrayItem trayItem)
         {
-            SwitchPage(page, removeCurrent, 0, true, trayItem == AppTrayItem.Home);
+            SwitchPage(page, removeCurrent, -1, true, trayItem == AppTrayItem.Home);
         }
 
         public static void GoHome()
