@@ -569,6 +569,8 @@ namespace TorvaNia.Shared.Controllers
             switch (currentPage)
             {
                 case CreateAccountPages.UpgradeNotified:
+                // After a temporary password back leaves the change signed out, as from the sign-in.
+                case CreateAccountPages.UpgradePassword when IsTemporaryPassword:
                     NavController.SwitchPage(Logout(false, false), true);
                     return;
                 case CreateAccountPages.UpgradeConfirmEmail:
