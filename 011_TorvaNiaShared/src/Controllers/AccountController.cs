@@ -543,7 +543,8 @@ namespace TorvaNia.Shared.Controllers
             var passwordResponse = await WebApi.Account.UpdatePassword(new PasswordInfo { vcUserName = data.Username, vcNewPassword = data.Password }, UserInfo.idSessionToken);
             if (passwordResponse.error || !passwordResponse.success)
             {
-                data.IsUpgradeAnsweredQuestions = false;
+                // A refused new password after a temporary one is typed again on ResetPassword.
+                data.IsUpgradeAnsweredQuestions = IsTemporaryPassword;
                 throw new UserException(AppResources.Get("CreateAccount_AlertTitle"), passwordResponse.errorMessage);
             }
 
