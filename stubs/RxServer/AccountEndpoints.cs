@@ -207,8 +207,8 @@ namespace RxServer
             Rx.Post<PasswordInfo, string>(app, state, "Account/UpdatePassword", (info, call) =>
             {
                 // Under a live session (X-SessionId) of this user; without one the current password
-                // (or a reset's temporary one) proves the user.
-                var account = call.SessionId.HasValue ? state.UseSession(call.SessionId.Value, null, call.NowUtc) : state.FindAccountByName(info?.vcUserName);
+                // (or a reset's temporary one) proves the user named by user name or e-mail.
+                var account = call.SessionId.HasValue ? state.UseSession(call.SessionId.Value, null, call.NowUtc) : state.FindAccountByName(info?.vcUserName) ?? state.FindAccountByEmail(info?.vcUserName);
                 bool named = account != null && (string.IsNullOrWhiteSpace(info?.vcUserName) ||
                     string.Equals(account.UserName, info.vcUserName.Trim(), StringComparison.OrdinalIgnoreCase) ||
                     string.Equals(account.Email, info.vcUserName.Trim(), StringComparison.OrdinalIgnoreCase));

@@ -352,7 +352,7 @@ namespace TorvaNia.Apps.Tests
         }
 
         [Fact]
-        public void ALegacyAccountUpgradedWithAWalletEmailIsLinkedWithTheWalletPassword()
+        public async Task ALegacyAccountUpgradedWithAWalletEmailIsLinkedWithTheWalletPassword()
         {
             using var phone = Start();
             SignIn(phone, "dora.h", "Maple2019");
@@ -366,6 +366,16 @@ namespace TorvaNia.Apps.Tests
             AnswerSecurityQuestions(phone);
             Run(phone, "tap Finish");
             Assert.IsType<LinkScanItWallet>(phone.CurrentPage);
+
+            // A wrong wallet password is refused and leaves Dora's password as it was.
+            Run(phone, "type Password Rainy-day5");
+            Run(phone, "tap Sign In");
+            Assert.IsType<LinkScanItWallet>(phone.CurrentPage);
+            using (var http = new HttpClient())
+            {
+                var signIn = await http.PostAsync(ServerUrl + "Account/LANREROLoginToUserAccount", new StringContent("{\"vcUserName\":\"dora.h\",\"vcPassword\":\"Maple2019\"}", Encoding.UTF8, "application/json"));
+                Assert.Contains("\"success\":true", await signIn.Content.ReadAsStringAsync());
+            }
 
             Run(phone, "type Password Sunny-day5");
             Run(phone, "tap Sign In");

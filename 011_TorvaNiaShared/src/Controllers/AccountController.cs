@@ -227,21 +227,22 @@ namespace TorvaNia.Shared.Controllers
             Analytics.LogInfo("Login", $"{loginType} {loginAction}");
 
             // Signing in to the registered account at the end of account creation or upgrade links
-            // it: the pharmacy account is made with that account's password first (a legacy one is
-            // given that password under its own session, then upgraded).
+            // it: the pharmacy account is made with that account's password first (a legacy one,
+            // once the registered account proves that password by setting it to itself, is given
+            // it under its own session, then upgraded).
             if ((loginAction == LoginAction.NewRxHasWallet || loginAction == LoginAction.OldRxHasWallet) && linkingAccount != null &&
                 string.Equals(linkingAccount.Username, info.vcUserName, StringComparison.OrdinalIgnoreCase))
             {
                 if (loginAction == LoginAction.OldRxHasWallet)
                 {
-                    var updated = await WebApi.Account.UpdatePassword(new PasswordInfo { vcUserName = linkingAccount.Username, vcNewPassword = linkingAccount.Password }, UserInfo.idSessionToken);
+                    var updated = await WebApi.Account.UpdatePassword(new PasswordInfo { vcUserName = linkingAccount.Email, vcPassword = linkingAccount.Password, vcNewPassword = linkingAccount.Password });
                     if (updated.error || !updated.success)
                     {
                         return ApiResponse<UserAccount>.ErrorResponse(updated.errorCode, updated.errorMessage);
                     }
                 }
 
-                var created = await WebApi.Account.LANREROCreateLogin(ToLoginInfo(linkingAccount));
+                var created = loginAction == LoginAction.OldRxHasWallet ? await UpgradeLegacyAccount(linkingAccount) : await WebApi.Account.LANREROCreateLogin(ToLoginInfo(linkingAccount));
                 if (created.error || !created.success)
                 {
                     return ApiResponse<UserAccount>.ErrorResponse(created.errorCode, created.errorMessage);
@@ -538,14 +539,12 @@ namespace TorvaNia.Shared.Controllers
                 return new LinkScanItWallet(data, true);
             }
 
-            // The new password is set under the signed-in session first; the upgrade then proves
-            // it, as the server asks of a legacy account.
-            var passwordResponse = await WebApi.Account.UpdatePassword(new PasswordInfo { vcUserName = data.Username, vcNewPassword = data.Password }, UserInfo.idSessionToken);
-            if (passwordResponse.error || !passwordResponse.success)
+            var response = await UpgradeLegacyAccount(data);
+            if (response.error || !response.success)
             {
                 // A refused new password after a temporary one is typed again on ResetPassword.
                 data.IsUpgradeAnsweredQuestions = IsTemporaryPassword;
-                throw new UserException(AppResources.Get("CreateAccount_AlertTitle"), passwordResponse.errorMessage);
+                throw new UserException(AppResources.Get("CreateAccount_AlertTitle"), response.errorMessage);
             }
 
             if (IsTemporaryPassword)
@@ -554,15 +553,18 @@ namespace TorvaNia.Shared.Controllers
                 return (ContentPage)await ResumeProcess();
             }
 
-            var response = await WebApi.Account.LANREROCreateLogin(ToLoginInfo(data));
-            if (response.error || !response.success)
-            {
-                data.IsUpgradeAnsweredQuestions = false;
-                throw new UserException(AppResources.Get("CreateAccount_AlertTitle"), response.errorMessage);
-            }
-
             Analytics.LogInfo("Account_Upgraded", data.Username);
             return new UpgradeComplete(data);
+        }
+
+        /// <summary>
+        /// The new password is set under the signed-in session first; the upgrade then proves it,
+        /// as the server asks of a legacy account (after a temporary password only it is set).
+        /// </summary>
+        private static async Task<ApiResponse<string>> UpgradeLegacyAccount(CreateAccountModel data)
+        {
+            var response = await WebApi.Account.UpdatePassword(new PasswordInfo { vcUserName = data.Username, vcNewPassword = data.Password }, UserInfo.idSessionToken);
+            return response.error || !response.success || IsTemporaryPassword ? response : await WebApi.Account.LANREROCreateLogin(ToLoginInfo(data));
         }
 
         public static async Task BackBtnUpgradeAccountClicked(CreateAccountPages currentPage, CreateAccountModel data)
