@@ -12,6 +12,7 @@ namespace Evsanix.DataCapture.Core.Source.Platform.Android
         /// Called once sequence processing has ended. The buffer is a byte array from the Java
         /// side.
         /// </summary>
+        [Register("processingFinished", "([B)V", "GetProcessingFinished_arrayBHandler:Evsanix.DataCapture.Core.Source.Platform.Android.ISequenceFrameSourceProcessListenerInvoker, SellaTra")]
         void ProcessingFinished(byte[] buffer);
     }
 
