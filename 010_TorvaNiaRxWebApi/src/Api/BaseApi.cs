@@ -144,9 +144,9 @@ namespace TorvaNia.RxWebApi.Api
                 }
                 else if (ex.InnerException is AuthenticationException)
                 {
-                    // Assumes the AuthenticationException has its own inner exception; when it has
-                    // none, this line throws, and that exception escapes the method.
-                    if (ex.InnerException.InnerException.Message.Contains("CertificateUnknown"))
+                    // The AuthenticationException may have no inner exception of its own; then the
+                    // generic authentication error below is returned.
+                    if (ex.InnerException.InnerException?.Message.Contains("CertificateUnknown") == true)
                     {
                         return ApiResponse<T>.ErrorResponse(0, "Unrecognized Server, check for available app upgrade");
                     }
