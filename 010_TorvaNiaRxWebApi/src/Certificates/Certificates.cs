@@ -134,9 +134,9 @@ namespace TorvaNia.RxWebApi.Certificates
             try
             {
                 X509Certificate2 cert = new X509Certificate2(rawCertificate);
-                if (cert.PublicKey.GetRSAPublicKey() is RSACryptoServiceProvider rsaCryptoServiceProvider)
+                if (cert.PublicKey.GetRSAPublicKey() is RSA rsa)
                 {
-                    RSAParameters publicKey = rsaCryptoServiceProvider.ExportParameters(false);
+                    RSAParameters publicKey = rsa.ExportParameters(false);
                     string key = BitConverter.ToString(publicKey.Modulus).Replace("-", "");
                     if (AllowedCertificates.Any(x => !x.IsExpired && x.PublicKey == key))
                     {
