@@ -138,7 +138,7 @@ namespace TorvaNia.Shared.Controllers
                 // for the whole order.
                 if (data.SelectedPrescriptions.Any(x => !x.isDeliveryAvailable.ToBool()))
                 {
-                    data.StoreFulfillmentConfig.DisableDeliveryOptions();
+                    data.StoreFulfillmentConfig?.DisableDeliveryOptions();
                 }
 
                 return new PaymentFulfillmentMethod(data);
