@@ -157,6 +157,8 @@ namespace TorvaNia.Shared.Controllers
                     else
                     {
                         data.IsFinishedPickupTime = false;
+                        if (data.bTreatAsTransfer)
+                            data.IsFinishedRefillFullfillment = false;
                     }
 
                     NavController.SwitchPage(await GetNextPage(data));
