@@ -119,6 +119,10 @@ namespace TorvaNia.Shared.Controllers
             }
 
             var Wallet = await WebApi.Payments.LANRERORetrieveWallet(new LANREROGetWalletInfo() { idUserToken = AccountController.UserID });
+            if (Wallet.error)
+            {
+                throw new UserException(AppResources.Get("CreateAccount_AlertTitle"), Wallet.errorMessage);
+            }
 
             // Default card first, then unexpired before expired (true sorts above false when
             // descending), then by nickname A to Z.
