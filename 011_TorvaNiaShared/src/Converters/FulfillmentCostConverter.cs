@@ -11,7 +11,7 @@ namespace TorvaNia.Shared.Converters
             decimal decimalValue;
             // Parses the value's text, so a number or a numeric string both work; zero or anything
             // unparsable shows the localized "free" text, otherwise current-culture currency.
-            if (decimal.TryParse(value.ToString(), out decimalValue))
+            if (decimal.TryParse(value?.ToString(), out decimalValue))
             {
                 return decimalValue == 0 ? AppResources.Get("PaymentFulfillmentMethod_Free") : decimalValue.ToString("C");
             }
