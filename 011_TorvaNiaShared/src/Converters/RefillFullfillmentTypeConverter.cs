@@ -11,7 +11,7 @@ namespace TorvaNia.Shared.Converters
         {
             // Parses the value's text by enum name or number; anything unparsable falls back to
             // the pickup text.
-            if (Enum.TryParse(value.ToString(), out RefillFullfillmentType fulfillmentType))
+            if (Enum.TryParse(value?.ToString(), out RefillFullfillmentType fulfillmentType))
             {
                 // Every parsed type other than Delivery shows as pickup.
                 return fulfillmentType == RefillFullfillmentType.Delivery
