@@ -192,6 +192,7 @@ namespace TorvaNia.Apps.Tests
             Assert.IsType<TransferPatientInfo>(phone.CurrentPage);
             Run(phone, "type firstName Ben");
             Run(phone, "type lastName Okafor");
+            Assert.Contains("11/02/1979", Run(phone, "type dateOfBirth 11021979"));
             Run(phone, "type dateOfBirth 11/02/1979");
             Run(phone, "type phone 2175550187");
             Run(phone, "tap Continue");

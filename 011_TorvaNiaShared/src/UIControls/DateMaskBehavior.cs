@@ -96,7 +96,8 @@ namespace TorvaNia.Shared.UIControls
                         int intendedOccurencesCount = _positions.Where(x => x.Value.ToString() == posValue).Count();
                         if (occurencesCountInString < intendedOccurencesCount)
                         {
-                            result = text.Insert(pair.Key, posValue);
+                            text = text.Insert(pair.Key, posValue);
+                            result = text;
                         }
                     }
                 }
