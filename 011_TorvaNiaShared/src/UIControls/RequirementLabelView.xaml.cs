@@ -25,7 +25,7 @@ public partial class RequirementLabelView : ContentView
         returnType: typeof(Color),
         declaringType: typeof(RequirementLabelView),
         defaultValue: Colors.Black,
-        propertyChanged: null);
+        propertyChanged: OnRequirementStatusChanged);
 
     public static readonly BindableProperty RequirementStatusProperty = BindableProperty.Create(
         propertyName: nameof(RequirementStatus),
@@ -128,6 +128,7 @@ public partial class RequirementLabelView : ContentView
         if (bindable is RequirementLabelView requirementLabelView)
         {
             requirementLabelView.UpdateColors();
+            requirementLabelView.UpdateRequirementStatusState();
         }
     }
 
