@@ -99,7 +99,7 @@ public class SliceDotView : StackLayout
     {
         // IndexOf returns -1 when SelectedItem is not in the list, which leaves every dot
         // unselected.
-        var selectedDotIndex = ItemsSource.IndexOf(SelectedItem);
+        var selectedDotIndex = ItemsSource?.IndexOf(SelectedItem) ?? -1;
         var dots = Children.Cast<Button>().ToList();
 
         foreach (var dot in dots)
