@@ -154,9 +154,12 @@ namespace TorvaNia.Apps.Tests
         {
             using var phone = Start();
             LinkBenOkafor(phone);
-            Run(phone, "tap Pay Now", "tap CheckLabel", "tap Continue", "tap LockerPickupRadioButton", "tap Next", "tap Next");
+            Run(phone, "tap Pay Now", "tap CheckLabel", "tap Continue", "tap LockerPickupRadioButton", "tap Next");
+            var chosenTime = (string)((PaymentPickupTime)phone.CurrentPage).ViewModel.PickupTimes[1];
+            Run(phone, "pick \"Pickup Time\" " + chosenTime, "tap Next");
             Assert.IsType<AddACard>(phone.CurrentPage);
-            foreach (var before in new[] { typeof(PaymentPickupTime), typeof(PaymentFulfillmentMethod), typeof(PayForPrescriptions), typeof(PatientPrescriptions), typeof(HomePage) })
+            Assert.Contains(chosenTime, Run(phone, "back"));
+            foreach (var before in new[] { typeof(PaymentFulfillmentMethod), typeof(PayForPrescriptions), typeof(PatientPrescriptions), typeof(HomePage) })
             {
                 Run(phone, "back");
                 Assert.IsType(before, phone.CurrentPage);

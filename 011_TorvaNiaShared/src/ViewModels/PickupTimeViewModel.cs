@@ -79,6 +79,10 @@ public class PickupTimeViewModel : Bindable
         {
             preferredTime = Array.IndexOf(PickupInfo.PickupTimes, Data.PickupDateTime);
         }
+        else if (PaymentsModel != null && PaymentsModel.PickupDateTime != default)
+        {
+            preferredTime = Array.IndexOf(PickupInfo.PickupTimes, PaymentsModel.PickupDateTime);
+        }
 
         if (preferredTime == -1)
         {
