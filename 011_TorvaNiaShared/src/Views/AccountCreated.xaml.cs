@@ -55,6 +55,8 @@ public partial class AccountCreated : BasePage
             {
                 var logInfo = await AccountController.LoginToUserAccount(Data.Email, Data.Password, LoginType.Email,
                                                                          LoginAction.NewRxHasWallet);
+                if (logInfo.error || logInfo.data == null)
+                    throw new UserException(AppResources.Get("AccountLogin_AlertTitle"), logInfo.errorMessage);
                 AccountController.UserInfo = logInfo.data;
                 // The user name comes from the form data, replacing whatever the login response
                 // carried.
