@@ -152,7 +152,9 @@ namespace TorvaNia.Shared.Views
             // Instructions
             InstructionsGrid = new Grid
             {
-                ColumnDefinitions = new ColumnDefinitionCollection(new ColumnDefinition(GridLength.Star)),
+                ColumnDefinitions = new ColumnDefinitionCollection(
+                    new ColumnDefinition(GridLength.Star),
+                    new ColumnDefinition(GridLength.Auto)),
                 RowDefinitions = new RowDefinitionCollection(
                     new RowDefinition(GridLength.Auto),
                     new RowDefinition(GridLength.Auto)),
