@@ -63,9 +63,14 @@ public partial class RefillFullfillmentType : BasePage
         // visibility is known.
         var lanreRoStoreFulfillmentConfig = await RefillPaymentsController.GetStoreFullfillmentOptionsAsync(Data.SelectedStore.iStoreID);
         // Delivery is shown only when the store config exists and reports
-        // isTwoThreeDayUSPSService; a null config hides it. A Delivery choice already made stays
-        // selected even when hidden.
+        // isTwoThreeDayUSPSService; a null config hides it. When Delivery is hidden, the choice
+        // moves to Pickup.
         DeliveryRadioButton.IsVisible = lanreRoStoreFulfillmentConfig != null ? SafeConvert.ToBool(lanreRoStoreFulfillmentConfig.isTwoThreeDayUSPSService) : false;
+        if (!DeliveryRadioButton.IsVisible)
+        {
+            PickupRadioButton.IsChecked = true;
+            SelectedRadioButton = Base.Models.RefillFullfillmentType.Pickup;
+        }
     }
 
     protected override async Task<bool> OnBackActionAsync()
