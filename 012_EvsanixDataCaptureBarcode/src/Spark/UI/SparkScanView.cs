@@ -82,13 +82,17 @@ namespace Evsanix.DataCapture.Barcode.Spark.UI
         public Brush Brush
         {
             // The first read wraps the Java brush and caches that wrapper in brush. Later reads
-            // return the cached wrapper without calling Java again, and the setter does not touch
-            // the cache.
+            // return the cached wrapper without calling Java again, and the setter stores the
+            // assigned brush in the cache after the Java call.
             get => brush ??= new Brush((IBrush)BrushProxy);
             // Only the wrapped BrushProxy is passed to Java. A null value throws on
             // .Implementation before any Java call, and an implementation of another type throws
             // InvalidCastException.
-            set => BrushProxy = (BrushProxy)value.Implementation;
+            set
+            {
+                BrushProxy = (BrushProxy)value.Implementation;
+                brush = value;
+            }
         }
 
         /// <summary>
