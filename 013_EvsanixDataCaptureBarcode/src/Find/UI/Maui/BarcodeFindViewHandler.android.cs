@@ -14,7 +14,7 @@ namespace Evsanix.DataCapture.Barcode.Find.UI.Maui {
         /// Each key must equal the shared property name, because MAUI calls the mapper by that name
         /// when the property changes and once for every key after the platform view is created.
         /// </summary>
-        public static readonly IPropertyMapper<BarcodeFindView, BarcodeFindViewHandler> PropertyMapper = new PropertyMapper<BarcodeFindView, BarcodeFindViewHandler>() {
+        public static readonly IPropertyMapper<BarcodeFindView, BarcodeFindViewHandler> PropertyMapper = new PropertyMapper<BarcodeFindView, BarcodeFindViewHandler>(ViewMapper) {
             [nameof(BarcodeFindView.ShouldShowUserGuidanceView)] = MapShouldShowUserGuidanceView,
             [nameof(BarcodeFindView.ShouldShowHints)] = MapShouldShowHints,
             [nameof(BarcodeFindView.ShouldShowCarousel)] = MapShouldShowCarousel,
