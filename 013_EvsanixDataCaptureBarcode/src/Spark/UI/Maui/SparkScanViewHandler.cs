@@ -16,7 +16,7 @@ namespace Evsanix.DataCapture.Barcode.Spark.UI.Maui
         /// Every mapped property is copied to the native view whenever it changes, and all of them
         /// are applied once when the handler connects.
         /// </summary>
-        public static readonly IPropertyMapper<SparkScanView, SparkScanViewHandler> PropertyMapper = new PropertyMapper<SparkScanView, SparkScanViewHandler>()
+        public static readonly IPropertyMapper<SparkScanView, SparkScanViewHandler> PropertyMapper = new PropertyMapper<SparkScanView, SparkScanViewHandler>(ViewHandler.ViewMapper)
         {
             [nameof(SparkScanView.ShouldShowScanAreaGuides)] = MapShouldShowScanAreaGuides,
             [nameof(SparkScanView.FastFindButtonVisible)] = MapFastFindButtonVisible,
