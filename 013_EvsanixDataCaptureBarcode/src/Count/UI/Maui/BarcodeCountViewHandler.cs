@@ -28,7 +28,7 @@ namespace Evsanix.DataCapture.Barcode.Count.UI.Maui {
         /// when the handler connects and again each time that property changes, so a property left
         /// out here never reaches the native view.
         /// </summary>
-        public static readonly Microsoft.Maui.IPropertyMapper<BarcodeCountView, BarcodeCountViewHandler> PropertyMapper = new Microsoft.Maui.PropertyMapper<BarcodeCountView, BarcodeCountViewHandler>() {
+        public static readonly Microsoft.Maui.IPropertyMapper<BarcodeCountView, BarcodeCountViewHandler> PropertyMapper = new Microsoft.Maui.PropertyMapper<BarcodeCountView, BarcodeCountViewHandler>(ViewHandler.ViewMapper) {
             [nameof(BarcodeCountView.ShouldShowUserGuidanceView)] = MapShowUserGuidanceView,
             [nameof(BarcodeCountView.ShouldShowListButton)] = MapShouldShowListButton,
             [nameof(BarcodeCountView.ShouldShowExitButton)] = MapShouldShowExitButton,

@@ -18,7 +18,7 @@ namespace Evsanix.DataCapture.Barcode.Pick.UI.Maui
     /// </summary>
     public class BarcodePickViewHandler : ViewHandler<BarcodePickView, BarcodePickViewMaui>
     {
-        public static readonly IPropertyMapper<BarcodePickView, BarcodePickViewHandler> PropertyMapper = new PropertyMapper<BarcodePickView, BarcodePickViewHandler>()
+        public static readonly IPropertyMapper<BarcodePickView, BarcodePickViewHandler> PropertyMapper = new PropertyMapper<BarcodePickView, BarcodePickViewHandler>(ViewHandler.ViewMapper)
         {
         };
 
