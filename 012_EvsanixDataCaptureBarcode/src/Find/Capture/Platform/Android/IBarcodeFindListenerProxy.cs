@@ -1,216 +1,146 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Diagnostics;
-using Java.Lang;
-using Android.Runtime;
-using Evsanix.DataCapture.Barcode.Find.Capture.Platform.Android;
+using Java.Interop;
 
 namespace Evsanix.DataCapture.Barcode.Find.Capture.Platform.Android
 {
-#if false // A repeat of the interface in IBarcodeFindListenerProxy.2.cs, which is the one built.
-    [global::Android.Runtime.RegisterAttribute("com/evsanix/datacapture/barcode/find/capture/BarcodeFindListener", DoNotGenerateAcw=true)]
-    internal interface IBarcodeFindListenerProxy : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable
-    {
-        /// <java-name>
-        /// onSearchPaused
-        /// </java-name>
-        [global::Android.Runtime.Register("onSearchPaused", "(Ljava/util/Set;)V", "GetOnSearchPaused_Ljava_util_Set_Handler:Evsanix.DataCapture.Barcode.Find.Capture.Platform.Android.IBarcodeFindListenerProxyInvoker, BraleNia")]
-        void OnSearchPaused(global::System.Collections.Generic.ICollection<BarcodeFindItemProxy>/*Java.Util.ISet*/ foundItems);
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evsanix.datacapture.barcode.find.capture']/interface[@name='BarcodeFindListener']"
+	[global::Android.Runtime.Register ("com/evsanix/datacapture/barcode/find/capture/BarcodeFindListener", "", "Evsanix.DataCapture.Barcode.Find.Capture.Platform.Android.IBarcodeFindListenerProxyInvoker")]
+	internal interface IBarcodeFindListenerProxy : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+		
+		/// <summary>
+		/// The Java signature takes a java.util.Set, so the managed ICollection is marshalled as a
+		/// Java set when the callback crosses the boundary.
+		/// </summary>
+		[global::Android.Runtime.Register ("onSearchPaused", "(Ljava/util/Set;)V", "GetOnSearchPaused_Ljava_util_Set_Handler:Evsanix.DataCapture.Barcode.Find.Capture.Platform.Android.IBarcodeFindListenerProxyInvoker, BraleNia")]
+		void OnSearchPaused (global::System.Collections.Generic.ICollection<BarcodeFindItemProxy> foundItems);
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.datacapture.barcode.find.capture']/interface[@name='BarcodeFindListener']/method[@name='onSearchStarted' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("onSearchStarted", "()V", "GetOnSearchStartedHandler:Evsanix.DataCapture.Barcode.Find.Capture.Platform.Android.IBarcodeFindListenerProxyInvoker, BraleNia")]
+		void OnSearchStarted ();
+		
+		[global::Android.Runtime.Register ("onSearchStopped", "(Ljava/util/Set;)V", "GetOnSearchStopped_Ljava_util_Set_Handler:Evsanix.DataCapture.Barcode.Find.Capture.Platform.Android.IBarcodeFindListenerProxyInvoker, BraleNia")]
+		void OnSearchStopped (global::System.Collections.Generic.ICollection<BarcodeFindItemProxy> foundItems);
+		
+		/// <summary>
+		/// DoNotGenerateAcw keeps the build from emitting a Java callable wrapper, because this
+		/// class only binds an existing Java class of static default bodies.
+		/// </summary>
+		[global::Android.Runtime.Register ("com/evsanix/datacapture/barcode/find/capture/BarcodeFindListener$DefaultImpls", DoNotGenerateAcw=true)]
+		internal sealed class DefaultImpls : global::Java.Lang.Object {
+			
+			/// <summary>
+			/// Member lookups on the Java class are resolved and cached through this one instance,
+			/// so every static invoke below shares its class reference.
+			/// </summary>
+			static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/evsanix/datacapture/barcode/find/capture/BarcodeFindListener$DefaultImpls", typeof (global::Evsanix.DataCapture.Barcode.Find.Capture.Platform.Android.IBarcodeFindListenerProxy.DefaultImpls));
+			/// <summary>
+			/// Returns the JNI class handle that is cached in _members, so reading it does not
+			/// repeat a class lookup.
+			/// </summary>
+			internal static new nint class_ref {
+				get {
+					return _members.JniPeerType.PeerReference.Handle;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get {
+					return _members;
+				}
+			}
 
-        /// <java-name>
-        /// onSearchStarted
-        /// </java-name>
-        [global::Android.Runtime.Register("onSearchStarted", "()V", "GetOnSearchStartedHandler:Evsanix.DataCapture.Barcode.Find.Capture.Platform.Android.IBarcodeFindListenerProxyInvoker, BraleNia")]
-        void OnSearchStarted();
 
-        /// <java-name>
-        /// onSearchStopped
-        /// </java-name>
-        [global::Android.Runtime.Register("onSearchStopped", "(Ljava/util/Set;)V", "GetOnSearchStopped_Ljava_util_Set_Handler:Evsanix.DataCapture.Barcode.Find.Capture.Platform.Android.IBarcodeFindListenerProxyInvoker, BraleNia")]
-        void OnSearchStopped(global::System.Collections.Generic.ICollection<BarcodeFindItemProxy>/*Java.Util.ISet*/ foundItems);
-    }
-#endif
+			/// <summary>
+			/// ThresholdClass and ThresholdType let the runtime tell whether a call arrives on this
+			/// exact binding type or on a managed subclass.
+			/// </summary>
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+			protected override nint ThresholdClass {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
 
-    /// <summary>
-    /// Wraps a listener implemented in Java so managed code can call it; the static n_ methods
-    /// carry calls from Java into a managed listener.
-    /// </summary>
-    [Register("com/evsanix/datacapture/barcode/find/capture/BarcodeFindListener", DoNotGenerateAcw = true)]
-    internal class IBarcodeFindListenerProxyInvoker : Java.Lang.Object, IBarcodeFindListenerProxy
-    {
-        private static readonly global::Java.Interop.JniPeerMembers _members =
-            new XAPeerMembers("com/evsanix/datacapture/barcode/find/capture/BarcodeFindListener", typeof(IBarcodeFindListenerProxyInvoker));
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
 
-        /// <summary>
-        /// Callback delegates are cached statically so the native side keeps a live delegate for
-        /// the process lifetime.
-        /// </summary>
-        private static System.Delegate? cb_onSearchPaused_Ljava_util_Set_;
-        private static System.Delegate? cb_onSearchStarted;
-        private static System.Delegate? cb_onSearchStopped_Ljava_util_Set_;
-
-        /// <summary>
-        /// Per-instance global reference to the object's actual class, used for method lookup and
-        /// released in Dispose.
-        /// </summary>
-        private nint class_ref;
-        private nint id_onSearchPaused_Ljava_util_Set_;
-        private nint id_onSearchStarted;
-        private nint id_onSearchStopped_Ljava_util_Set_;
-
-        private static nint java_class_ref => _members.JniPeerType.PeerReference.Handle;
-
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
-
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        protected override nint ThresholdClass => class_ref;
-
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        protected override System.Type ThresholdType => _members.ManagedPeerType;
-
-        /// <summary>
-        /// Validate runs before the base constructor, so a wrong Java type fails before any peer is
-        /// bound.
-        /// </summary>
-        public IBarcodeFindListenerProxyInvoker(nint handle, JniHandleOwnership transfer) : base(Validate(handle), transfer)
-        {
-            nint localClass = JNIEnv.GetObjectClass(Handle);
-            class_ref = JNIEnv.NewGlobalRef(localClass);
-            // The class is promoted to a global reference because the local one becomes invalid
-            // once this native frame returns.
-            JNIEnv.DeleteLocalRef(localClass);
-        }
-
-        public static IBarcodeFindListenerProxy? GetObject(nint handle, JniHandleOwnership transfer) =>
-            GetObject<IBarcodeFindListenerProxy>(handle, transfer);
-
-        private static nint Validate(nint handle)
-        {
-            if (!JNIEnv.IsInstanceOf(handle, java_class_ref))
-            {
-                throw new InvalidCastException(
-                    $"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance(handle)}' to type 'com.evsanix.datacapture.barcode.find.capture.BarcodeFindListener'.");
-            }
-
-            return handle;
-        }
-
-        /// <summary>
-        /// Clearing class_ref after deleting it keeps a second Dispose from deleting the same
-        /// global reference twice.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (class_ref != IntPtr.Zero)
-            {
-                JNIEnv.DeleteGlobalRef(class_ref);
-            }
-
-            class_ref = IntPtr.Zero;
-            base.Dispose(disposing);
-        }
-
-        private static System.Delegate GetOnSearchPaused_Ljava_util_Set_Handler()
-        {
-            if (cb_onSearchPaused_Ljava_util_Set_ == null)
-            {
-                cb_onSearchPaused_Ljava_util_Set_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPL_V(n_OnSearchPaused_Ljava_util_Set_));
-            }
-
-            return cb_onSearchPaused_Ljava_util_Set_;
-        }
-
-        private static void n_OnSearchPaused_Ljava_util_Set_(nint jnienv, nint native__this, nint native_foundItems)
-        {
-            var listener = GetObject<IBarcodeFindListenerProxy>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            // DoNotTransfer because Java still owns the set passed to the callback; the wrapper
-            // must not release it.
-            var foundItems = JavaSet<BarcodeFindItemProxy>.FromJniHandle(native_foundItems, JniHandleOwnership.DoNotTransfer);
-            // The runtime resolves native__this to the registered managed listener, so null is not
-            // expected here.
-            listener!.OnSearchPaused(foundItems!);
-        }
-
-        public unsafe void OnSearchPaused(ICollection<BarcodeFindItemProxy> foundItems)
-        {
-            // Method IDs are looked up on first use and cached; they stay valid while class_ref
-            // holds the class.
-            if (id_onSearchPaused_Ljava_util_Set_ == IntPtr.Zero)
-            {
-                id_onSearchPaused_Ljava_util_Set_ = JNIEnv.GetMethodID(class_ref, "onSearchPaused", "(Ljava/util/Set;)V");
-            }
-
-            nint nativeFoundItems = JavaSet<BarcodeFindItemProxy>.ToLocalJniHandle(foundItems);
-            JValue* arguments = stackalloc JValue[1];
-            arguments[0] = new JValue(nativeFoundItems);
-            JNIEnv.CallVoidMethod(Handle, id_onSearchPaused_Ljava_util_Set_, arguments);
-            // The local set reference is deleted after the call; if CallVoidMethod throws, it is
-            // left for the frame to reclaim.
-            JNIEnv.DeleteLocalRef(nativeFoundItems);
-        }
-
-        private static System.Delegate GetOnSearchStartedHandler()
-        {
-            if (cb_onSearchStarted == null)
-            {
-                cb_onSearchStarted = JNINativeWrapper.CreateDelegate(new _JniMarshal_PP_V(n_OnSearchStarted));
-            }
-
-            return cb_onSearchStarted;
-        }
-
-        private static void n_OnSearchStarted(nint jnienv, nint native__this)
-        {
-            var listener = GetObject<IBarcodeFindListenerProxy>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            listener!.OnSearchStarted();
-        }
-
-        public void OnSearchStarted()
-        {
-            if (id_onSearchStarted == IntPtr.Zero)
-            {
-                id_onSearchStarted = JNIEnv.GetMethodID(class_ref, "onSearchStarted", "()V");
-            }
-
-            // No arguments, so nothing needs creating or releasing around the call.
-            JNIEnv.CallVoidMethod(Handle, id_onSearchStarted);
-        }
-
-        private static System.Delegate GetOnSearchStopped_Ljava_util_Set_Handler()
-        {
-            if (cb_onSearchStopped_Ljava_util_Set_ == null)
-            {
-                cb_onSearchStopped_Ljava_util_Set_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPL_V(n_OnSearchStopped_Ljava_util_Set_));
-            }
-
-            return cb_onSearchStopped_Ljava_util_Set_;
-        }
-
-        private static void n_OnSearchStopped_Ljava_util_Set_(nint jnienv, nint native__this, nint native_foundItems)
-        {
-            var listener = GetObject<IBarcodeFindListenerProxy>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            // Same ownership rule as the paused callback: the set belongs to the Java caller.
-            var foundItems = JavaSet<BarcodeFindItemProxy>.FromJniHandle(native_foundItems, JniHandleOwnership.DoNotTransfer);
-            listener!.OnSearchStopped(foundItems!);
-        }
-
-        public unsafe void OnSearchStopped(ICollection<BarcodeFindItemProxy> foundItems)
-        {
-            if (id_onSearchStopped_Ljava_util_Set_ == IntPtr.Zero)
-            {
-                id_onSearchStopped_Ljava_util_Set_ = JNIEnv.GetMethodID(class_ref, "onSearchStopped", "(Ljava/util/Set;)V");
-            }
-
-            nint nativeFoundItems = JavaSet<BarcodeFindItemProxy>.ToLocalJniHandle(foundItems);
-            JValue* arguments = stackalloc JValue[1];
-            arguments[0] = new JValue(nativeFoundItems);
-            JNIEnv.CallVoidMethod(Handle, id_onSearchStopped_Ljava_util_Set_, arguments);
-            JNIEnv.DeleteLocalRef(nativeFoundItems);
-        }
-    }
+			internal DefaultImpls (nint javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+			
+			/// <summary>
+			/// The static Java form takes the listener as its first argument, so the default body
+			/// runs against whichever listener is passed in as _this.
+			/// </summary>
+			[global::Android.Runtime.Register ("onSearchPaused", "(Lcom/evsanix/datacapture/barcode/find/capture/BarcodeFindListener;Ljava/util/Set;)V", "")]
+			public static unsafe void OnSearchPaused (global::Evsanix.DataCapture.Barcode.Find.Capture.Platform.Android.IBarcodeFindListenerProxy _this, global::System.Collections.Generic.ICollection<BarcodeFindItemProxy> foundItems)
+			{
+				// This creates a JNI local reference that the finally block must delete; without
+				// that, repeated calls would use up the local reference table on this thread.
+				var native_foundItems = global::Android.Runtime.JavaSet<BarcodeFindItemProxy>.ToLocalJniHandle (foundItems);
+				try {
+					
+					// A stackalloc buffer needs no heap allocation, and its length must equal the
+					// argument count in the JNI signature, here two.
+					JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+					// A null _this is passed as a null Java reference instead of throwing in
+					// managed code, so any null check is left to the Java method.
+					__args [0] = new JniArgumentValue ((_this == null) ? IntPtr.Zero : ((global::Java.Lang.Object) _this).Handle);
+					__args [1] = new JniArgumentValue (native_foundItems);
+					// The lookup key is the method name, a dot, then the JNI signature, and it has
+					// to match the Register attribute above character for character.
+					_members.StaticMethods.InvokeVoidMethod ("onSearchPaused.(Lcom/evsanix/datacapture/barcode/find/capture/BarcodeFindListener;Ljava/util/Set;)V", __args);
+				} finally {
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_foundItems);
+					// The managed wrappers are kept alive until the Java call returns, so their
+					// handles cannot be finalized while Java is still using them.
+					global::System.GC.KeepAlive (_this);
+					global::System.GC.KeepAlive (foundItems);
+				}
+			}
+			
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.datacapture.barcode.find.capture']/interface[@name='BarcodeFindListener']/method[@name='onSearchStarted' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("onSearchStarted", "(Lcom/evsanix/datacapture/barcode/find/capture/BarcodeFindListener;)V", "")]
+			public static unsafe void OnSearchStarted (global::Evsanix.DataCapture.Barcode.Find.Capture.Platform.Android.IBarcodeFindListenerProxy _this)
+			{
+				// This has only a finally and no catch, so a Java exception still reaches the
+				// caller once the wrapper has been kept alive.
+				try {
+					
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((_this == null) ? IntPtr.Zero : ((global::Java.Lang.Object) _this).Handle);
+					_members.StaticMethods.InvokeVoidMethod ("onSearchStarted.(Lcom/evsanix/datacapture/barcode/find/capture/BarcodeFindListener;)V", __args);
+				} finally {
+					global::System.GC.KeepAlive (_this);
+				}
+			}
+			
+			/// <summary>
+			/// The stopped event uses the same marshalling pattern as the paused one: a local set
+			/// handle is created, then freed in finally.
+			/// </summary>
+			[global::Android.Runtime.Register ("onSearchStopped", "(Lcom/evsanix/datacapture/barcode/find/capture/BarcodeFindListener;Ljava/util/Set;)V", "")]
+			public static unsafe void OnSearchStopped (global::Evsanix.DataCapture.Barcode.Find.Capture.Platform.Android.IBarcodeFindListenerProxy _this, global::System.Collections.Generic.ICollection<BarcodeFindItemProxy> foundItems)
+			{
+				var native_foundItems = global::Android.Runtime.JavaSet<BarcodeFindItemProxy>.ToLocalJniHandle (foundItems);
+				try {
+					
+					JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+					__args [0] = new JniArgumentValue ((_this == null) ? IntPtr.Zero : ((global::Java.Lang.Object) _this).Handle);
+					__args [1] = new JniArgumentValue (native_foundItems);
+					_members.StaticMethods.InvokeVoidMethod ("onSearchStopped.(Lcom/evsanix/datacapture/barcode/find/capture/BarcodeFindListener;Ljava/util/Set;)V", __args);
+				} finally {
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_foundItems);
+					global::System.GC.KeepAlive (_this);
+					global::System.GC.KeepAlive (foundItems);
+				}
+			}
+			
+		}
+		
+	}
 }
