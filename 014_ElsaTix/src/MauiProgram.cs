@@ -8,15 +8,15 @@ namespace ElsaTix
     {
         public static MauiApp CreateMauiApp()
         {
-            var b = MauiApp.CreateBuilder();
+            var builder = MauiApp.CreateBuilder();
 
             // GetExecutingAssembly yields this app's assembly, not the shared one.
-            b.UseMauiApp<App>()
+            builder.UseMauiApp<App>()
                 .UseMauiCommunityToolkit()
                 .BootstrapApp(Assembly.GetExecutingAssembly())
                 .RegisterCompanySpecificFonts();
 
-            return b.Build();
+            return builder.Build();
         }
 
         private static MauiAppBuilder RegisterCompanySpecificFonts(this MauiAppBuilder builder)

@@ -252,7 +252,7 @@ namespace TorvaNia.RxWebApi.Api
                         }
                         else // assume it's a file download
                         {
-                            var strData = await response.Content.ReadAsByteArrayAsync();
+                            var data = await response.Content.ReadAsByteArrayAsync();
 
                             Environment.SpecialFolder folder = Environment.SpecialFolder.MyDocuments;
                             String path = Environment.GetFolderPath(folder);
@@ -270,7 +270,7 @@ namespace TorvaNia.RxWebApi.Api
                                 File.Delete(filePath);
                             }
 
-                            File.WriteAllBytes(filePath, strData);
+                            File.WriteAllBytes(filePath, data);
                         }
                     }
                 }

@@ -172,8 +172,7 @@ public partial class MaterialEntry : ContentView
         {
             if (IsPhoneNumber)
             {
-                var cleanPhone = TextBox.Text;
-                TextBox.Text = Validator.Instance.PhoneNumber.Clean(cleanPhone);
+                TextBox.Text = Validator.Instance.PhoneNumber.Clean(TextBox.Text);
             }
         }
         catch (System.Exception ex)
@@ -185,12 +184,12 @@ public partial class MaterialEntry : ContentView
     {
         try
         {
-            var formattedPhone = TextBox.Text;
+            var typedText = TextBox.Text;
             // Text is reformatted only when the validator accepts it as a phone number. Otherwise
             // the text the user typed is left unchanged.
-            if (IsPhoneNumber && Validator.Instance.PhoneNumber.IsValid(formattedPhone))
+            if (IsPhoneNumber && Validator.Instance.PhoneNumber.IsValid(typedText))
             {
-                TextBox.Text = Validator.Instance.PhoneNumber.Format(formattedPhone);
+                TextBox.Text = Validator.Instance.PhoneNumber.Format(typedText);
             }
         }
         catch (System.Exception ex)

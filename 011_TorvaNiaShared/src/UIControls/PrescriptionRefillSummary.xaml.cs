@@ -140,11 +140,11 @@ public partial class PrescriptionRefillSummary
         if (PatientProfiles != null)
         {
             double patientFeesTotal = 0.0;
-            foreach (var patient in PatientProfiles)
+            foreach (var prescription in PatientProfiles)
             {
                 // Entries whose patientPay does not parse as a double under the current culture
                 // add nothing to the total and raise no error.
-                if (double.TryParse(patient.patientPay, out double patientPay))
+                if (double.TryParse(prescription.patientPay, out double patientPay))
                 {
                     patientFeesTotal += patientPay;
                 }

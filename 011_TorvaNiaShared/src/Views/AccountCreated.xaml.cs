@@ -53,11 +53,11 @@ public partial class AccountCreated : BasePage
             // credentials before analytics and push are tied to the user.
             if (!IsWalletLinked)
             {
-                var logInfo = await AccountController.LoginToUserAccount(Data.Email, Data.Password, LoginType.Email,
+                var loginResponse = await AccountController.LoginToUserAccount(Data.Email, Data.Password, LoginType.Email,
                                                                          LoginAction.NewRxHasWallet);
-                if (logInfo.error || logInfo.data == null)
-                    throw new UserException(AppResources.Get("AccountLogin_AlertTitle"), logInfo.errorMessage);
-                AccountController.UserInfo = logInfo.data;
+                if (loginResponse.error || loginResponse.data == null)
+                    throw new UserException(AppResources.Get("AccountLogin_AlertTitle"), loginResponse.errorMessage);
+                AccountController.UserInfo = loginResponse.data;
                 // The user name comes from the form data, replacing whatever the login response
                 // carried.
                 AccountController.UserInfo.UserName = Data.Username;

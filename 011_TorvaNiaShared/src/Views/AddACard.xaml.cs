@@ -164,9 +164,9 @@ public partial class AddACard : BasePage
             // The mask behavior and the expiry validator are expected to guarantee an
             // "MM/YY"-style value with exactly one slash, so index 1 exists here; a value without
             // '/' would throw.
-            var memo = ExpirationEntry.Text.Split('/');
-            var expMonth = memo[0];
-            var expYear = memo[1];
+            var expirationParts = ExpirationEntry.Text.Split('/');
+            var expMonth = expirationParts[0];
+            var expYear = expirationParts[1];
 
             TokenizeCardResult tokenResult = await payService.TokenizeCardAsync(new TokenizeCardRequest()
             {

@@ -67,8 +67,8 @@ public partial class ConfirmEmail : BasePage
 
     private async Task OnCancelClicked()
     {
-        bool ans = await ShowDialog(AppText.Get("AbandonWarning_Title"), AppText.Get("AbandonWarning_FinishAccountSetup"), AppText.Get("AbandonWarning_YesLeave"), AppText.Get("AbandonWarning_Nevermind"));
-        if (ans)
+        bool leave = await ShowDialog(AppText.Get("AbandonWarning_Title"), AppText.Get("AbandonWarning_FinishAccountSetup"), AppText.Get("AbandonWarning_YesLeave"), AppText.Get("AbandonWarning_Nevermind"));
+        if (leave)
         {
             NavController.SwitchPage(AccountController.Logout());
         }
@@ -101,11 +101,11 @@ public partial class ConfirmEmail : BasePage
                 return;
             }
 
-            ApiResponse<LANREROAccountRegistrationInfo> ares = await AccountController.CheckAccountRegisterStatus(EmailAddress.Text);
+            ApiResponse<LANREROAccountRegistrationInfo> apiResponse = await AccountController.CheckAccountRegisterStatus(EmailAddress.Text);
 
-            if (!ares.success)
+            if (!apiResponse.success)
             {
-                ErrorBox.Text = ares.errorMessage;
+                ErrorBox.Text = apiResponse.errorMessage;
                 ErrorBox.IsVisible = true;
             }
             else
@@ -113,8 +113,8 @@ public partial class ConfirmEmail : BasePage
                 // Each flag is stored twice, as the current value and as the "Original" value
                 // returned by the server, so later steps can tell the server's answer apart from
                 // changes made during the upgrade.
-                Data.Reg_IsEmailRegistered = Data.Reg_IsOriginalEmailRegistered = SafeConvert.ToBool(ares.data.isEmailRegistered);
-                Data.Reg_IsRxAccountCreated = Data.Reg_IsOriginalRxAccountCreated = SafeConvert.ToBool(ares.data.isPharmacyAccountCreated);
+                Data.Reg_IsEmailRegistered = Data.Reg_IsOriginalEmailRegistered = SafeConvert.ToBool(apiResponse.data.isEmailRegistered);
+                Data.Reg_IsRxAccountCreated = Data.Reg_IsOriginalRxAccountCreated = SafeConvert.ToBool(apiResponse.data.isPharmacyAccountCreated);
                 // Set only after a successful lookup, so the flag always comes with registration
                 // flags that belong to this e-mail.
                 Data.IsUpgradeEnteredEmail = true;

@@ -84,20 +84,20 @@ public partial class LinkScanItWallet : BasePage
 
             // Data.Password is set before the call and stays set on the model even if sign-in
             // fails.
-            var userQuery = await AccountController.LoginToUserAccount(Data.Username, Data.Password, 
+            var loginResponse = await AccountController.LoginToUserAccount(Data.Username, Data.Password, 
                 LoginType.Email, IsUpgrade ? LoginAction.OldRxHasWallet : LoginAction.NewRxHasWallet);
 
             // On failure the page stays put so the user can retry; ErrorBox is only ever shown,
             // never hidden again, here.
-            if (userQuery.error)
+            if (loginResponse.error)
             {
-                ErrorBox.Text = userQuery.errorMessage;
+                ErrorBox.Text = loginResponse.errorMessage;
                 ErrorBox.IsVisible = true;
                 return;
             }
 
             //Login Successful
-            AccountController.UserInfo = userQuery.data;
+            AccountController.UserInfo = loginResponse.data;
             // UserName is set from Data.Username after replacing UserInfo, so the response value
             // is overwritten.
             AccountController.UserInfo.UserName = Data.Username;

@@ -66,14 +66,14 @@ namespace TorvaNia.Shared.Views
                 // Prescriptions are matched by rxNum against vcRefillNumber; a result with no
                 // matching profile is skipped, and if several profiles share the number only the
                 // first one gets the status.
-                var pp = Data.PatientProfiles.FirstOrDefault(x => x.rxNum == rxResult.vcRefillNumber);
-                if (pp != null)
+                var profile = Data.PatientProfiles.FirstOrDefault(x => x.rxNum == rxResult.vcRefillNumber);
+                if (profile != null)
                 {                                      
                     // When auto-fill is active the server message is prefixed with a fixed English
                     // label, so that prefix is not localized like the rest of the page.
-                    pp.rxStatusMessage = SafeConvert.ToBool(rxResult.iAutoFillActive) ?
+                    profile.rxStatusMessage = SafeConvert.ToBool(rxResult.iAutoFillActive) ?
                         $"{"Auto Refill Requested"} - {rxResult.vcRXRefillMessage}" : rxResult.vcRXRefillMessage;
-                    pp.rxStatusDetail = rxResult.vcRXRefillDetail;                                                         
+                    profile.rxStatusDetail = rxResult.vcRXRefillDetail;                                                         
                 }
             }
         }

@@ -42,10 +42,10 @@ namespace TorvaNia.Shared.Views
                      // The login result is assigned before UserName is set, so the username from
                      // the form overrides whatever the server returned; UserInfo must be non-null
                      // here.
-                     var logInfo = await AccountController.LoginToUserAccount(Data.Email, Data.Password, LoginType.Email, LoginAction.NewRxHasWallet);
-                     if (logInfo.error || logInfo.data == null)
-                         throw new UserException(AppResources.Get("AccountLogin_AlertTitle"), logInfo.errorMessage);
-                     AccountController.UserInfo = logInfo.data;
+                     var loginResponse = await AccountController.LoginToUserAccount(Data.Email, Data.Password, LoginType.Email, LoginAction.NewRxHasWallet);
+                     if (loginResponse.error || loginResponse.data == null)
+                         throw new UserException(AppResources.Get("AccountLogin_AlertTitle"), loginResponse.errorMessage);
+                     AccountController.UserInfo = loginResponse.data;
                     AccountController.UserInfo.UserName = Data.Username;
                     
                     // Analytics and push registration run only after login has populated UserInfo
