@@ -37,7 +37,7 @@ namespace TorvaNia.RxWebApi
                             c.vcFilters = value.Value<string>().ToLower();
                         }
                     }
-                    catch (Exception e) { }
+                    catch (Exception) { }
                 }
             }
         }

@@ -45,14 +45,14 @@ namespace TorvaNia.RxWebApi.Api
                         // Metadata that is not a JSON object, or a "filters" value that is not a
                         // string, throws here and is swallowed, leaving that store's vcFilters as
                         // it was so one bad record does not stop the rest of the array.
-                        JObject vo = JObject.Parse(store.vcMetaData);
+                        JObject metadata = JObject.Parse(store.vcMetaData);
 
                         // The key match ignores case, so "Filters" and "FILTERS" are also read.
-                        if (vo.TryGetValue("filters", StringComparison.OrdinalIgnoreCase, out JToken? vto))
+                        if (metadata.TryGetValue("filters", StringComparison.OrdinalIgnoreCase, out JToken? filters))
                         {
                             // Lowercased so later filter comparisons do not depend on the case
                             // stored in the metadata, e.g. "Vaccines" becomes "vaccines".
-                            store.vcFilters = vto.Value<string>()!.ToLower();
+                            store.vcFilters = filters.Value<string>()!.ToLower();
                         }
                     }
                     catch (Exception)
