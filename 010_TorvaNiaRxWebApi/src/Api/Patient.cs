@@ -20,10 +20,8 @@ namespace TorvaNia.RxWebApi.Api
         public async Task<ApiResponse<String>> AuthorizeNewPatient(AuthorizeInfo info, Guid sessionId)
         {
             // Passing null skips the contact header so that only the session header is sent.
-            var ret = await SendPostAsync<String>("Patient/AuthorizeNewPatient",
+            return await SendPostAsync<String>("Patient/AuthorizeNewPatient",
                 JsonConvert.SerializeObject(info), null, sessionId);
-
-            return ret!;
         }
 
         // Validate PIN
@@ -31,72 +29,56 @@ namespace TorvaNia.RxWebApi.Api
         {
             // No session id is sent, since PIN checks happen before a session is tied to the
             // patient.
-            var ret = await SendPostAsync<String>("Patient/ValidatePatientPIN",
+            return await SendPostAsync<String>("Patient/ValidatePatientPIN",
                 JsonConvert.SerializeObject(info));
-
-            return ret!;
         }
 
         // ResendPIN
         public async Task<ApiResponse<String>> ResendPatientPIN(PatientInfo info, Guid sessionId)
         {
-            var ret = await SendPostAsync<String>("Patient/ResendPatientPIN",
+            return await SendPostAsync<String>("Patient/ResendPatientPIN",
                 JsonConvert.SerializeObject(info), null, sessionId);
-
-            return ret!;
         }
 
         // RemovePatient
         public async Task<ApiResponse<String>> RemovePatient(PatientInfo info, Guid sessionId)
         {
-            var ret = await SendPostAsync<String>("Patient/RemovePatient",
+            return await SendPostAsync<String>("Patient/RemovePatient",
                 JsonConvert.SerializeObject(info), null, sessionId);
-
-            return ret!;
         }
 
         // SendAuthenticationPIN
         public async Task<ApiResponse<String>> SendAuthenticationPIN(ValidateInfo info)
         {
-            var ret = await SendPostAsync<String>("Patient/SendAuthenticationPIN",
+            return await SendPostAsync<String>("Patient/SendAuthenticationPIN",
                 JsonConvert.SerializeObject(info));
-
-            return ret!;
         }
 
         // Get
         public async Task<ApiResponse<CompanyRefillContactName[]>> GetCompanyRefillContactNames(Guid sessionId)
         {
             // The body is empty, so the session header alone identifies the request.
-            var ret = await SendPostAsync<CompanyRefillContactName[]>("Patient/GetCompanyRefillContactNames",
+            return await SendPostAsync<CompanyRefillContactName[]>("Patient/GetCompanyRefillContactNames",
                 string.Empty, null, sessionId);
-
-            return ret!;
         }
 
         // Submit Profile
         public async Task<ApiResponse<TxProfile[]>> SubmitTxProfileReq(PatientInfo info, Guid sessionId)
         {
-            var ret = await SendPostAsync<TxProfile[]>("Patient/SubmitTxProfileReq",
+            return await SendPostAsync<TxProfile[]>("Patient/SubmitTxProfileReq",
                 JsonConvert.SerializeObject(info), null, sessionId);
-
-            return ret!;
         }
         
         public async Task<ApiResponse<RxProfile[]>> SubmitRxProfileReq(PatientInfo info, Guid sessionId)
         {
-            var ret = await SendPostAsync<RxProfile[]>("Patient/SubmitRxProfileReq",
+            return await SendPostAsync<RxProfile[]>("Patient/SubmitRxProfileReq",
                 JsonConvert.SerializeObject(info), null, sessionId);
-
-            return ret!;
         }
 
         public async Task<ApiResponse<PatientStatement[]>> GetRxPatientStatement(PatientInfo info, Guid sessionId)
         {
-            var ret = await SendPostAsync<PatientStatement[]>("Patient/GetRxPatientStatement",
+            return await SendPostAsync<PatientStatement[]>("Patient/GetRxPatientStatement",
                 JsonConvert.SerializeObject(info), null, sessionId);
-
-            return ret!;
         }
 
         // Get Credit info
@@ -104,98 +86,77 @@ namespace TorvaNia.RxWebApi.Api
         {
             // Card details come back in the response data, so callers should treat the result as
             // sensitive.
-            var ret = await SendPostAsync<PatientCCDetail>("Patient/GetRxPatientCCInfo",
+            return await SendPostAsync<PatientCCDetail>("Patient/GetRxPatientCCInfo",
                 JsonConvert.SerializeObject(info), null, sessionId);
-
-            return ret!;
         }
 
         // Update CC Info.
         public async Task<ApiResponse<String>> UpdateRxPatientCCInfo(CCInfo info, Guid sessionId)
         {
-            var ret = await SendPostAsync<String>("Patient/UpdateRxPatientCCInfo",
+            return await SendPostAsync<String>("Patient/UpdateRxPatientCCInfo",
                 JsonConvert.SerializeObject(info), null, sessionId);
-
-            return ret!;
         }
 
         // RemoveCreditCard
         public async Task<ApiResponse<String>> RemoveCreditCard(CCInfo info, Guid sessionId)
         {
-            var ret = await SendPostAsync<String>("Patient/RemoveCreditCard",
+            return await SendPostAsync<String>("Patient/RemoveCreditCard",
                 JsonConvert.SerializeObject(info), null, sessionId);
-
-            return ret!;
         }
 
         // Get the list of Patients for user
         public async Task<ApiResponse<List<AccountPatient>>> GetPatientsForUser(UserAccount account)
         {
             // The account object in the body identifies the user; no headers carry identity here.
-            var ret = await SendPostAsync<List<AccountPatient>>("Patient/GetPatientsForUser",
+            return await SendPostAsync<List<AccountPatient>>("Patient/GetPatientsForUser",
                 JsonConvert.SerializeObject(account));
-
-            return ret!;
         }
 
         // Get the Patient Profile
         public async Task<ApiResponse<PatientProfileResult>> GetPatientProfile(AccountPatientInfo patient)
         {
-            var ret = await SendPostAsync<PatientProfileResult>("Patient/GetPatientProfile",
+            return await SendPostAsync<PatientProfileResult>("Patient/GetPatientProfile",
                 JsonConvert.SerializeObject(patient));
-
-            return ret!;
         }
 
         public async Task<ApiResponse<VaccinePatientResult>> GetPatientVaccineHistory(AccountPatientInfo patient)
         {
-            var ret = await SendPostAsync<VaccinePatientResult>("Patient/GetPatientVaccineHistory",
+            return await SendPostAsync<VaccinePatientResult>("Patient/GetPatientVaccineHistory",
                 JsonConvert.SerializeObject(patient));
-
-            return ret!;
         }
 
         public async Task<ApiResponse<NDCInfoResults>> GetMediSpanDrugDetails(NDCInfo info)
         {
-            var ret = await SendPostAsync<NDCInfoResults>("Patient/GetMediSpanDrugDetails",
+            return await SendPostAsync<NDCInfoResults>("Patient/GetMediSpanDrugDetails",
                 JsonConvert.SerializeObject(info));
-
-            return ret!;
         }
 
         // Request to Cancel Request
         public async Task<ApiResponse<String>> RXCancelRequest(RXCancelRequestInfo info)
         {
-            var ret = await SendPostAsync<String>("Patient/RXCancelRequest",
+            return await SendPostAsync<String>("Patient/RXCancelRequest",
                 JsonConvert.SerializeObject(info));
-
-            return ret!;
         }
 
         // Upsert Patient Rx Custom Configuration
         public async Task<ApiResponse<String>> UpsertPatientRxCustomConfig(UpsertPatientRxCustomConfigInfo info)
         {
-            var ret = await SendPostAsync<String>("Patient/UpsertPatientRxCustomConfig",
+            return await SendPostAsync<String>("Patient/UpsertPatientRxCustomConfig",
                 JsonConvert.SerializeObject(info));
-            return ret!;
         }
 
         // Get the shipping addresses saved for the user (idUserToken)
         public async Task<ApiResponse<List<ShippingAddress>>> LANREROGetShippingAddress(AccountPatientInfo patient)
         {
-            var ret = await SendPostAsync<List<ShippingAddress>>("Patient/LANREROGetShippingAddress",
+            return await SendPostAsync<List<ShippingAddress>>("Patient/LANREROGetShippingAddress",
                 JsonConvert.SerializeObject(patient));
-
-            return ret!;
         }
 
         // Add or update a shipping address; the reply holds the saved address
         public async Task<ApiResponse<List<ShippingAddress>>> LANREROAddUpdateShippingAddress(ShippingAddress address)
         {
-            var ret = await SendPostAsync<List<ShippingAddress>>("Patient/LANREROAddUpdateShippingAddress",
+            return await SendPostAsync<List<ShippingAddress>>("Patient/LANREROAddUpdateShippingAddress",
                 JsonConvert.SerializeObject(address));
-
-            return ret!;
         }
     }
 }

@@ -305,8 +305,7 @@ namespace TorvaNia.Shared.Controllers
                 idUserToken = UserID
             };
             // Returns the list as the API gives it, which may be null.
-            var list = (await WebApi.Payments.LANREROGetPaymentReadyRXs(input)).data;
-            return list;
+            return (await WebApi.Payments.LANREROGetPaymentReadyRXs(input)).data;
         }
 
         /// <summary>
@@ -341,9 +340,7 @@ namespace TorvaNia.Shared.Controllers
             var apiResponse = await WebApi.Payments.LANRERORetrieveWallet(new LANREROGetWalletInfo { idUserToken = UserID });
             // Only a card that is marked default and has not expired is returned; if the default
             // card has expired, the result is null instead of another card.
-            var defaultPaymentMethod = apiResponse?.data?.LANREROCards?.FirstOrDefault(x => x.isDefault && !x.IsExpired);
-
-            return defaultPaymentMethod;
+            return apiResponse?.data?.LANREROCards?.FirstOrDefault(x => x.isDefault && !x.IsExpired);
         }
         #endregion Wallet Getters
 

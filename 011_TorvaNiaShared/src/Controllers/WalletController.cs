@@ -128,9 +128,9 @@ namespace TorvaNia.Shared.Controllers
             // descending), then by nickname A to Z.
             data.PaymentMethodResponses = Wallet.data.LANREROCards.OrderByDescending(x => x.isDefault).ThenByDescending(x => !x.IsExpired).ThenBy(x => x.custNickName).ToList();
 
-            // The cast throws if Settings is null or not a string/object dictionary; a missing
-            // flag leaves HasUnavilablePaymentMethods at its model default.
-            var settings = (Dictionary<string, object>)Wallet.data.Settings;
+            // ContainsKey throws if Settings is null; a missing flag leaves
+            // HasUnavilablePaymentMethods at its model default.
+            var settings = Wallet.data.Settings;
             if (settings.ContainsKey("blnpmttypemessage"))
             {
                 data.HasUnavilablePaymentMethods = SafeConvert.ToBool(settings["blnpmttypemessage"]);

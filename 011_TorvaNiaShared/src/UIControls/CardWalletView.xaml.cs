@@ -22,7 +22,7 @@ public partial class CardWalletView : global::Microsoft.Maui.Controls.ContentVie
 	public TorvaNia.Base.Models.PaymentsModels.SelectablePaymentMethodResponse CardInfo
 	{
 		get => (TorvaNia.Base.Models.PaymentsModels.SelectablePaymentMethodResponse)GetValue(CardInfoProperty);
-		set => SetValue(CardInfoProperty, (object)value);
+		set => SetValue(CardInfoProperty, value);
 	}
 
 	/// <summary>
@@ -31,7 +31,7 @@ public partial class CardWalletView : global::Microsoft.Maui.Controls.ContentVie
 	public bool IsSelected
 	{
 		get => (bool)GetValue(IsSelectedProperty);
-		set => SetValue(IsSelectedProperty, (object)value);
+		set => SetValue(IsSelectedProperty, value);
 	}
 
 	/// <summary>
@@ -41,7 +41,7 @@ public partial class CardWalletView : global::Microsoft.Maui.Controls.ContentVie
 	public global::System.Windows.Input.ICommand SetAsDefaultCommand
 	{
 		get => (global::System.Windows.Input.ICommand)GetValue(SetAsDefaultCommandProperty);
-		set => SetValue(SetAsDefaultCommandProperty, (object)value);
+		set => SetValue(SetAsDefaultCommandProperty, value);
 	}
 
 	public object SetAsDefaultCommandParameter

@@ -96,7 +96,7 @@ public partial class ConfirmEmail : BasePage
             // between the two checks.
             if (string.IsNullOrEmpty(EmailAddress.Text))
             {
-                ErrorBox.Text = ErrorBox.Text = AppText.Get("Account_EmailAddressRequired");
+                ErrorBox.Text = AppText.Get("Account_EmailAddressRequired");
                 ErrorBox.IsVisible = true;
                 return;
             }

@@ -92,7 +92,7 @@ public partial class CreateAccountEmail : BasePage
                 // outer check has already ruled out blank input on this path.
                 if (string.IsNullOrEmpty(EmailAddress.Text))
                 {
-                    ErrorBox.Text = ErrorBox.Text = AppText.Get("Account_EmailAddressRequired");
+                    ErrorBox.Text = AppText.Get("Account_EmailAddressRequired");
                     ErrorBox.IsVisible = true;
                     return;
                 }

@@ -110,7 +110,7 @@ public partial class EmailInUse : BasePage
         {
             if (string.IsNullOrEmpty(EmailAddress.Text))
             {
-                ErrorBox.Text = ErrorBox.Text = AppText.Get("Account_EmailAddressRequired");
+                ErrorBox.Text = AppText.Get("Account_EmailAddressRequired");
                 ErrorBox.IsVisible = true;
                 return;
             }

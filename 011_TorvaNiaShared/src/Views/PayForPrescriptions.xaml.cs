@@ -164,16 +164,15 @@ namespace TorvaNia.Shared.Views
 
             foreach (var patient in patients)
             {
-                var scripts = patient.Select(x => x);
                 // Every item in a group shares the patientGuid, so the name comes from the group's
                 // first item.
-                var label = new Label { Text = $"{scripts.First().vcPatientFirstName} {scripts.First().vcPatientLastName}" };
+                var label = new Label { Text = $"{patient.First().vcPatientFirstName} {patient.First().vcPatientLastName}" };
                 label.Style = (Style)Application.Current.Resources["BodyLabelStyle"];
                 label.Margin = new Thickness(0, 30, 0, 0);
                 label.TextColor = Colors.Black;
                 PatientContainer.Children.Add(label);
 
-                foreach (var profile in scripts)
+                foreach (var profile in patient)
                 {
                     var card = new PatientRefillCard()
                     {

@@ -136,7 +136,7 @@ public partial class PaymentReviewOrder : BasePage
 
     private View GetPaymentErrorLabel(string labelText)
     {
-        var label = new Label
+        return new Label
         {
             Text = labelText,
             Margin = new Thickness(0.0, -10.0),
@@ -144,6 +144,5 @@ public partial class PaymentReviewOrder : BasePage
             HorizontalTextAlignment = TextAlignment.Center,
             HorizontalOptions = LayoutOptions.Center
         };
-        return label;
     }
 }

@@ -121,8 +121,7 @@ namespace TorvaNia.Shared.Views
                     }
                 };
 
-                var scrollView = new ScrollView { Content = layout };
-                return scrollView;
+                return new ScrollView { Content = layout };
             }
         }
 

@@ -27,7 +27,7 @@ namespace TorvaNia.Shared.UIControls.Menu
 		protected override View GetMenuGroupView(AppProcess item)
 		{
 			// The group
-			var stackView = new StackLayout
+			return new StackLayout
 			{
 				VerticalOptions = LayoutOptions.Fill,
 				HorizontalOptions = LayoutOptions.Fill,
@@ -35,8 +35,6 @@ namespace TorvaNia.Shared.UIControls.Menu
 				Padding = new Thickness(20, 0),
 				HeightRequest = 5
 			};
-
-			return stackView;
 		}
 
 		/// <summary>

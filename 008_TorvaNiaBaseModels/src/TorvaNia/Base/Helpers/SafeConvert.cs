@@ -326,7 +326,7 @@ public class SafeConvert
     /// </summary>
     public static object Convert(Type type, object obj)
     {
-        if(obj != null && type.IsAssignableFrom(((object)obj).GetType()))
+        if(obj != null && type.IsAssignableFrom(obj.GetType()))
             return obj;
 
         // An empty or unparsable value becomes the enum's zero value; parsing ignores case.
