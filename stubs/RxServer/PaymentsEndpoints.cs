@@ -5,6 +5,7 @@
 // any other nonce is refused with -122. The nonce also resolves to the card's expiry ("exp", MM and
 // yyyy), which the new wallet card keeps.
 using Newtonsoft.Json.Linq;
+using TorvaNia.Base.Models;
 using TorvaNia.Base.Models.PatientModels;
 using TorvaNia.Base.Models.PaymentsModels;
 
@@ -162,7 +163,7 @@ namespace RxServer
                 var fee = store.FeeFor(method, call.NowUtc);
                 if (fee == null)
                     return Rx.Fail<string>(RxCodes.Refused, $"{store.Info.nvcStoreName} does not offer this pickup or delivery method now.");
-                bool delivery = method == 3 || method == 4;
+                bool delivery = method == (int)RefillFulfillmentMethod.SameDayDelivery || method == (int)RefillFulfillmentMethod.USPSShipping;
                 if (delivery && chosen.Any(c => c.Rx.DeliveryAvailable != 1))
                     return Rx.Fail<string>(RxCodes.Refused, "Some of these prescriptions cannot be delivered.");
                 var address = delivery ? account.Addresses.FirstOrDefault(a => a.LANREROShippingAddressIdentity.ToString() == info.Value<string>("shippingAddressID")) : null;

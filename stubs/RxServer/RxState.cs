@@ -2,6 +2,7 @@
 // Everything the endpoints answer is computed from this state and the request.
 using System.Reflection;
 using Newtonsoft.Json.Linq;
+using TorvaNia.Base.Models;
 using TorvaNia.Base.Models.CompanyModels;
 using TorvaNia.Base.Models.PatientModels;
 using TorvaNia.Base.Models.RefillModels;
@@ -324,13 +325,13 @@ namespace RxServer
         }
 
         /// <summary>The store's fee for a fulfilment method (1..5), or null where the store does not offer it.</summary>
-        public decimal? FeeFor(int method, DateTime nowUtc) => method switch
+        public decimal? FeeFor(int method, DateTime nowUtc) => (RefillFulfillmentMethod)method switch
         {
-            1 when Fulfillment.isPickupInStore == 1 => 0m,
-            2 when Fulfillment.isCurbsideService == 1 => Fulfillment.CurbsideCustomerFee,
-            3 when Fulfillment.isSameDayService == 1 && !IsPastSameDayCutoff(nowUtc) => Fulfillment.SameDayCustomerFee,
-            4 when Fulfillment.isTwoThreeDayUSPSService == 1 => Fulfillment.TwoThreeDayUSPSCustomerFee,
-            5 when Fulfillment.isLockerPickup == 1 => Fulfillment.LockerPickupFee,
+            RefillFulfillmentMethod.Instore when Fulfillment.isPickupInStore == 1 => 0m,
+            RefillFulfillmentMethod.Curbside when Fulfillment.isCurbsideService == 1 => Fulfillment.CurbsideCustomerFee,
+            RefillFulfillmentMethod.SameDayDelivery when Fulfillment.isSameDayService == 1 && !IsPastSameDayCutoff(nowUtc) => Fulfillment.SameDayCustomerFee,
+            RefillFulfillmentMethod.USPSShipping when Fulfillment.isTwoThreeDayUSPSService == 1 => Fulfillment.TwoThreeDayUSPSCustomerFee,
+            RefillFulfillmentMethod.Locker when Fulfillment.isLockerPickup == 1 => Fulfillment.LockerPickupFee,
             _ => null
         };
 
