@@ -1,5 +1,5 @@
 // Stand-in (part of the Android runtime, Mono.Android, and AndroidX) for what places a fragment as
-// Android does, as the message center's handler (011) calls it: a view's id, the activity's
+// Android does, as the message center's handler (TorvaNia.Shared) calls it: a view's id, the activity's
 // fragment manager and its transactions (add a fragment to the container view of an id, commit).
 using System;
 using System.Collections.Generic;

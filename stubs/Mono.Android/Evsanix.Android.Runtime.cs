@@ -40,7 +40,7 @@ namespace Android.Runtime
 
 namespace Java.Interop
 {
-	/// <summary>Java.Interop's name for the type registrations (012 calls it so); same tables as Android.Runtime.TypeManager.</summary>
+	/// <summary>Java.Interop's name for the type registrations (BraleNia calls it so); same tables as Android.Runtime.TypeManager.</summary>
 	public static partial class TypeManager
 	{
 		public static void RegisterPackages (string [] packages, Converter<string, Type> [] lookups)

@@ -1,4 +1,4 @@
-// RxServer: a stand-in for the pharmacy's REST server that 010_TorvaNiaRxWebApi talks to (the real
+// RxServer: a stand-in for the pharmacy's REST server that TorvaNia.RxWebApi talks to (the real
 // one cannot be had). It serves the endpoints the app's jobs call, as the client sends them:
 // POST {Area}/{Method} with a JSON body (Newtonsoft, member names as written in TorvaNia.Base),
 // headers X-ContactId / X-SessionId, answered with the envelope

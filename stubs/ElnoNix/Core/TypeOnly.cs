@@ -1,5 +1,5 @@
 // Stand-in for classes of the ElnoNix Android SDK (Java packages com.elnonix.*) that the
-// Telvatra.Net.Android.Core binding (and 001/003 through it) names only as parameter, return or
+// Telvatra.Net.Android.Core binding (and the Automation and MessageCenter bindings through it) names only as parameter, return or
 // base types: peers with no members. Compiled into Telvatra.Net.Android.Core.
 using System;
 using Android.Runtime;
