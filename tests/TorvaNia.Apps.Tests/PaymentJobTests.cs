@@ -159,6 +159,7 @@ namespace TorvaNia.Apps.Tests
             Run(phone, "pick \"Pickup Time\" " + chosenTime, "tap Next");
             Assert.IsType<AddACard>(phone.CurrentPage);
             Assert.Contains(chosenTime, Run(phone, "back"));
+            Assert.IsType<PaymentPickupTime>(phone.CurrentPage);
             foreach (var before in new[] { typeof(PaymentFulfillmentMethod), typeof(PayForPrescriptions), typeof(PatientPrescriptions), typeof(HomePage) })
             {
                 Run(phone, "back");
