@@ -26,12 +26,14 @@ namespace Evsanix.DataCapture.Barcode.Pick.UI
         private const string iconStyleRegistrar = "iconStyleRegistrar";
 
         /// <summary>
-        /// Only the default registration is made here, before any instance constructor runs.
+        /// Both registrations are made here, before any instance constructor runs.
         /// </summary>
         static BarcodePickViewHighlightStyleDotWithIcons()
         {
             Container.Register<IBarcodePickViewHighlightStyleDotWithIcons>(defaultRegistrar,
                                () => new BarcodePickViewHighlightStyleDotWithIconsProxy());
+            Container.Register<IBarcodePickViewHighlightStyleDotWithIcons>(iconStyleRegistrar,
+                               p => new BarcodePickViewHighlightStyleDotWithIconsProxy((BarcodePickIconStyle)p["iconStyle"]));
         }
 
         internal IBarcodePickViewHighlightStyleDotWithIcons Implementation { get; private set; }
